@@ -1,0 +1,1041 @@
+using System;
+using System.Collections.Generic;
+
+public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
+{
+/// <summary>
+/// Reads fields until ReadFieldHeader returns 0, meaning the end of this message or sub-item. The
+/// target is created lazily on the first field, and again at the end if no field arrived. An empty
+/// payload therefore still yields a non-null instance with default values.
+/// </summary>
+private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.EquipMeltResponse a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		global::System.Collections.Generic.List<pomelo.item.MiniItem> s2c_item;
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipMeltResponse equipMeltResponse;
+				pomelo.area.EquipMeltResponse obj = (equipMeltResponse = new pomelo.area.EquipMeltResponse());
+				// NoteObject registers the new instance with the reader as soon as it exists,
+				// before its fields are filled. This must happen before any nested read that could
+				// refer back to it.
+				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse, b);
+				a = obj;
+			}
+			int num2 = b.ReadInt32();
+			a.s2c_code = num2;
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipMeltResponse equipMeltResponse2;
+				pomelo.area.EquipMeltResponse obj2 = (equipMeltResponse2 = new pomelo.area.EquipMeltResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse2, b);
+				a = obj2;
+			}
+			string text = b.ReadString();
+			// A null string leaves the current s2c_msg as it was instead of clearing it.
+			if (text != null)
+			{
+				a.s2c_msg = text;
+			}
+			break;
+		}
+		case 3:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipMeltResponse equipMeltResponse3;
+				pomelo.area.EquipMeltResponse obj3 = (equipMeltResponse3 = new pomelo.area.EquipMeltResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse3, b);
+				a = obj3;
+			}
+			int num3 = b.ReadInt32();
+			a.s2c_exp = num3;
+			break;
+		}
+		case 4:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipMeltResponse equipMeltResponse4;
+				pomelo.area.EquipMeltResponse obj4 = (equipMeltResponse4 = new pomelo.area.EquipMeltResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse4, b);
+				a = obj4;
+			}
+			s2c_item = a.s2c_item;
+			if (s2c_item == null)
+			{
+				// The list is created here but never stored back into a.s2c_item, so items read
+				// below land in a fresh list the message does not hold whenever s2c_item started
+				// out null.
+				List<pomelo.item.MiniItem> obj5 = (s2c_item = new List<pomelo.item.MiniItem>());
+			}
+			// Repeated items may arrive as consecutive fields with the same number.
+			// TryReadFieldHeader consumes the next header only when it matches, so the loop takes
+			// the whole run at once. A header with any other number is left for the outer while
+			// loop.
+			num = b.FieldNumber;
+			List<pomelo.item.MiniItem> list;
+			// Each element is its own length-delimited sub-message. StartSubItem and EndSubItem
+			// must bracket exactly one ReadMiniItem, so the reader stops at the element's length.
+			do
+			{
+				list = s2c_item;
+				ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+				// Null is passed so every element is a new MiniItem, never a merge into an earlier
+				// one.
+				pomelo.item.MiniItem miniItem = ReadMiniItem(null, b);
+				ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+				list.Add(miniItem);
+			}
+			while (b.TryReadFieldHeader(num));
+			break;
+		}
+		// Unknown field numbers are not dropped. AppendExtensionData keeps the raw field on the
+		// object so that writing the object again re-emits it.
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipMeltResponse equipMeltResponse5;
+				pomelo.area.EquipMeltResponse obj6 = (equipMeltResponse5 = new pomelo.area.EquipMeltResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse5, b);
+				a = obj6;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	// Reached when the stream held no fields at all. Callers always get an object back, never
+	// null.
+	if (a == null)
+	{
+		pomelo.area.EquipMeltResponse equipMeltResponse6;
+		pomelo.area.EquipMeltResponse obj7 = (equipMeltResponse6 = new pomelo.area.EquipMeltResponse());
+		ProtoBuf.ProtoReader.NoteObject(equipMeltResponse6, b);
+		a = obj7;
+	}
+	return a;
+}
+/// <summary>
+/// The exact type is checked first. A subclass would carry members this writer does not emit, so it
+/// throws instead of silently truncating.
+/// </summary>
+private static void WriteEquipmentSimplePush(pomelo.area.EquipmentSimplePush a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipmentSimplePush))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipmentSimplePush), a.GetType());
+	}
+	int s2c_code = a.s2c_code;
+	// s2c_code is always written, even when 0. The read side then sees field 1 explicitly rather
+	// than by default.
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
+	List<pomelo.item.Grid> s2c_data = a.s2c_data;
+	// A null list writes nothing, and so does an empty one. Either way the reader will see no
+	// field 2.
+	if (s2c_data != null)
+	{
+		foreach (pomelo.item.Grid grid in s2c_data)
+		{
+			// Each Grid gets its own header and length prefix. The list goes out as repeated field
+			// 2 and is not packed.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+			ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(grid, b);
+			WriteGrid(grid, b);
+			ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+		}
+	}
+	// Preserved unknown fields are appended after the known ones, so their original relative order
+	// is kept.
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Same lazy-create and extension-keeping pattern as the other readers. Field 2 repeats and is
+/// appended in stream order.
+/// </summary>
+private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.area.EquipmentSimplePush a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		global::System.Collections.Generic.List<pomelo.item.Grid> s2c_data;
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipmentSimplePush equipmentSimplePush;
+				pomelo.area.EquipmentSimplePush obj = (equipmentSimplePush = new pomelo.area.EquipmentSimplePush());
+				ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush, b);
+				a = obj;
+			}
+			int num2 = b.ReadInt32();
+			a.s2c_code = num2;
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipmentSimplePush equipmentSimplePush2;
+				pomelo.area.EquipmentSimplePush obj2 = (equipmentSimplePush2 = new pomelo.area.EquipmentSimplePush());
+				ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush2, b);
+				a = obj2;
+			}
+			s2c_data = a.s2c_data;
+			if (s2c_data == null)
+			{
+				// The new list is not assigned to a.s2c_data, so grids read below are kept on the
+				// message only if s2c_data was already non-null.
+				List<pomelo.item.Grid> obj3 = (s2c_data = new List<pomelo.item.Grid>());
+			}
+			// Consecutive fields numbered 2 are read in one run. The first non-matching header
+			// goes back to the outer loop.
+			num = b.FieldNumber;
+			List<pomelo.item.Grid> list;
+			do
+			{
+				list = s2c_data;
+				ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+				// Null is passed so each Grid is created fresh rather than merged.
+				pomelo.item.Grid grid = ReadGrid(null, b);
+				ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+				list.Add(grid);
+			}
+			while (b.TryReadFieldHeader(num));
+			break;
+		}
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipmentSimplePush equipmentSimplePush3;
+				pomelo.area.EquipmentSimplePush obj4 = (equipmentSimplePush3 = new pomelo.area.EquipmentSimplePush());
+				ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush3, b);
+				a = obj4;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipmentSimplePush equipmentSimplePush4;
+		pomelo.area.EquipmentSimplePush obj5 = (equipmentSimplePush4 = new pomelo.area.EquipmentSimplePush());
+		ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush4, b);
+		a = obj5;
+	}
+	return a;
+}
+/// <summary>
+/// Both fields are always written, including zeros, so a position of 0 in bag or body is sent
+/// explicitly.
+/// </summary>
+private static void WriteEquipPos(pomelo.area.EquipPos a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipPos))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipPos), a.GetType());
+	}
+	int bagOrBody = a.bagOrBody;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(bagOrBody, b);
+	int posOrGrid = a.posOrGrid;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(posOrGrid, b);
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// A field that occurs twice overwrites the earlier value, so the last one on the wire wins.
+/// </summary>
+private static pomelo.area.EquipPos ReadEquipPos(pomelo.area.EquipPos a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipPos equipPos;
+				pomelo.area.EquipPos obj = (equipPos = new pomelo.area.EquipPos());
+				ProtoBuf.ProtoReader.NoteObject(equipPos, b);
+				a = obj;
+			}
+			int num2 = b.ReadInt32();
+			a.bagOrBody = num2;
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipPos equipPos2;
+				pomelo.area.EquipPos obj2 = (equipPos2 = new pomelo.area.EquipPos());
+				ProtoBuf.ProtoReader.NoteObject(equipPos2, b);
+				a = obj2;
+			}
+			int num3 = b.ReadInt32();
+			a.posOrGrid = num3;
+			break;
+		}
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipPos equipPos3;
+				pomelo.area.EquipPos obj3 = (equipPos3 = new pomelo.area.EquipPos());
+				ProtoBuf.ProtoReader.NoteObject(equipPos3, b);
+				a = obj3;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipPos equipPos4;
+		pomelo.area.EquipPos obj4 = (equipPos4 = new pomelo.area.EquipPos());
+		ProtoBuf.ProtoReader.NoteObject(equipPos4, b);
+		a = obj4;
+	}
+	return a;
+}
+/// <summary>
+/// Only c2s_pos is emitted, and always, even at 0.
+/// </summary>
+private static void WriteEquipPreStrengthenRequest(pomelo.area.EquipPreStrengthenRequest a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipPreStrengthenRequest))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipPreStrengthenRequest), a.GetType());
+	}
+	int c2s_pos = a.c2s_pos;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(c2s_pos, b);
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Any field number other than 1 is kept as extension data. c2s_pos keeps its default when field 1
+/// is absent.
+/// </summary>
+private static pomelo.area.EquipPreStrengthenRequest ReadEquipPreStrengthenRequest(pomelo.area.EquipPreStrengthenRequest a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		if (num != 1)
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipPreStrengthenRequest equipPreStrengthenRequest;
+				pomelo.area.EquipPreStrengthenRequest obj = (equipPreStrengthenRequest = new pomelo.area.EquipPreStrengthenRequest());
+				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenRequest, b);
+				a = obj;
+			}
+			b.AppendExtensionData(a);
+		}
+		else
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipPreStrengthenRequest equipPreStrengthenRequest2;
+				pomelo.area.EquipPreStrengthenRequest obj2 = (equipPreStrengthenRequest2 = new pomelo.area.EquipPreStrengthenRequest());
+				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenRequest2, b);
+				a = obj2;
+			}
+			int num2 = b.ReadInt32();
+			a.c2s_pos = num2;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipPreStrengthenRequest equipPreStrengthenRequest3;
+		pomelo.area.EquipPreStrengthenRequest obj3 = (equipPreStrengthenRequest3 = new pomelo.area.EquipPreStrengthenRequest());
+		ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenRequest3, b);
+		a = obj3;
+	}
+	return a;
+}
+private static void WriteEquipPreStrengthenResponse(pomelo.area.EquipPreStrengthenResponse a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipPreStrengthenResponse))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipPreStrengthenResponse), a.GetType());
+	}
+	int s2c_code = a.s2c_code;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
+	string s2c_msg = a.s2c_msg;
+	if (s2c_msg != null)
+	{
+		// An empty message is treated like null and not sent, so after a round trip "" and null
+		// both read back as the existing value, normally null.
+		if (s2c_msg != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
+		}
+	}
+	// A null strengthen block is left out entirely. A non-null one is written as a
+	// length-delimited sub-message even if all of its own fields are zero.
+	pomelo.area.EquipStrengthenData s2c_strengthenData = a.s2c_strengthenData;
+	if (s2c_strengthenData != null)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+		ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(s2c_strengthenData, b);
+		WriteEquipStrengthenData(s2c_strengthenData, b);
+		ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+	}
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+private static pomelo.area.EquipPreStrengthenResponse ReadEquipPreStrengthenResponse(pomelo.area.EquipPreStrengthenResponse a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse;
+				pomelo.area.EquipPreStrengthenResponse obj = (equipPreStrengthenResponse = new pomelo.area.EquipPreStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse, b);
+				a = obj;
+			}
+			int num2 = b.ReadInt32();
+			a.s2c_code = num2;
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse2;
+				pomelo.area.EquipPreStrengthenResponse obj2 = (equipPreStrengthenResponse2 = new pomelo.area.EquipPreStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse2, b);
+				a = obj2;
+			}
+			string text = b.ReadString();
+			if (text != null)
+			{
+				a.s2c_msg = text;
+			}
+			break;
+		}
+		case 3:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse3;
+				pomelo.area.EquipPreStrengthenResponse obj3 = (equipPreStrengthenResponse3 = new pomelo.area.EquipPreStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse3, b);
+				a = obj3;
+			}
+			// The existing block is passed in so the incoming fields merge into it. When field 3
+			// appears twice, the second occurrence updates the first rather than replacing it.
+			pomelo.area.EquipStrengthenData s2c_strengthenData = a.s2c_strengthenData;
+			ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+			pomelo.area.EquipStrengthenData equipStrengthenData = ReadEquipStrengthenData(s2c_strengthenData, b);
+			ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+			pomelo.area.EquipStrengthenData equipStrengthenData2 = equipStrengthenData;
+			// The result is assigned only when non-null, which leaves any existing block
+			// untouched.
+			if (equipStrengthenData2 != null)
+			{
+				a.s2c_strengthenData = equipStrengthenData2;
+			}
+			break;
+		}
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse4;
+				pomelo.area.EquipPreStrengthenResponse obj4 = (equipPreStrengthenResponse4 = new pomelo.area.EquipPreStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse4, b);
+				a = obj4;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse5;
+		pomelo.area.EquipPreStrengthenResponse obj5 = (equipPreStrengthenResponse5 = new pomelo.area.EquipPreStrengthenResponse());
+		ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse5, b);
+		a = obj5;
+	}
+	return a;
+}
+/// <summary>
+/// c2s_gridIndex is always written, so index 0 goes out on the wire.
+/// </summary>
+private static void WriteEquipRequest(pomelo.area.EquipRequest a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipRequest))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipRequest), a.GetType());
+	}
+	int c2s_gridIndex = a.c2s_gridIndex;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(c2s_gridIndex, b);
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Unknown fields are kept. The last occurrence of field 1 wins.
+/// </summary>
+private static pomelo.area.EquipRequest ReadEquipRequest(pomelo.area.EquipRequest a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		if (num != 1)
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipRequest equipRequest;
+				pomelo.area.EquipRequest obj = (equipRequest = new pomelo.area.EquipRequest());
+				ProtoBuf.ProtoReader.NoteObject(equipRequest, b);
+				a = obj;
+			}
+			b.AppendExtensionData(a);
+		}
+		else
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipRequest equipRequest2;
+				pomelo.area.EquipRequest obj2 = (equipRequest2 = new pomelo.area.EquipRequest());
+				ProtoBuf.ProtoReader.NoteObject(equipRequest2, b);
+				a = obj2;
+			}
+			int num2 = b.ReadInt32();
+			a.c2s_gridIndex = num2;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipRequest equipRequest3;
+		pomelo.area.EquipRequest obj3 = (equipRequest3 = new pomelo.area.EquipRequest());
+		ProtoBuf.ProtoReader.NoteObject(equipRequest3, b);
+		a = obj3;
+	}
+	return a;
+}
+/// <summary>
+/// Code is always written. The message is skipped when null or empty.
+/// </summary>
+private static void WriteEquipResponse(pomelo.area.EquipResponse a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipResponse))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipResponse), a.GetType());
+	}
+	int s2c_code = a.s2c_code;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
+	string s2c_msg = a.s2c_msg;
+	if (s2c_msg != null)
+	{
+		if (s2c_msg != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
+		}
+	}
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Reads code and message. Everything else is kept as extension data.
+/// </summary>
+private static pomelo.area.EquipResponse ReadEquipResponse(pomelo.area.EquipResponse a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipResponse equipResponse;
+				pomelo.area.EquipResponse obj = (equipResponse = new pomelo.area.EquipResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipResponse, b);
+				a = obj;
+			}
+			int num2 = b.ReadInt32();
+			a.s2c_code = num2;
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipResponse equipResponse2;
+				pomelo.area.EquipResponse obj2 = (equipResponse2 = new pomelo.area.EquipResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipResponse2, b);
+				a = obj2;
+			}
+			string text = b.ReadString();
+			if (text != null)
+			{
+				a.s2c_msg = text;
+			}
+			break;
+		}
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipResponse equipResponse3;
+				pomelo.area.EquipResponse obj3 = (equipResponse3 = new pomelo.area.EquipResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipResponse3, b);
+				a = obj3;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipResponse equipResponse4;
+		pomelo.area.EquipResponse obj4 = (equipResponse4 = new pomelo.area.EquipResponse());
+		ProtoBuf.ProtoReader.NoteObject(equipResponse4, b);
+		a = obj4;
+	}
+	return a;
+}
+/// <summary>
+/// Except for costItem, every scalar here is written only when non-zero. A zero value reads back as
+/// the default, so 0 and absent cannot be told apart on the wire.
+/// </summary>
+private static void WriteEquipStrengthenData(pomelo.area.EquipStrengthenData a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipStrengthenData))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipStrengthenData), a.GetType());
+	}
+	// costItem is a nested message, omitted when null.
+	pomelo.item.MiniItem costItem = a.costItem;
+	if (costItem != null)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+		ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(costItem, b);
+		WriteMiniItem(costItem, b);
+		ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+	}
+	int zuanPerCost = a.zuanPerCost;
+	if (zuanPerCost != 0)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+		ProtoBuf.ProtoWriter.WriteInt32(zuanPerCost, b);
+	}
+	int needGoldNum = a.needGoldNum;
+	if (needGoldNum != 0)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+		ProtoBuf.ProtoWriter.WriteInt32(needGoldNum, b);
+	}
+	int currentLuckyExp = a.currentLuckyExp;
+	if (currentLuckyExp != 0)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
+		ProtoBuf.ProtoWriter.WriteInt32(currentLuckyExp, b);
+	}
+	int totalLuckyExp = a.totalLuckyExp;
+	if (totalLuckyExp != 0)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
+		ProtoBuf.ProtoWriter.WriteInt32(totalLuckyExp, b);
+	}
+	int rate = a.rate;
+	if (rate != 0)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
+		ProtoBuf.ProtoWriter.WriteInt32(rate, b);
+	}
+	// Attributes are written as repeated field 7, one sub-message per entry, in list order.
+	List<pomelo.AttributeSimple> simpleAtts = a.simpleAtts;
+	if (simpleAtts != null)
+	{
+		foreach (pomelo.AttributeSimple attributeSimple in simpleAtts)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
+			ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(attributeSimple, b);
+			WriteAttributeSimple(attributeSimple, b);
+			ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+		}
+	}
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Scalars that repeat take the last value. costItem merges into the existing instance.
+/// </summary>
+private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.area.EquipStrengthenData a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		ProtoBuf.SubItemToken subItemToken;
+		global::System.Collections.Generic.List<pomelo.AttributeSimple> simpleAtts;
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData;
+				pomelo.area.EquipStrengthenData obj = (equipStrengthenData = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData, b);
+				a = obj;
+			}
+			// The current costItem is handed to ReadMiniItem so a repeated field 1 merges into it.
+			// A non-null result is stored back.
+			pomelo.item.MiniItem costItem = a.costItem;
+			subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+			pomelo.item.MiniItem miniItem = ReadMiniItem(costItem, b);
+			ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+			pomelo.item.MiniItem miniItem2 = miniItem;
+			if (miniItem2 != null)
+			{
+				a.costItem = miniItem2;
+			}
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData2;
+				pomelo.area.EquipStrengthenData obj2 = (equipStrengthenData2 = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData2, b);
+				a = obj2;
+			}
+			int num2 = b.ReadInt32();
+			a.zuanPerCost = num2;
+			break;
+		}
+		case 3:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData3;
+				pomelo.area.EquipStrengthenData obj3 = (equipStrengthenData3 = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData3, b);
+				a = obj3;
+			}
+			int num3 = b.ReadInt32();
+			a.needGoldNum = num3;
+			break;
+		}
+		case 4:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData4;
+				pomelo.area.EquipStrengthenData obj4 = (equipStrengthenData4 = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData4, b);
+				a = obj4;
+			}
+			int num3 = b.ReadInt32();
+			a.currentLuckyExp = num3;
+			break;
+		}
+		case 5:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData5;
+				pomelo.area.EquipStrengthenData obj5 = (equipStrengthenData5 = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData5, b);
+				a = obj5;
+			}
+			int num3 = b.ReadInt32();
+			a.totalLuckyExp = num3;
+			break;
+		}
+		case 6:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData6;
+				pomelo.area.EquipStrengthenData obj6 = (equipStrengthenData6 = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData6, b);
+				a = obj6;
+			}
+			int num3 = b.ReadInt32();
+			a.rate = num3;
+			break;
+		}
+		case 7:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData7;
+				pomelo.area.EquipStrengthenData obj7 = (equipStrengthenData7 = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData7, b);
+				a = obj7;
+			}
+			simpleAtts = a.simpleAtts;
+			if (simpleAtts == null)
+			{
+				// The new list is not assigned to a.simpleAtts, so attributes read below are kept
+				// on the message only if simpleAtts was already non-null.
+				List<pomelo.AttributeSimple> obj8 = (simpleAtts = new List<pomelo.AttributeSimple>());
+			}
+			// Consecutive fields numbered 7 are read here as one run of attribute sub-messages.
+			num = b.FieldNumber;
+			List<pomelo.AttributeSimple> list;
+			do
+			{
+				list = simpleAtts;
+				subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+				pomelo.AttributeSimple attributeSimple = ReadAttributeSimple(null, b);
+				ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+				list.Add(attributeSimple);
+			}
+			while (b.TryReadFieldHeader(num));
+			break;
+		}
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenData equipStrengthenData8;
+				pomelo.area.EquipStrengthenData obj9 = (equipStrengthenData8 = new pomelo.area.EquipStrengthenData());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData8, b);
+				a = obj9;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipStrengthenData equipStrengthenData9;
+		pomelo.area.EquipStrengthenData obj10 = (equipStrengthenData9 = new pomelo.area.EquipStrengthenData());
+		ProtoBuf.ProtoReader.NoteObject(equipStrengthenData9, b);
+		a = obj10;
+	}
+	return a;
+}
+/// <summary>
+/// Both position and the c2s_useZuan value are always written, even when 0.
+/// </summary>
+private static void WriteEquipStrengthenRequest(pomelo.area.EquipStrengthenRequest a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipStrengthenRequest))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipStrengthenRequest), a.GetType());
+	}
+	int c2s_pos = a.c2s_pos;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(c2s_pos, b);
+	int c2s_useZuan = a.c2s_useZuan;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(c2s_useZuan, b);
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Missing fields keep their defaults. Unknown ones are kept for re-emission.
+/// </summary>
+private static pomelo.area.EquipStrengthenRequest ReadEquipStrengthenRequest(pomelo.area.EquipStrengthenRequest a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenRequest equipStrengthenRequest;
+				pomelo.area.EquipStrengthenRequest obj = (equipStrengthenRequest = new pomelo.area.EquipStrengthenRequest());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest, b);
+				a = obj;
+			}
+			int num2 = b.ReadInt32();
+			a.c2s_pos = num2;
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenRequest equipStrengthenRequest2;
+				pomelo.area.EquipStrengthenRequest obj2 = (equipStrengthenRequest2 = new pomelo.area.EquipStrengthenRequest());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest2, b);
+				a = obj2;
+			}
+			int num3 = b.ReadInt32();
+			a.c2s_useZuan = num3;
+			break;
+		}
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenRequest equipStrengthenRequest3;
+				pomelo.area.EquipStrengthenRequest obj3 = (equipStrengthenRequest3 = new pomelo.area.EquipStrengthenRequest());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest3, b);
+				a = obj3;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipStrengthenRequest equipStrengthenRequest4;
+		pomelo.area.EquipStrengthenRequest obj4 = (equipStrengthenRequest4 = new pomelo.area.EquipStrengthenRequest());
+		ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest4, b);
+		a = obj4;
+	}
+	return a;
+}
+/// <summary>
+/// s2c_success is written only when non-zero, while s2c_code is always written. A reader cannot
+/// tell a zero success from an absent one.
+/// </summary>
+private static void WriteEquipStrengthenResponse(pomelo.area.EquipStrengthenResponse a, ProtoBuf.ProtoWriter b)
+{
+	if (a.GetType() != typeof(pomelo.area.EquipStrengthenResponse))
+	{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EquipStrengthenResponse), a.GetType());
+	}
+	int s2c_code = a.s2c_code;
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+	ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
+	string s2c_msg = a.s2c_msg;
+	if (s2c_msg != null)
+	{
+		if (s2c_msg != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteString(s2c_msg, b);
+		}
+	}
+	pomelo.area.EquipStrengthenData s2c_strengthenData = a.s2c_strengthenData;
+	if (s2c_strengthenData != null)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+		ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(s2c_strengthenData, b);
+		WriteEquipStrengthenData(s2c_strengthenData, b);
+		ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+	}
+	int s2c_success = a.s2c_success;
+	if (s2c_success != 0)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
+		ProtoBuf.ProtoWriter.WriteInt32(s2c_success, b);
+	}
+	ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+}
+/// <summary>
+/// Field 3 merges into any existing strengthen block. Field 4 keeps the last value seen.
+/// </summary>
+private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(pomelo.area.EquipStrengthenResponse a, ProtoBuf.ProtoReader b)
+{
+	int num;
+	while ((num = b.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+		case 1:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenResponse equipStrengthenResponse;
+				pomelo.area.EquipStrengthenResponse obj = (equipStrengthenResponse = new pomelo.area.EquipStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse, b);
+				a = obj;
+			}
+			int num2 = b.ReadInt32();
+			a.s2c_code = num2;
+			break;
+		}
+		case 2:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenResponse equipStrengthenResponse2;
+				pomelo.area.EquipStrengthenResponse obj2 = (equipStrengthenResponse2 = new pomelo.area.EquipStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse2, b);
+				a = obj2;
+			}
+			string text = b.ReadString();
+			if (text != null)
+			{
+				a.s2c_msg = text;
+			}
+			break;
+		}
+		case 3:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenResponse equipStrengthenResponse3;
+				pomelo.area.EquipStrengthenResponse obj3 = (equipStrengthenResponse3 = new pomelo.area.EquipStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse3, b);
+				a = obj3;
+			}
+			// Passing the current block makes repeated field 3 occurrences merge.
+			pomelo.area.EquipStrengthenData s2c_strengthenData = a.s2c_strengthenData;
+			ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
+			pomelo.area.EquipStrengthenData equipStrengthenData = ReadEquipStrengthenData(s2c_strengthenData, b);
+			ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+			pomelo.area.EquipStrengthenData equipStrengthenData2 = equipStrengthenData;
+			if (equipStrengthenData2 != null)
+			{
+				a.s2c_strengthenData = equipStrengthenData2;
+			}
+			break;
+		}
+		case 4:
+		{
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenResponse equipStrengthenResponse4;
+				pomelo.area.EquipStrengthenResponse obj4 = (equipStrengthenResponse4 = new pomelo.area.EquipStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse4, b);
+				a = obj4;
+			}
+			int num3 = b.ReadInt32();
+			a.s2c_success = num3;
+			break;
+		}
+		default:
+			if (a == null)
+			{
+				pomelo.area.EquipStrengthenResponse equipStrengthenResponse5;
+				pomelo.area.EquipStrengthenResponse obj5 = (equipStrengthenResponse5 = new pomelo.area.EquipStrengthenResponse());
+				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse5, b);
+				a = obj5;
+			}
+			b.AppendExtensionData(a);
+			break;
+		}
+	}
+	if (a == null)
+	{
+		pomelo.area.EquipStrengthenResponse equipStrengthenResponse6;
+		pomelo.area.EquipStrengthenResponse obj6 = (equipStrengthenResponse6 = new pomelo.area.EquipStrengthenResponse());
+		ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse6, b);
+		a = obj6;
+	}
+	return a;
+}
+}
