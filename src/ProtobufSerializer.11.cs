@@ -414,7 +414,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each player is read with null, so every entry becomes a new object and
                     // nothing in the list is reused.
-                    pomelo.area.Player player = ReadPlayer(null, reader);
+                    pomelo.area.Player player = ReadPlayer((pomelo.area.Player)null, reader);
                     ProtoReader.EndSubItem(token, reader);
                     list2.Add(player);
                 }

@@ -16,25 +16,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int fightPower = a.fightPower;
       // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 0x08. Changing either the
       // number or the wire type breaks every peer that reads this message.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       // The value is written even when it is zero, so a zero is sent explicitly rather than left
       // to the reader's default. WriteInt32 on a negative number emits the full 10-byte varint,
       // while 300 takes two bytes (0xAC 0x02).
       ProtoWriter.WriteInt32(fightPower, b);
       int transformLevel = a.transformLevel;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(transformLevel, b);
       int luckyLimit = a.LuckyLimit;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       ProtoWriter.WriteInt32(luckyLimit, b);
       int needUp = a.NeedUp;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       ProtoWriter.WriteInt32(needUp, b);
       int successPer = a.SuccessPer;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       ProtoWriter.WriteInt32(successPer, b);
       int itemNum = a.itemNum;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       ProtoWriter.WriteInt32(itemNum, b);
       // A null list writes nothing, and so does an empty list. The reader cannot tell them apart,
       // and on the way back both come out as whatever the target already holds.
@@ -199,7 +199,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.ItemDetailPush))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.ItemDetailPush), ((object) a).GetType());
       int s2cCode = a.s2c_code;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
       if (a.s2c_data != null)
       {
@@ -293,7 +293,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       }
       // num is always sent, even as 0, so the reader overwrites any previous count.
       int num = a.num;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(num, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
     }
@@ -420,7 +420,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.JoinTeamResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.JoinTeamResponse), ((object) a).GetType());
       int s2cCode = a.s2c_code;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
       // Both null and "" are skipped. On reading, an absent field leaves s2c_msg at its existing
       // value, so an empty message and a null message cannot be told apart after the round trip.
@@ -549,7 +549,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.KickOutTeamResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickOutTeamResponse), ((object) a).GetType());
       int s2cCode = a.s2c_code;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
       if (a.s2c_msg != null && !(a.s2c_msg == ""))
       {
@@ -619,10 +619,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.KickPlayerPush))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickPlayerPush), ((object) a).GetType());
       int s2cCode = a.s2c_code;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
       int s2cReasonType = a.s2c_reasonType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cReasonType, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
     }
@@ -726,7 +726,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.LeaveAreaResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveAreaResponse), ((object) a).GetType());
       int s2cCode = a.s2c_code;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
       if (a.s2c_msg != null && !(a.s2c_msg == ""))
       {
@@ -832,7 +832,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.LeaveTeamResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveTeamResponse), ((object) a).GetType());
       int s2cCode = a.s2c_code;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
       if (a.s2c_msg != null && !(a.s2c_msg == ""))
       {
@@ -909,7 +909,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       // Field 2 follows field 1 in the output. Protobuf readers accept either order, but keeping
       // ascending field numbers matches the other writers here.
       int c2sType = a.c2s_type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(c2sType, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
     }

@@ -59,7 +59,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // s2c_code is written every time, even when 0, so the reader always sees field 1. Its
             // tag byte is (1 << 3) | 0 = 0x08. A code of 1 then takes one byte, while a negative
             // code such as -1 is sign-extended to a 10-byte varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(s2c_code, dest);
             }
         
@@ -144,7 +144,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if ((type = instance.GetType()) != typeof(global::pomelo.area.PetReliveResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.PetReliveResponse), type);
         {
             int s2c_code = instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(s2c_code, dest);
             }
         
@@ -220,7 +220,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if ((type = instance.GetType()) != typeof(global::pomelo.area.PetSkillListResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.PetSkillListResponse), type);
         {
             int s2c_code = instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(s2c_code, dest);
             }
         
@@ -340,7 +340,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if ((type = instance.GetType()) != typeof(global::pomelo.area.PickItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.PickItemResponse), type);
         {
             int s2c_code = instance.s2c_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(s2c_code, dest);
             }
         
@@ -395,7 +395,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // A value of 0 is not sent, so on the wire it cannot be told apart from an absent field.
         if (instance.pro != 0) {
             int pro = instance.pro;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pro, dest);
             }
         
@@ -409,13 +409,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         
         if (instance.level != 0) {
             int level = instance.level;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
             }
         
         if (instance.upLevel != 0) {
             int upLevel = instance.upLevel;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(upLevel, dest);
             }
         
@@ -427,19 +427,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
         
         if (instance.isInvited != 0) {
             int isInvited = instance.isInvited;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(isInvited, dest);
             }
         
         if (instance.vip != 0) {
             int vip = instance.vip;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(vip, dest);
             }
         
         if (instance.fightPower != 0) {
             int fightPower = instance.fightPower;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fightPower, dest);
             }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -527,7 +527,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         
         if (instance.pro != 0) {
             int pro = instance.pro;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(pro, dest);
             }
         
@@ -539,13 +539,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
         
         if (instance.level != 0) {
             int level = instance.level;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level, dest);
             }
         
         if (instance.upLevel != 0) {
             int upLevel = instance.upLevel;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(upLevel, dest);
             }
         
@@ -557,7 +557,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         
         if (instance.fightPower != 0) {
             int fightPower = instance.fightPower;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fightPower, dest);
             }
         
@@ -569,7 +569,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             {
             // messageType is always written, even when 0, unlike every other int in this message.
             int messageType = instance.messageType;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(messageType, dest);
             }
         ProtoWriter.AppendExtensionData(instance, dest);

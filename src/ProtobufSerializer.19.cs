@@ -8,7 +8,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         var code = obj.s2c_code;
         // s2c_code is written on every message, even when it is zero. The optional fields further
         // down skip their zero or empty values instead.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         var list = obj.s2c_data;
         if(list != null) { foreach(var item in list)
@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.PlayerNewRequestPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerNewRequestPush), ((object)obj).GetType());
         var code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         var data = obj.s2c_data;
         if(data != null)
@@ -132,10 +132,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.PlayerRelivePush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerRelivePush), ((object)obj).GetType());
         var code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         var sceneType = obj.sceneType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // sceneType is always written, including zero, like s2c_code.
         ProtoBuf.ProtoWriter.WriteInt32(sceneType, dest);
         var serverMsg = obj.serverMsg;
@@ -157,14 +157,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // instance already held.
         if(leftReliveNum != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(leftReliveNum, dest);
         }
         var countDown = obj.countDown;
         // Zero countDown is omitted, with the same effect on read as leftReliveNum.
         if(countDown != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(countDown, dest);
         }
         var costStr = obj.costStr;
@@ -240,7 +240,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.PlayerSaverRebirthPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerSaverRebirthPush), ((object)obj).GetType());
         var code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         var text = obj.saverName;
         // saverName is sent even when empty; only null suppresses it.
@@ -319,7 +319,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.PrepaidAPPResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAPPResponse), ((object)obj).GetType());
         var code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         var msg = obj.s2c_msg;
         // An empty s2c_msg is omitted, while s2c_data below is sent even when it is an empty
@@ -401,7 +401,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.PrepaidAwardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAwardResponse), ((object)obj).GetType());
         var code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         var text = obj.s2c_msg;
         if(text != null && text != "")
@@ -420,7 +420,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }}
         var isGet = obj.s2c_isGet;
         // s2c_isGet is always written, including zero, so the receiver gets an explicit value.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(isGet, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -499,7 +499,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if(((object)obj).GetType() != typeof(pomelo.area.PrepaidListResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidListResponse), ((object)obj).GetType());
         var code = obj.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         var text = obj.s2c_msg;
         if(text != null && text != "")

@@ -13,8 +13,8 @@ public sealed partial class ProtobufSerializer : TypeModel
     {   if (a.GetType() != typeof(pomelo.area.BagItemUpdatePush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BagItemUpdatePush), a.GetType());
         // s2c_code and s2c_type are written even when they are 0. The reader therefore always sees
         // these fields present, unlike the zero-skipping fields in BuffInfo.
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val1, b);
-        var typed_val2 = a.s2c_type; ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val2, b);
+        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var typed_val2 = a.s2c_type; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b);
         // A null list writes nothing, and so does an empty one. Each Grid is written as its own
         // length-delimited entry. StartSubItem and EndSubItem frame the nested bytes so the reader
         // knows where each Grid ends.
@@ -53,7 +53,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void WriteBagNewEquipPush(pomelo.area.BagNewEquipPush a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.BagNewEquipPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BagNewEquipPush), a.GetType());
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
         // Each string becomes a separate field-2 entry, not a packed block. The reader collects
         // them back in the same order.
         var list2 = a.s2c_data; if(list2!=null) { var list = list2; foreach (var typed_val2 in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteString(typed_val2, b); }}
@@ -75,7 +75,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void WriteBagNewItemPush(pomelo.area.BagNewItemPush a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.BagNewItemPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BagNewItemPush), a.GetType());
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
         // The MiniItem entries are framed the same way as the Grid entries in the bag update, one
         // length-delimited record each.
         var list2 = a.s2c_data; if(list2!=null) { var list = list2; foreach (var typed_val2 in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); var tok = ProtoWriter.StartSubItem(typed_val2, b); WriteMiniItem(typed_val2, b); ProtoWriter.EndSubItem(tok, b); }}
@@ -167,12 +167,12 @@ public sealed partial class ProtobufSerializer : TypeModel
         // All four BuffInfo values are written only when non-zero. A buff with id 0 and value 0
         // produces no bytes for those fields, and reading it back leaves them at the instance's
         // current values.
-        var typed_val1 = a.id; if(typed_val1!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val1, b); }
-        var typed_val2 = a.value; if(typed_val2!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val2, b); }
-        var typed_val3 = a.isFormat; if(typed_val3!=0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val3, b); }
+        var typed_val1 = a.id; if(typed_val1!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b); }
+        var typed_val2 = a.value; if(typed_val2!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b); }
+        var typed_val3 = a.isFormat; if(typed_val3!=0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val3, b); }
         // expireTime goes through the same Int32 varint as the other fields. A negative value
         // would take the full ten-byte varint encoding.
-        var typed_val4 = a.expireTime; if(typed_val4!=0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val4, b); }
+        var typed_val4 = a.expireTime; if(typed_val4!=0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val4, b); }
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BuffInfo ReadBuffInfo(pomelo.area.BuffInfo a, ProtoReader b)
@@ -193,7 +193,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void WriteBuffPropertyPush(pomelo.area.BuffPropertyPush a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.BuffPropertyPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuffPropertyPush), a.GetType());
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
         // Both an empty and a null message are omitted. After a round trip, an empty s2c_msg comes
         // back as whatever the new instance defaults to.
         var typed_val2 = a.s2c_msg; if(typed_val2!="" && typed_val2!=null) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteString(typed_val2, b); }
@@ -223,7 +223,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {   if (a.GetType() != typeof(pomelo.area.CDKNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CDKNotify), a.GetType());
         // c2s_cdk is skipped when null, but c2s_channel is always written, including 0.
         var typed_val1 = a.c2s_cdk; if(typed_val1!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(typed_val1, b); }
-        var typed_val2 = a.c2s_channel; ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val2, b);
+        var typed_val2 = a.c2s_channel; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.CDKNotify ReadCDKNotify(pomelo.area.CDKNotify a, ProtoReader b)
@@ -244,13 +244,13 @@ public sealed partial class ProtobufSerializer : TypeModel
     {   if (a.GetType() != typeof(pomelo.area.ChangeAreaPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ChangeAreaPush), a.GetType());
         // Fields 1 to 7 are always written even when 0, so a scene change always carries every
         // numeric field. Only the string instance id in field 8 is optional.
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val1, b);
-        var typed_val2 = a.s2c_mapId; ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val2, b);
-        var typed_val3 = a.s2c_sceneId; ProtoWriter.WriteFieldHeader(3, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val3, b);
-        var typed_val4 = a.s2c_sceneType; ProtoWriter.WriteFieldHeader(4, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val4, b);
-        var typed_val5 = a.s2c_sceneUseAgent; ProtoWriter.WriteFieldHeader(5, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val5, b);
-        var typed_val6 = a.s2c_changePkType; ProtoWriter.WriteFieldHeader(6, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val6, b);
-        var typed_val7 = a.s2c_rideMount; ProtoWriter.WriteFieldHeader(7, WireType.Varint, b); ProtoWriter.WriteInt32(typed_val7, b);
+        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var typed_val2 = a.s2c_mapId; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b);
+        var typed_val3 = a.s2c_sceneId; ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val3, b);
+        var typed_val4 = a.s2c_sceneType; ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val4, b);
+        var typed_val5 = a.s2c_sceneUseAgent; ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val5, b);
+        var typed_val6 = a.s2c_changePkType; ProtoWriter.WriteFieldHeader(6, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val6, b);
+        var typed_val7 = a.s2c_rideMount; ProtoWriter.WriteFieldHeader(7, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val7, b);
         // A null s2c_instanceId is omitted. An empty string is still written, as a zero-length
         // field.
         var typed_val8 = a.s2c_instanceId; if(typed_val8!=null) { ProtoWriter.WriteFieldHeader(8, WireType.String, b); ProtoWriter.WriteString(typed_val8, b); }

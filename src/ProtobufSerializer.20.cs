@@ -70,7 +70,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // as a 10-byte varint, because WriteInt32 sign-extends to 64 bits; for example, -1 takes
         // 10 bytes where 1 takes one byte.
         int num5a = (int)(instance).s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num5a, dest);
         string s5b = (string)(instance).s2c_msg;
         // s2c_msg is treated as optional with an empty default. Both null and "" are left out of
@@ -158,16 +158,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(pomelo.area.PropertyData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PropertyData), instance.GetType());
         int num61 = (int)(instance).pos;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num61, dest);
         int num62 = (int)(instance).id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num62, dest);
         int num63 = (int)(instance).level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num63, dest);
         int num64 = (int)(instance).exp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num64, dest);
         string s65 = (string)(instance).propertyKey;
         if (s65 != null)
@@ -176,7 +176,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(s65, dest);
         }
         int num66 = (int)(instance).propertyValue;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num66, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -307,7 +307,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(pomelo.area.QueryAreaDataResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryAreaDataResponse), instance.GetType());
         int num6c = (int)(instance).s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num6c, dest);
         string s6d = (string)(instance).s2c_msg;
         if (s6d != null) // and not default
@@ -412,7 +412,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(pomelo.area.QueryItemStatusUpdateNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryItemStatusUpdateNotify), instance.GetType());
         int num70 = (int)(instance).index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num70, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -461,7 +461,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(pomelo.area.QueryLoadWayRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryLoadWayRequest), instance.GetType());
         int num72 = (int)(instance).c2s_areaId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num72, dest);
         string s73 = (string)(instance).c2s_pointId;
         if (s73 != null)
@@ -524,7 +524,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(pomelo.area.QueryLoadWayResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryLoadWayResponse), instance.GetType());
         int num76 = (int)(instance).s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num76, dest);
         string s77 = (string)(instance).s2c_msg;
         if (s77 != null) // and not default
@@ -616,7 +616,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(s7b, dest);
         }
         int num7c = (int)(instance).c2s_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num7c, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -673,10 +673,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(pomelo.area.QueryTeamByTargetRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryTeamByTargetRequest), instance.GetType());
         int num7f = (int)(instance).c2s_targetId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num7f, dest);
         int num80 = (int)(instance).c2s_difficulty;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num80, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -733,7 +733,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(pomelo.area.QueryTeamByTargetResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryTeamByTargetResponse), instance.GetType());
         int num83 = (int)(instance).s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num83, dest);
         {
             var s84 = (global::System.Collections.Generic.List<pomelo.area.Team>)(instance).s2c_teams;

@@ -15,7 +15,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// The int is written even when it is zero, so every message carries field 1. The header
 		// byte is (1 << 3) | 0 = 0x08, and c2s_pos = 5 goes out as 08 05. A negative value is
 		// sign-extended to ten varint bytes, so -1 costs eleven bytes with its header.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.c2s_itemCode;
 		// Only null is skipped here. An empty c2s_itemCode still goes out as header byte 0x12 ((2
@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(RefineEquipResponse))
 			ThrowUnexpectedSubtype(typeof(RefineEquipResponse), ((object)obj).GetType());
 		int num1 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.s2c_msg;
 		// Unlike the request strings, an empty s2c_msg is left off the wire just as null is. The
@@ -178,7 +178,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(RefineOneKeyRequest))
 			ThrowUnexpectedSubtype(typeof(RefineOneKeyRequest), ((object)obj).GetType());
 		int num1 = obj.c2s_pos;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.c2s_itemCode;
 		if (string1 != null)
@@ -249,7 +249,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(RefineOneKeyResponse))
 			ThrowUnexpectedSubtype(typeof(RefineOneKeyResponse), ((object)obj).GetType());
 		int num1 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.s2c_msg;
 		if (string1 != null && !(string1 == ""))
@@ -321,10 +321,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(RefineResetRequest))
 			ThrowUnexpectedSubtype(typeof(RefineResetRequest), ((object)obj).GetType());
 		int num1 = obj.c2s_pos;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		int num2 = obj.c2s_propIndex;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -388,7 +388,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(RefineResetResponse))
 			ThrowUnexpectedSubtype(typeof(RefineResetResponse), ((object)obj).GetType());
 		int num1 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.s2c_msg;
 		if (string1 != null && !(string1 == ""))
@@ -456,7 +456,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(RefreshSoulTaskRequest))
 			ThrowUnexpectedSubtype(typeof(RefreshSoulTaskRequest), ((object)obj).GetType());
 		int num1 = obj.c2s_taskId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(RefreshSoulTaskResponse))
 			ThrowUnexpectedSubtype(typeof(RefreshSoulTaskResponse), ((object)obj).GetType());
 		int num1 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.s2c_msg;
 		if (string1 != null && !(string1 == ""))
@@ -578,7 +578,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(ReliveRequest))
 			ThrowUnexpectedSubtype(typeof(ReliveRequest), ((object)obj).GetType());
 		int num1 = obj.c2s_type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
@@ -631,7 +631,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(ReliveResponse))
 			ThrowUnexpectedSubtype(typeof(ReliveResponse), ((object)obj).GetType());
 		int num1 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.s2c_msg;
 		if (string1 != null && !(string1 == ""))
@@ -757,7 +757,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(ReliveSendPosResponse))
 			ThrowUnexpectedSubtype(typeof(ReliveSendPosResponse), ((object)obj).GetType());
 		int num1 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		string string1 = obj.s2c_msg;
 		if (string1 != null && !(string1 == ""))
@@ -835,7 +835,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteString(string1, writer);
 		}
 		int num1 = obj.itemQua;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		// itemIcon uses header 0x1A ((3 << 3) | 2). An empty string is still sent with length 0.
 		string string2 = obj.itemIcon;
@@ -847,10 +847,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// The two counts follow as fields 4 and 5. itemReqNum = 3 with itemCurNum = 0 adds the
 		// bytes 20 03 28 00.
 		int num2 = obj.itemReqNum;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.itemCurNum;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		// Extension data goes last, after field 5, so unknown fields follow all known ones in the
 		// output.

@@ -1,14 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using pomelo.area;
-using pomelo.auth;
-using pomelo.chat;
-using pomelo.gateway;
 using pomelo.item;
-using pomelo.role;
-using pomelo.scene;
-using pomelo.team;
-using pomelo.trade;
 
 public sealed partial class ProtobufSerializer : TypeModel {
 #region Utility methods

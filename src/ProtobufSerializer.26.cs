@@ -42,7 +42,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       // byte 0x08, which is (1 << 3) | 0 for varint. As a varint, 300 takes two bytes (0xAC 0x02),
       // while a negative code such as -1 takes ten.
       int __val = obj.s2c_code;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
@@ -92,7 +92,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
     {
       int __val = obj.s2c_code;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
@@ -153,12 +153,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
     {
       int __val = obj.type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
       int __val = obj.number;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -192,12 +192,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
     {
       int __val = obj.skillId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
       int __val = obj.level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
@@ -206,7 +206,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       // instead of resetting it to 0. canUpgrade, isApplied and groupCount behave the same way.
       if (__val != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
       }
 
@@ -224,12 +224,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     {
       int __val = obj.maxLevel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
       int __val = obj.flag;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
@@ -257,7 +257,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int __val = obj.canUpgrade;
       if (__val != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
       }
 
@@ -383,7 +383,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
     {
       int __val = obj.s2c_code;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
@@ -429,7 +429,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
     {
       int __val = obj.s2c_code;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
@@ -509,7 +509,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int __val = obj.isApplied;
       if (__val != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
       }
 
@@ -526,17 +526,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     {
       int __val = obj.minLevel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
       int __val = obj.minUpLevel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     {
       int __val = obj.minFightPower;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -618,7 +618,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int __val = obj.groupCount;
       if (__val != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
       }
 

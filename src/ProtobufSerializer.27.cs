@@ -92,7 +92,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             int __typed_value = (int)instance.pro;
             // Varint int32 takes 1 to 5 bytes for non-negative values, so 300 becomes 0xAC 0x02. A
             // negative value such as -1 takes 10 bytes.
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             string? __typed_value = (string?)instance.name;
@@ -102,19 +102,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __typed_value = (int)instance.level;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             int __typed_value = (int)instance.isLeader;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             int __typed_value = (int)instance.status;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             int __typed_value = (int)instance.areaId;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         // This re-emits the unknown fields captured by the reader's default branch. It runs after
         // the known fields, so their order on the wire is unchanged.
@@ -221,7 +221,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // A zero pro is still sent, as the two bytes 0x10 0x00.
             int __typed_value = instance.pro;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
@@ -230,12 +230,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __typed_value = instance.level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = instance.upLevel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -321,7 +321,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __typed_value = (int)instance.pro;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             string? __typed_value = (string?)instance.name;
@@ -331,11 +331,11 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __typed_value = (int)instance.level;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             int __typed_value = (int)instance.isLeader;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             System.Collections.Generic.List<pomelo.area.Avatar>? __typed_values = instance.avatars;
@@ -347,12 +347,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             int __typed_value = instance.fightPower;
             // fightPower is written even when it is 0, so field 7 is always present in the output.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = (int)instance.status;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         {
             string? __typed_value = (string?)instance.areaDes;
@@ -360,7 +360,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __typed_value = (int)instance.upLevel;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -435,7 +435,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken __token_avatars = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each avatar is read into a new object (null target), so elements never
                         // merge into one another.
-                        var __typed_val_6 = ReadAvatar(null, source);
+                        var __typed_val_6 = ReadAvatar((pomelo.area.Avatar)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(__token_avatars, source);
                         // Elements are added in wire order after any items already in the list.
                         __typed_values.Add(__typed_val_6);
@@ -503,37 +503,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __typed_value = instance.targetId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = instance.difficulty;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = instance.minLevel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = instance.minUpLevel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = instance.minFightPower;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = instance.isAutoTeam;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
             int __typed_value = instance.isAutoStart;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -632,7 +632,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // A negative area id would be written as 10 varint bytes, as WriteInt32 sign-extends.
             int __typed_value = instance.c2s_areaId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -683,7 +683,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // A code of 0 is still written, so a reader can tell it was sent.
             int __typed_value = instance.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {
@@ -795,7 +795,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __typed_value = instance.s2c_code;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
         }
         {

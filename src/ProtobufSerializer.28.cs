@@ -54,16 +54,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// so it throws instead of silently losing them.
 		if (obj.GetType() != typeof(pomelo.area.TransferItemRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TransferItemRequest), obj.GetType());}
 		int tmp6 = obj.c2s_fromType;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		int tmp7 = obj.c2s_fromIndex;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp7, writer);
 		int tmp8 = obj.c2s_toType;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp8, writer);
 		int tmp9 = obj.c2s_num;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp9, writer);
 		// Extension data kept from an earlier read is written after the known fields. Unknown
 		// fields therefore round-trip unchanged.
@@ -114,7 +114,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.TransferItemResponse)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TransferItemResponse), obj.GetType());}
 		int tmp10 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp10, writer);
 		string tmp11 = obj.s2c_msg;
 		// Both a null and an empty message leave field 2 out entirely. On read, s2c_msg then keeps
@@ -162,7 +162,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.TransportRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TransportRequest), obj.GetType());}
 		int tmp2 = obj.c2s_transportId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp2, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -196,7 +196,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.TransportResponse)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TransportResponse), obj.GetType());}
 		int tmp8 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp8, writer);
 		string tmp9 = obj.s2c_msg;
 		if (tmp9 != null && tmp9 != "")
@@ -241,7 +241,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnEquipRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnEquipRequest), obj.GetType());}
 		int tmp2 = obj.c2s_gridIndex;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp2, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -274,7 +274,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnEquipResponse)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnEquipResponse), obj.GetType());}
 		int tmp6 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		string tmp7 = obj.s2c_msg;
 		if (tmp7 != null && tmp7 != "")
@@ -318,7 +318,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnFillAllGemRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnFillAllGemRequest), obj.GetType());}
 		int tmp2 = obj.c2s_pos;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp2, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -351,7 +351,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnFillAllGemResponse)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnFillAllGemResponse), obj.GetType());}
 		int tmp6 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		string tmp7 = obj.s2c_msg;
 		if (tmp7 != null && tmp7 != "")
@@ -396,10 +396,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnFillGemRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnFillGemRequest), obj.GetType());}
 		int tmp6 = obj.c2s_pos;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		int tmp7 = obj.c2s_index;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp7, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -438,7 +438,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnFillGemResponse)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnFillGemResponse), obj.GetType());}
 		int tmp6 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		string tmp7 = obj.s2c_msg;
 		if (tmp7 != null && tmp7 != "")
@@ -483,7 +483,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnlockSkillRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnlockSkillRequest), obj.GetType());}
 		int tmp2 = obj.s2c_skillId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp2, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -518,7 +518,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UnlockSkillResponse)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UnlockSkillResponse), obj.GetType());}
 		int tmp6 = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		string tmp7 = obj.s2c_msg;
 		if (tmp7 != null && tmp7 != "")
@@ -563,10 +563,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(pomelo.area.UpdateTaskStatusRequest)) {TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UpdateTaskStatusRequest), obj.GetType());}
 		int tmp6 = obj.c2s_templateId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		int tmp7 = obj.c2s_kind;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp7, writer);
 		// Kept extension data is appended last, so unknown fields follow the known ones on the
 		// wire.

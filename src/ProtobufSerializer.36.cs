@@ -10,12 +10,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // flag and areaId are written even when zero, unlike the Player fields, so a zero
             // value is still present on the wire when read back.
             int value = instance.flag;
-            ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
         }
         {
             int value = instance.areaId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
         }
         // Fields read earlier under numbers this type does not know are written back here, after
@@ -111,28 +111,28 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // absent field the same way.
             int value = instance.level;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.exp;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.pro;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.sp;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
@@ -141,63 +141,63 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // fail for values above 2,147,483,647.
             long value = instance.gold;
             if (value != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (13, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (13, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64 (value, writer);
             }
         }
         {
             long value = instance.diamond;
             if (value != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (14, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (14, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64 (value, writer);
             }
         }
         {
             int value = instance.energy;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (15, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (15, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.vip;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (16, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (16, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.areaId;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (17, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (17, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.hp;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (18, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (18, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.mp;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (19, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (19, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.needExp;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (20, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (20, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.fightPower;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (21, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (21, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
@@ -254,14 +254,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             int value = instance.prestige;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (29, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (29, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.juewei;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (30, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (30, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
@@ -291,42 +291,42 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             long value = instance.ticket;
             if (value != default(long)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (33, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (33, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64 (value, writer);
             }
         }
         {
             int value = instance.friendly;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (34, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (34, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.upLevel;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (35, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (35, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.reqLevel;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (36, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (36, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.pkModel;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (37, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (37, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.pkValue;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (38, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (38, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
@@ -351,35 +351,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             int value = instance.solopoint;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (43, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (43, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.consumePoint;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (44, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (44, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.pawnGold;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (45, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (45, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.petPkModel;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (46, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (46, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.guildpoint;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (47, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (47, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
@@ -419,7 +419,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             int value = instance.mapId;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (51, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (51, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
@@ -435,21 +435,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             int value = instance.treasurePoint;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (53, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (53, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.dailySoulFinNum;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (54, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (54, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }
         {
             int value = instance.payGiftData;
             if (value != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader (55, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader (55, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
             }
         }

@@ -11,7 +11,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
    /// object of another type with that key throws InvalidCastException before anything is written.
    /// A key outside 0..374 falls to the default branch and writes nothing, with no error raised.
    /// </summary>
-   protected internal override void Serialize(int key, object value, ProtoWriter dest)
+   protected override void Serialize(int key, object value, ProtoWriter dest)
    {
       // Keys are dense and follow the types' full names in a case-insensitive sort. For example,
       // pomelo.area.* takes 0..321, then pomelo.AttributeBase takes 322, then pomelo.connector.*

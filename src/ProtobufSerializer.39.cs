@@ -17,7 +17,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// must match the number the model gives that type everywhere else. Renumbering one side alone
     /// sends bytes to the wrong reader.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
 		        // Each case casts value to its exact type before the call. A null value passes
 		        // every cast. A non-null value of another type throws InvalidCastException here,
@@ -377,7 +377,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case   338: return ReadQueryEntryResponse((pomelo.gate.QueryEntryResponse) value, source);
             // This is the only case without a cast: value is passed to _339 untyped, so any type
             // check is left to that method.
-            case   339: return this._339(value, source);
+            case   339: return _339(value, source);
             case   340: return ReadCombine((pomelo.item.Combine) value, source);
             case   341: return ReadConsignmentItem((pomelo.item.ConsignmentItem) value, source);
             case   342: return ReadCountItem((pomelo.item.CountItem) value, source);

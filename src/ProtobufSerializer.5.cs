@@ -17,7 +17,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	num = a.s2c_code;
 	
 	// s2c_code is always written, even when it is zero, so a reader always sees field 1.
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	
 	
@@ -146,7 +146,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	int num = default(int);
 	num = a.s2c_code;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	// An empty message string is skipped like null, so after a round trip an empty s2c_msg comes
 	// back as null on a new object.
@@ -293,7 +293,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	int num = default(int);
 	num = a.s2c_code;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	
 	if((a.s2c_msg != null) && (a.s2c_msg != ""))
@@ -364,7 +364,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	// totalScore is written even when zero, so field 1 always leads the message.
 	num = a.totalScore;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	
 	if( a.dayActivities != null)
@@ -477,7 +477,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	int num = default(int);
 	num = a.id;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	// name and rule are written only when non-null; all int fields are written unconditionally,
 	// including zeros.
@@ -492,11 +492,11 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	// matching WriteInt32.
 	num = a.score;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	num = a.scoreLimit;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	if(a.rule != null)
 	{
@@ -507,15 +507,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	}
 	num = a.target;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	num = a.level;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	num = a.sort;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	
 
@@ -627,7 +627,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	int num = default(int);
 	num = a.id;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	
 	// Each reward is written as its own length-prefixed field 2 entry, in list order.
@@ -645,13 +645,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	}
 	num = a.score;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	// isGet is carried as a plain int, not a bool, so any value, not just 0 or 1, round-trips
 	// unchanged.
 	num = a.isGet;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	
 
@@ -738,7 +738,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	int num = default(int);
 	num = a.s2c_type;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	// Item code and pet id are both strings; null leaves the field out, while an empty string is
 	// still written.
@@ -820,7 +820,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	int num = default(int);
 	num = a.s2c_code;
 	
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
 	
 	// As in the other responses, an empty message is left off the wire along with null.

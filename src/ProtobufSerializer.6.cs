@@ -49,10 +49,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int c2s_templateId = obj.c2s_templateId;
 		// c2s_templateId and c2s_kind are always written, even when zero, so the other side always
 		// sees both fields.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(c2s_templateId, dest);
 		int c2s_kind = obj.c2s_kind;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(c2s_kind, dest);
 		// Unknown fields kept from an earlier read go out after the known ones, so a message
 		// passed on unchanged keeps data this build does not model.
@@ -86,7 +86,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::pomelo.area.DiscardTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiscardTaskResponse), ((object)obj).GetType());
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = obj.s2c_msg;
 		// Null and empty text are both left out, so the reader cannot tell them apart. Either one
@@ -155,7 +155,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::pomelo.area.DissolveTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DissolveTeamResponse), ((object)obj).GetType());
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = obj.s2c_msg;
 		if (s2c_msg == null) {}
@@ -246,7 +246,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::pomelo.area.DistributeTeamItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DistributeTeamItemResponse), ((object)obj).GetType());
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = obj.s2c_msg;
 		if (s2c_msg == null) {}
@@ -290,13 +290,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// All three ints are written even when zero. A zero position, grid index or diamond value
 		// stays distinguishable from one written by an older sender only through the value itself.
 		int c2s_pos = obj.c2s_pos;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(c2s_pos, dest);
 		int c2s_gridIndex = obj.c2s_gridIndex;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(c2s_gridIndex, dest);
 		int c2s_diamond = obj.c2s_diamond;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(c2s_diamond, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -332,7 +332,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::pomelo.area.EnchantEquipResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnchantEquipResponse), ((object)obj).GetType());
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = obj.s2c_msg;
 		if (s2c_msg == null) {}
@@ -434,7 +434,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::pomelo.area.EnterSceneResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnterSceneResponse), ((object)obj).GetType());
 		int s2c_code = obj.s2c_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = obj.s2c_msg;
 		if (s2c_msg == null) {}
@@ -459,7 +459,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (s2c_areaIndex == 0) {}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(s2c_areaIndex, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -551,7 +551,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		if (((object)obj).GetType() != typeof(global::pomelo.area.EquipColorUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipColorUpResponse), ((object)obj).GetType());
 		int s2c_code = obj.s2c_code;
 		// s2c_code is always written, so a zero code is still present on the wire.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
 		string s2c_msg = obj.s2c_msg;
 		if (s2c_msg == null) {}

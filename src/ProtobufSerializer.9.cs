@@ -11,7 +11,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// Integer fields are always written, including zero, so a reader always receives field 1
 		// even when it holds the default value.
 		int c2s_pos = a.c2s_pos;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(c2s_pos, b);
 		// Unknown fields captured on read are written back after the known ones, so a round trip
 		// keeps data this model does not describe.
@@ -70,7 +70,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillAllGemResponse), ((object)a).GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		// A null message and an empty one both produce no field 2 on the wire, so a reader sees
@@ -144,13 +144,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillGemRequest), ((object)a).GetType());
 		}
 		int c2s_pos = a.c2s_pos;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(c2s_pos, b);
 		int c2s_index = a.c2s_index;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(c2s_index, b);
 		int c2s_gridIndex = a.c2s_gridIndex;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(c2s_gridIndex, b);
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -216,7 +216,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillGemResponse), ((object)a).GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FishItemPush), ((object)a).GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		// Each item is written as its own length-delimited field 2, not as a packed block; a null
 		// list writes nothing, and an empty list also writes nothing.
@@ -449,7 +449,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FormTeamResponse), ((object)a).GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -530,7 +530,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(s2c_petId, b);
 		}
 		int s2c_type = a.s2c_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_type, b);
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -591,7 +591,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FreePetResponse), ((object)a).GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -696,7 +696,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllEquipDetailsResponse), ((object)a).GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)
@@ -842,7 +842,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllPetsBaseInfoResponse), ((object)a).GetType());
 		}
 		int s2c_code = a.s2c_code;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(s2c_code, b);
 		string s2c_msg = a.s2c_msg;
 		if (s2c_msg == null)

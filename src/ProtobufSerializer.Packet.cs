@@ -881,7 +881,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     do {
                         pomelo.player.Avatar item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        item = ReadAvatar(null, source);
+                        item = ReadAvatar((pomelo.player.Avatar)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list.Add(item);
                     } while (source.TryReadFieldHeader(then));

@@ -21,10 +21,10 @@ public sealed partial class ProtobufSerializer : TypeModel
         int num;
         // Fields 1 and 2 are always written, even when zero, so the receiver always sees them;
         // only the string field is optional.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         num = item.c2s_templateId;
         ProtoWriter.WriteInt32(num, dest);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         num = item.c2s_kind;
         ProtoWriter.WriteInt32(num, dest);
         {
@@ -46,7 +46,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (item.GetType() != typeof(global::pomelo.area.AcceptTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AcceptTaskResponse), item.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         num = item.s2c_code;
         ProtoWriter.WriteInt32(num, dest);
         {
@@ -88,7 +88,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // never set; field 1 by contrast is written whenever non-null, even if empty.
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -101,7 +101,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int num;
         // The code is always written, so a zero code still appears on the wire, while the optional
         // fields that follow are skipped when null, empty or zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         num = item.s2c_code;
         ProtoWriter.WriteInt32(num, dest);
         {
@@ -134,7 +134,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             num = item.s2c_uid;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (item.GetType() != typeof(global::pomelo.area.AgreeRebirthResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AgreeRebirthResponse), item.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         num = item.s2c_code;
         ProtoWriter.WriteInt32(num, dest);
         {
@@ -180,10 +180,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             }
         }
         int num;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         num = item.state;
         ProtoWriter.WriteInt32(num, dest);
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         num = item.index;
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(item, dest);
@@ -193,10 +193,10 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (item.GetType() != typeof(global::pomelo.area.AutoJoinTeamRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AutoJoinTeamRequest), item.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         num = item.c2s_targetId;
         ProtoWriter.WriteInt32(num, dest);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         num = item.c2s_difficulty;
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(item, dest);
@@ -206,7 +206,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (item.GetType() != typeof(global::pomelo.area.AutoJoinTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.AutoJoinTeamResponse), item.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         num = item.s2c_code;
         ProtoWriter.WriteInt32(num, dest);
         {
@@ -224,7 +224,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (item.GetType() != typeof(global::pomelo.area.Avatar)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.Avatar), item.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Fields 1 and 3 are always written; the file name between them is skipped only when null,
         // so an empty name still goes out as a zero-length field.
         num = item.tag;
@@ -237,7 +237,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 ProtoWriter.WriteString(s, dest);
             }
         }
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         num = item.effectType;
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(item, dest);
@@ -247,7 +247,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         if (item.GetType() != typeof(global::pomelo.area.BagGridFullPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.BagGridFullPush), item.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // The single known field is always written, so a zero code is still sent as a one-byte
         // value after its header.
         num = item.s2c_code;

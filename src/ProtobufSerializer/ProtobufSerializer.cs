@@ -7,12 +7,9 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using pomelo.area;
 using pomelo;
-using pomelo.chat;
 using System.Security.Cryptography;
 
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ProtobufSerializer
-{
 // SimulateDropByTcRequest
     public sealed partial class ProtobufSerializer : TypeModel {
         /// <summary>
@@ -646,6 +643,5 @@ namespace ProtobufSerializer
             return a;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021
