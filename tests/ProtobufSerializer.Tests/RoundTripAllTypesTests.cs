@@ -34,15 +34,15 @@ public class RoundTripAllTypesTests
 
     private static void AssertSame(object expected, object actual, string path)
     {
-        if (expected is IList e && !(expected is byte[]))
+        if (expected is byte[] eb)
+        {
+            Assert.True(eb.SequenceEqual((byte[])actual), path);
+        }
+        else if (expected is IList e)
         {
             IList a = (IList)actual;
             Assert.True(e.Count == a.Count, path + ": count " + e.Count + " != " + a.Count);
             for (int i = 0; i < e.Count; i++) AssertSame(e[i], a[i], path + "[" + i + "]");
-        }
-        else if (expected is byte[] eb)
-        {
-            Assert.True(eb.SequenceEqual((byte[])actual), path);
         }
         else if (expected != null && expected.GetType().Namespace != null && expected.GetType().Namespace.StartsWith("pomelo") && !expected.GetType().IsEnum)
         {
