@@ -688,6 +688,8 @@ private static PetComprehendSkillRequest ReadPetComprehendSkillRequest(PetCompre
 
     list = new List<int>();
 
+    value.s2c_lockPos = list;
+
   }
 
   // The field can arrive unpacked, with one header per value, or packed, as one length-prefixed
