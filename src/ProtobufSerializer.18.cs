@@ -266,7 +266,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::pomelo.area.PetSkillListResponse(), source);
                     List<global::pomelo.area.SkillInfo> list = instance.s2c_data;
                     if (list == null)
-                        list = new List<global::pomelo.area.SkillInfo>();
+                        list = instance.s2c_data = new List<global::pomelo.area.SkillInfo>();
                     // The field number is saved so the loop below can keep consuming entries while
                     // the next header is still field 3.
                     int fieldNumber = source.FieldNumber;
