@@ -138,6 +138,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				if (randomAtts == null)
 				{
 					randomAtts = new List<global::pomelo.AttributeBase>();
+					value.randomAtts = randomAtts;
 				}
 				// Repeated elements with the same field number that follow each other are read in
 				// this one loop. TryReadFieldHeader consumes the next header only when its number
@@ -165,6 +166,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				if (jewelAtts == null)
 				{
 					jewelAtts = new List<global::pomelo.item.EquipmentJewelAtt>();
+					value.jewelAtts = jewelAtts;
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -187,6 +189,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				if (magicAtts == null)
 				{
 					magicAtts = new List<global::pomelo.AttributeBase>();
+					value.magicAtts = magicAtts;
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
