@@ -49,7 +49,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             instance = typedInstance;
           }
           var list = instance.s2c_petBaseInfo;
-          if(list == null) list = new global::System.Collections.Generic.List<pomelo.area.PetBaseInfo>();
+          if(list == null) list = instance.s2c_petBaseInfo = new global::System.Collections.Generic.List<pomelo.area.PetBaseInfo>();
           int fieldNumber = source.FieldNumber;
           // The elements of a repeated message field arrive as separate entries with the same
           // field number. The first header was already consumed by the outer loop, so this is a
@@ -228,7 +228,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             instance = typedInstance;
           }
           var list = instance.skillList;
-          if(list == null) list = new global::System.Collections.Generic.List<pomelo.area.SkillBasic>();
+          if(list == null) list = instance.skillList = new global::System.Collections.Generic.List<pomelo.area.SkillBasic>();
           // The field number is captured so that only consecutive field-4 entries are drained
           // here. Field-4 entries that come after other fields are handled by a later pass through
           // this case.
@@ -338,7 +338,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             instance = typedInstance;
           }
           var list = instance.s2c_players;
-          if(list == null) list = new global::System.Collections.Generic.List<pomelo.area.PlayerApplied>();
+          if(list == null) list = instance.s2c_players = new global::System.Collections.Generic.List<pomelo.area.PlayerApplied>();
           int fieldNumber = source.FieldNumber;
           do {
             var token0 = ProtoReader.StartSubItem(source);
@@ -467,7 +467,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             instance = typedInstance;
           }
           var list = instance.s2c_data;
-          if(list == null) list = new global::System.Collections.Generic.List<pomelo.area.AreaLineData>();
+          if(list == null) list = instance.s2c_data = new global::System.Collections.Generic.List<pomelo.area.AreaLineData>();
           int fieldNumber = source.FieldNumber;
           do {
             var token0 = ProtoReader.StartSubItem(source);

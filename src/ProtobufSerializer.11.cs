@@ -404,7 +404,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 // An existing list on obj is extended rather than replaced, so players from
                 // earlier runs are kept.
-                List<pomelo.area.Player> list = obj.s2c_players ?? new List<pomelo.area.Player>();
+                List<pomelo.area.Player> list = obj.s2c_players ?? (obj.s2c_players = new List<pomelo.area.Player>());
                 // Remembers the field number so the loop below keeps reading only while the next
                 // header is the same field.
                 int num2 = reader.FieldNumber;

@@ -691,7 +691,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
                     System.Collections.Generic.List<pomelo.AttributeBase> attrs = obj.attrs;
-                    if (attrs is null) attrs = new System.Collections.Generic.List<pomelo.AttributeBase>();
+                    if (attrs is null) attrs = obj.attrs = new System.Collections.Generic.List<pomelo.AttributeBase>();
                     // The current field number is kept so the loop can consume consecutive field 8
                     // entries in one pass. A field 8 entry that arrives after some other field
                     // comes back through this case on a later outer iteration.

@@ -147,7 +147,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             }
             List<pomelo.AttributeBase> attrs = a.attrs;
             if (attrs == null)
-              attrs = new List<pomelo.AttributeBase>();
+              attrs = a.attrs = new List<pomelo.AttributeBase>();
             // The field number is captured so that the do/while can consume a run of consecutive
             // field-7 entries in one pass. Occurrences that are not adjacent re-enter this case
             // through the outer switch.
@@ -248,7 +248,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // ItemDetail.
             List<pomelo.item.ItemDetail> s2cData = a.s2c_data;
             if (s2cData == null)
-              s2cData = new List<pomelo.item.ItemDetail>();
+              s2cData = a.s2c_data = new List<pomelo.item.ItemDetail>();
             int fieldNumber = b.FieldNumber;
             do
             {

@@ -68,7 +68,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         }
         List<pomelo.area.TeamBagItem> list = obj.s2c_items;
         if(list == null) {
-          list = new List<pomelo.area.TeamBagItem>();
+          list = obj.s2c_items = new List<pomelo.area.TeamBagItem>();
         }
         // The number of the current header is captured so the loop below only continues on further
         // field-2 headers.
@@ -302,7 +302,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         }
         List<pomelo.area.TeamMember> list = obj.s2c_data;
         if(list == null) {
-          list = new List<pomelo.area.TeamMember>();
+          list = obj.s2c_data = new List<pomelo.area.TeamMember>();
         }
         num = reader.FieldNumber;
         do {
@@ -597,7 +597,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         }
         List<pomelo.item.Grid> grids = obj.s2c_bagGrids;
         if(grids == null) {
-          grids = new List<pomelo.item.Grid>();
+          grids = obj.s2c_bagGrids = new List<pomelo.item.Grid>();
         }
         // The number of the current header is captured so the loop continues only while further
         // field-4 headers follow directly.

@@ -42,7 +42,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         // The list already on the instance is reused, so reading into an existing
                         // response appends reviews after any it already holds instead of replacing
                         // them.
-                        global::System.Collections.Generic.List<pomelo.area.IllusionReview> tmp = instance.s2c_data; if(tmp == null) { tmp = new global::System.Collections.Generic.List<pomelo.area.IllusionReview>(); }
+                        global::System.Collections.Generic.List<pomelo.area.IllusionReview> tmp = instance.s2c_data; if(tmp == null) { tmp = instance.s2c_data = new global::System.Collections.Generic.List<pomelo.area.IllusionReview>(); }
                         // Repeated field 3 arrives as consecutive entries with the same header.
                         // TryReadFieldHeader consumes the next header only when it is field 3
                         // again, so a run of reviews is read here without going back through the

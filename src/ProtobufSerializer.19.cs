@@ -44,7 +44,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if(obj == null) { obj = new pomelo.area.PlayerDynamicPush(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     var list = obj.s2c_data;
-                    if(list == null) list = new System.Collections.Generic.List<pomelo.PropertyStruct>();
+                    if(list == null) list = obj.s2c_data = new System.Collections.Generic.List<pomelo.PropertyStruct>();
                     // Keeps this field number so that TryReadFieldHeader below consumes
                     // consecutive field-2 records in one pass. Any other field number ends the
                     // do-loop and goes back to the outer while.
@@ -446,7 +446,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if(obj == null) { obj = new pomelo.area.PrepaidAwardResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     var list = obj.s2c_items;
-                    if(list == null) list = new System.Collections.Generic.List<pomelo.area.PayAward>();
+                    if(list == null) list = obj.s2c_items = new System.Collections.Generic.List<pomelo.area.PayAward>();
                     // Keeps field 3 so that consecutive PayAward records are read in one pass.
                     num = source.FieldNumber;
                     do
@@ -539,7 +539,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if(obj == null) { obj = new pomelo.area.PrepaidListResponse(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     var list = obj.s2c_items;
-                    if(list == null) list = new System.Collections.Generic.List<pomelo.area.PayItem>();
+                    if(list == null) list = obj.s2c_items = new System.Collections.Generic.List<pomelo.area.PayItem>();
                     // Keeps field 3 so that consecutive PayItem records are consumed together
                     // before returning to the outer loop.
                     num = source.FieldNumber;

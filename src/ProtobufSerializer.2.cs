@@ -40,7 +40,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 // reset from FieldNumber and TryReadFieldHeader keeps going only while the next
                 // header matches. Three adjacent field-3 entries give three Grid items in one
                 // visit to this case. A non-null s2c_data is appended to, not replaced.
-                case 3: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagItemUpdatePush(), b); var tmp3 = a.s2c_data ?? new System.Collections.Generic.List<pomelo.item.Grid>(); num = b.FieldNumber; do { var tok = ProtoReader.StartSubItem(b); var item = ReadGrid(null, b); ProtoReader.EndSubItem(tok, b); tmp3.Add(item); } while (b.TryReadFieldHeader(num)); break;
+                case 3: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagItemUpdatePush(), b); var tmp3 = a.s2c_data ?? (a.s2c_data = new System.Collections.Generic.List<pomelo.item.Grid>()); num = b.FieldNumber; do { var tok = ProtoReader.StartSubItem(b); var item = ReadGrid(null, b); ProtoReader.EndSubItem(tok, b); tmp3.Add(item); } while (b.TryReadFieldHeader(num)); break;
                 // Field numbers this reader does not know are stored on the object instead of
                 // being skipped, so the write path can emit them again.
                 default: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagItemUpdatePush(), b); b.AppendExtensionData(a); break;
@@ -66,7 +66,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewEquipPush(), b); a.s2c_code = b.ReadInt32(); break;
-                case 2: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewEquipPush(), b); var tmp2 = a.s2c_data ?? new System.Collections.Generic.List<System.String>(); num = b.FieldNumber; do { tmp2.Add(b.ReadString()); } while (b.TryReadFieldHeader(num)); break;
+                case 2: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewEquipPush(), b); var tmp2 = a.s2c_data ?? (a.s2c_data = new System.Collections.Generic.List<System.String>()); num = b.FieldNumber; do { tmp2.Add(b.ReadString()); } while (b.TryReadFieldHeader(num)); break;
                 default: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewEquipPush(), b); b.AppendExtensionData(a); break;
             }
         }
@@ -88,7 +88,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num)
             {
                 case 1: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewItemPush(), b); a.s2c_code = b.ReadInt32(); break;
-                case 2: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewItemPush(), b); var tmp2 = a.s2c_data ?? new System.Collections.Generic.List<pomelo.item.MiniItem>(); num = b.FieldNumber; do { var tok = ProtoReader.StartSubItem(b); var item = ReadMiniItem(null, b); ProtoReader.EndSubItem(tok, b); tmp2.Add(item); } while (b.TryReadFieldHeader(num)); break;
+                case 2: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewItemPush(), b); var tmp2 = a.s2c_data ?? (a.s2c_data = new System.Collections.Generic.List<pomelo.item.MiniItem>()); num = b.FieldNumber; do { var tok = ProtoReader.StartSubItem(b); var item = ReadMiniItem(null, b); ProtoReader.EndSubItem(tok, b); tmp2.Add(item); } while (b.TryReadFieldHeader(num)); break;
                 default: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BagNewItemPush(), b); b.AppendExtensionData(a); break;
             }
         }
@@ -212,7 +212,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 2: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BuffPropertyPush(), b); {string val = b.ReadString(); if (val != null) a.s2c_msg = val;} break;
                 // Reading each element starts from null, so ReadBuffInfo always builds a new
                 // BuffInfo per entry instead of reusing one.
-                case 3: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BuffPropertyPush(), b); var tmp3 = a.buffList ?? new System.Collections.Generic.List<pomelo.area.BuffInfo>(); num = b.FieldNumber; do { var tok = ProtoReader.StartSubItem(b); var item = ReadBuffInfo(null, b); ProtoReader.EndSubItem(tok, b); tmp3.Add(item); } while (b.TryReadFieldHeader(num)); break;
+                case 3: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BuffPropertyPush(), b); var tmp3 = a.buffList ?? (a.buffList = new System.Collections.Generic.List<pomelo.area.BuffInfo>()); num = b.FieldNumber; do { var tok = ProtoReader.StartSubItem(b); var item = ReadBuffInfo(null, b); ProtoReader.EndSubItem(tok, b); tmp3.Add(item); } while (b.TryReadFieldHeader(num)); break;
                 default: if(a == null) ProtoReader.NoteObject(a = new pomelo.area.BuffPropertyPush(), b); b.AppendExtensionData(a); break;
             }
         }

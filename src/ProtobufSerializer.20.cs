@@ -372,7 +372,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     var s6fcd = (global::System.Collections.Generic.List<pomelo.area.Npc>)(instance).s2c_npcs;
-                    if (s6fcd == null) s6fcd = new global::System.Collections.Generic.List<pomelo.area.Npc>();
+                    if (s6fcd == null) s6fcd = instance.s2c_npcs = new global::System.Collections.Generic.List<pomelo.area.Npc>();
                     // The field number is remembered so that TryReadFieldHeader consumes only
                     // immediately following entries with that same number. Entries separated by
                     // other fields come back through this case again.
@@ -788,7 +788,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     var s86bd = (global::System.Collections.Generic.List<pomelo.area.Team>)(instance).s2c_teams;
-                    if (s86bd == null) s86bd = new global::System.Collections.Generic.List<pomelo.area.Team>();
+                    if (s86bd == null) s86bd = instance.s2c_teams = new global::System.Collections.Generic.List<pomelo.area.Team>();
                     // TryReadFieldHeader advances past the next header only when it matches this
                     // field number. Otherwise it leaves the header in place for the outer loop to
                     // read.

@@ -421,7 +421,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                     // If obj.s2c_propertys is null, a new list is created here and the items are
                     // added to that list.
                     var list = obj.s2c_propertys;
-                    if (list == null) list = new System.Collections.Generic.List<pomelo.area.PropertyData>();
+                    if (list == null) list = obj.s2c_propertys = new System.Collections.Generic.List<pomelo.area.PropertyData>();
                     // The field number is kept so that TryReadFieldHeader consumes only headers
                     // for this same field that come right after each other. Entries of field 3
                     // that are not adjacent come back through this case again.
@@ -624,7 +624,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                     // If obj.c2s_ids is null, a new list is created here and the strings are added
                     // to that list.
                     var list = obj.c2s_ids;
-                    if (list == null) list = new System.Collections.Generic.List<string>();
+                    if (list == null) list = obj.c2s_ids = new System.Collections.Generic.List<string>();
                     int fieldNumber = reader.FieldNumber;
                     // Adjacent field 1 strings are read in one pass. A string that appears later
                     // in the stream comes back through this case.
@@ -714,7 +714,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                     // If obj.s2c_data is null, a new list is created here and the entries are
                     // added to that list.
                     var list = obj.s2c_data;
-                    if (list == null) list = new System.Collections.Generic.List<pomelo.area.recentContactInfo>();
+                    if (list == null) list = obj.s2c_data = new System.Collections.Generic.List<pomelo.area.recentContactInfo>();
                     int fieldNumber = reader.FieldNumber;
 
             do { ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);

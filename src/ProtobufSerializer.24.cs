@@ -37,7 +37,7 @@ case 1: {
 	// reader before any member is set.
 	if (obj == null) ProtoReader.NoteObject(obj = new SaveSkillKeysRequest(), source);
 	System.Collections.Generic.List<SkillKey> s2c_skillKeysValue = obj.s2c_skillKeys;
-	if (s2c_skillKeysValue == null) s2c_skillKeysValue = new System.Collections.Generic.List<SkillKey>();
+	if (s2c_skillKeysValue == null) s2c_skillKeysValue = obj.s2c_skillKeys = new System.Collections.Generic.List<SkillKey>();
 	// Elements of a repeated field arrive as consecutive headers with the same number.
 	// TryReadFieldHeader consumes the next header only when it matches and otherwise leaves it for
 	// the outer switch.
@@ -462,7 +462,7 @@ case 1: {
 case 2: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SimulateDataPush(), source);
 	System.Collections.Generic.List<MiniItem> s2c_itemsValue = obj.s2c_items;
-	if (s2c_itemsValue == null) s2c_itemsValue = new System.Collections.Generic.List<MiniItem>();
+	if (s2c_itemsValue == null) s2c_itemsValue = obj.s2c_items = new System.Collections.Generic.List<MiniItem>();
 	// Consecutive field 2 headers are consumed in this one pass. The first non-matching header is
 	// left for the outer switch.
 	int field = source.FieldNumber;

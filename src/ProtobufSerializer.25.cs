@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 2:
                 {
-                    List<pomelo.area.SkillBasic> data = obj.s2c_data ?? new List<pomelo.area.SkillBasic>();
+                    List<pomelo.area.SkillBasic> data = obj.s2c_data ?? (obj.s2c_data = new List<pomelo.area.SkillBasic>());
                     int fieldNumber = reader.FieldNumber;
                     // Consumes every consecutive field 2 entry in one pass. TryReadFieldHeader
                     // advances only when the next header has the same number; any other header is
@@ -290,7 +290,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 4:
                 {
-                    List<pomelo.AttributeBase> attrs = obj.attrs ?? new List<pomelo.AttributeBase>();
+                    List<pomelo.AttributeBase> attrs = obj.attrs ?? (obj.attrs = new List<pomelo.AttributeBase>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -369,7 +369,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     break;
                 case 3:
                 {
-                    List<pomelo.area.SuitAttr> attr = obj.attr ?? new List<pomelo.area.SuitAttr>();
+                    List<pomelo.area.SuitAttr> attr = obj.attr ?? (obj.attr = new List<pomelo.area.SuitAttr>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
@@ -454,7 +454,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 case 4:
                 {
-                    List<pomelo.area.CommonProperty> properties = obj.s2c_property ?? new List<pomelo.area.CommonProperty>();
+                    List<pomelo.area.CommonProperty> properties = obj.s2c_property ?? (obj.s2c_property = new List<pomelo.area.CommonProperty>());
                     int fieldNumber = reader.FieldNumber;
                     do
                     {

@@ -122,7 +122,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       case 2:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.SuperScriptPush(), reader);
         var list = obj.s2c_data; // pre-populated
-        if (list is null) list = new global::System.Collections.Generic.List<pomelo.area.SuperScriptType>();
+        if (list is null) list = obj.s2c_data = new global::System.Collections.Generic.List<pomelo.area.SuperScriptType>();
         int num = reader.FieldNumber;
         // Consumes the whole run of consecutive field-2 entries in one pass. TryReadFieldHeader
         // advances only when the next header has the same number, so any other field ends the loop
@@ -301,7 +301,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.TalentDetail(), reader);
         {
         var list = obj.curDesData; // pre-populated
-        if (list is null) list = new global::System.Collections.Generic.List<string>();
+        if (list is null) list = obj.curDesData = new global::System.Collections.Generic.List<string>();
         int num = reader.FieldNumber;
         do
         {
@@ -315,7 +315,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.TalentDetail(), reader);
         {
         var list = obj.reqItems; // pre-populated
-        if (list is null) list = new global::System.Collections.Generic.List<pomelo.area.ReqItem>();
+        if (list is null) list = obj.reqItems = new global::System.Collections.Generic.List<pomelo.area.ReqItem>();
         int num = reader.FieldNumber;
         do
         {
@@ -568,7 +568,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       case 4:
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.Team(), reader);
         var list = obj.teamMembers; // pre-populated
-        if (list is null) list = new global::System.Collections.Generic.List<pomelo.area.TeamMemberBasic>();
+        if (list is null) list = obj.teamMembers = new global::System.Collections.Generic.List<pomelo.area.TeamMemberBasic>();
         int num = reader.FieldNumber;
         // Collects the consecutive run of field-4 entries, reading each member into a fresh
         // TeamMemberBasic.

@@ -422,7 +422,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<pomelo.area.Avatar>? __typed_values = instance.avatars;
                     if (__typed_values is null)
                     {
-                        __typed_values = new System.Collections.Generic.List<pomelo.area.Avatar>();
+                        __typed_values = instance.avatars = new System.Collections.Generic.List<pomelo.area.Avatar>();
                     }
                     // Keeps the current field number so that the loop below can take each
                     // following element with the same number.

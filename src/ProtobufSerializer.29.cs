@@ -226,10 +226,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // A list that is already set is appended to, not replaced, so reading into an existing
             // object merges attributes instead of overwriting them.
             List<pomelo.AttributeBase> list = obj.attrs;
-            // A fresh list made here is filled but never stored back into obj.attrs, so when attrs
-            // starts out null the attributes read below do not stay on the returned object.
             if (list == null) {
-              list = new List<pomelo.AttributeBase>();
+              list = obj.attrs = new List<pomelo.AttributeBase>();
             }
             // The field number is captured so the loop below keeps consuming consecutive field-5
             // entries as one run; a field-5 entry that arrives after another field starts another
@@ -618,11 +616,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
               obj = (upGradeRandPropertyRequest4 = new pomelo.area.UpGradeRandPropertyRequest());
               ProtoBuf.ProtoReader.NoteObject(upGradeRandPropertyRequest4, source);
             }
-            // Same rule as the attribute list: existing material items are appended to, and a list
-            // created here is not written back into obj.s2c_materialItems.
+            // Same rule as the attribute list: existing material items are appended to.
             List<pomelo.area.ItemInfo> list = obj.s2c_materialItems;
             if (list == null) {
-              list = new List<pomelo.area.ItemInfo>();
+              list = obj.s2c_materialItems = new List<pomelo.area.ItemInfo>();
             }
             // Consecutive field-3 entries are read in one run; each is a separate ItemInfo
             // sub-message read into a new instance.

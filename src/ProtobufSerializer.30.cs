@@ -132,7 +132,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					obj = obj4;
 				}
 				List<pomelo.item.MiniItem> list = obj.s2c_chest;
-				if(list==null) list = new List<pomelo.item.MiniItem>();
+				if(list==null) list = obj.s2c_chest = new List<pomelo.item.MiniItem>();
 				// Consecutive field-3 entries are consumed in one pass. TryReadFieldHeader only
 				// advances when the next header is the same field, so any other field falls back
 				// to the outer loop.

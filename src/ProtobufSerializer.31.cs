@@ -75,7 +75,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					}
 					List<pomelo.player.PlayerBasic> s2cplayers = value.s2c_players;
 					if (s2cplayers == null) {
-						s2cplayers = new global::System.Collections.Generic.List<global::pomelo.player.PlayerBasic>();
+						s2cplayers = value.s2c_players = new global::System.Collections.Generic.List<global::pomelo.player.PlayerBasic>();
 					}
 					// The field number is captured so the do/while can consume a run of
 					// consecutive entries with the same number. It is read once per element.
@@ -483,7 +483,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					}
 					List<pomelo.player.PlayerBasic> s2cplayers = value.s2c_players;
 					if (s2cplayers == null) {
-						s2cplayers = new global::System.Collections.Generic.List<global::pomelo.player.PlayerBasic>();
+						s2cplayers = value.s2c_players = new global::System.Collections.Generic.List<global::pomelo.player.PlayerBasic>();
 					}
 					int fieldNumber = reader.FieldNumber;
 					do {

@@ -436,7 +436,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         }
                         List<pomelo.item.MiniItem> new_value_a= a.materials;
                         if (new_value_a == null)
-                            new_value_a = new List<pomelo.item.MiniItem>();
+                            new_value_a = a.materials = new List<pomelo.item.MiniItem>();
                         // Consecutive entries with the same field number are read in one pass.
                         // TryReadFieldHeader consumes the next header only when it matches, and
                         // otherwise leaves it for the outer loop.
@@ -785,7 +785,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         }
                         List<pomelo.item.CountItem> new_value_a= a.items;
                         if (new_value_a == null)
-                            new_value_a = new List<pomelo.item.CountItem>();
+                            new_value_a = a.items = new List<pomelo.item.CountItem>();
                         // A run of field-1 headers is consumed in this loop. A field 1 that
                         // appears later, after some other field, starts the loop again.
                         int next = b.FieldNumber;

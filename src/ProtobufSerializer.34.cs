@@ -262,7 +262,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(obj = new pomelo.ObjectProperty(), source);
                     List<pomelo.PropertyStruct> propertyStructList = obj.props;
                     if (propertyStructList == null)
-                        propertyStructList = new List<pomelo.PropertyStruct>();
+                        propertyStructList = obj.props = new List<pomelo.PropertyStruct>();
                     // The repeated field is not packed: each element arrives under its own header
                     // carrying this number, so the number is kept to test the following header
                     // against.
@@ -407,7 +407,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // creating one instance per element.
                     List<pomelo.item.ItemDetail> itemDetailList = obj.amulets;
                     if (itemDetailList == null)
-                        itemDetailList = new List<pomelo.item.ItemDetail>();
+                        itemDetailList = obj.amulets = new List<pomelo.item.ItemDetail>();
                     int fieldNumber = source.FieldNumber;
                     do
                     {
@@ -592,7 +592,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // builds a new Grid per element.
                     List<pomelo.item.Grid> gridList = obj.equips;
                     if (gridList == null)
-                        gridList = new List<pomelo.item.Grid>();
+                        gridList = obj.equips = new List<pomelo.item.Grid>();
                     int fieldNumber = source.FieldNumber;
                     do
                     {
@@ -728,7 +728,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(obj = new pomelo.player.GiftOnlineData(), source);
                     List<pomelo.player.GiftOnLineStruct> onLineStructList = obj.s2c_items;
                     if (onLineStructList == null)
-                        onLineStructList = new List<pomelo.player.GiftOnLineStruct>();
+                        onLineStructList = obj.s2c_items = new List<pomelo.player.GiftOnLineStruct>();
                     // The same consecutive-run reading as the other repeated fields. A header with
                     // a different number ends the run and goes back to the outer switch.
                     int fieldNumber = source.FieldNumber;

@@ -268,7 +268,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // replacing its contents.
         List<int> list = value.meltQcolor;
         if (list == null) {
-          list = new List<int>();
+          list = value.meltQcolor = new List<int>();
         }
         // Both encodings of a repeated int32 are accepted. One is a packed block: a single
         // length-delimited field holding all values. The other is the unpacked form
@@ -578,7 +578,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         List<pomelo.item.ItemDetail> list = value.equipments;
         if (list == null) {
-          list = new List<pomelo.item.ItemDetail>();
+          list = value.equipments = new List<pomelo.item.ItemDetail>();
         }
         // Consecutive entries with the same field number are consumed here without going back
         // through the dispatch chain. Entries that arrive later, after other fields, come back
@@ -606,7 +606,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         List<pomelo.player.Avatar> avatars = value.avatars;
         if (avatars == null) {
-          avatars = new List<pomelo.player.Avatar>();
+          avatars = value.avatars = new List<pomelo.player.Avatar>();
         }
         number = reader.FieldNumber;
         do {
@@ -628,7 +628,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         List<pomelo.AttributeSimple> attrs = value.attrs;
         if (attrs == null) {
-          attrs = new List<pomelo.AttributeSimple>();
+          attrs = value.attrs = new List<pomelo.AttributeSimple>();
         }
         number = reader.FieldNumber;
         do {
@@ -846,7 +846,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // than replacing it.
         List<pomelo.player.Attachment> list = value.attachment;
         if (list == null) {
-          list = new List<pomelo.player.Attachment>();
+          list = value.attachment = new List<pomelo.player.Attachment>();
         }
         number = reader.FieldNumber;
         do {

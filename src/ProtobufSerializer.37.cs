@@ -20,7 +20,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 case 1: {
                     List<pomelo.item.Grid> grids = store.bagGrids;
                     if (grids == null) {
-                        grids = new List<pomelo.item.Grid>();
+                        grids = store.bagGrids = new List<pomelo.item.Grid>();
                     }
                     // Repeated fields may arrive one after another with the same number. Capturing
                     // the current number lets TryReadFieldHeader keep consuming consecutive Grid
@@ -355,7 +355,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             if (field == 1) {
                 List<pomelo.task.Task> taskList = tasks.taskList;
                 if (taskList == null) {
-                    taskList = new List<pomelo.task.Task>();
+                    taskList = tasks.taskList = new List<pomelo.task.Task>();
                 }
                 // Consecutive field 1 entries are read in one loop. Entries separated by other
                 // fields are picked up again by the outer loop.

@@ -735,7 +735,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // replacing them.
                     List<pomelo.area.CommonProperty> _tmp4 = instance.s2c_property;
                     if(_tmp4 == null)
-                        _tmp4 = new List<pomelo.area.CommonProperty>();
+                        _tmp4 = instance.s2c_property = new List<pomelo.area.CommonProperty>();
                     // The field number that was just read is captured so the loop below keeps
                     // consuming only adjacent records with that same number.
                     fieldNumber = source.FieldNumber;

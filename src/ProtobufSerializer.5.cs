@@ -71,9 +71,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			// Elements are appended to any list the target object already holds, so reading into
 			// an existing object merges entries rather than replacing them.
 			var list0 = a.s2c_data;
-			// A newly created list is only a local here and is never assigned back to s2c_data, so
-			// the elements read into it are not kept on the object.
-			if (list0 == null) { list0 = new global::System.Collections.Generic.List<global::pomelo.item.CountItem>(); }	
+			if (list0 == null) { list0 = a.s2c_data = new global::System.Collections.Generic.List<global::pomelo.item.CountItem>(); }	
 		// The loop keeps consuming consecutive headers with this same field number, so one case
 		// entry reads a whole run of repeated elements.
 		num0 = b.FieldNumber;
@@ -425,9 +423,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		
 			if(a == null) { var tmp = new global::pomelo.area.DailyActivities(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
 			var list0 = a.dayActivities;
-			// As with the other repeated fields, a list created here is not stored back on
-			// dayActivities.
-			if (list0 == null) { list0 = new global::System.Collections.Generic.List<global::pomelo.area.DailyActivity>(); }	
+			if (list0 == null) { list0 = a.dayActivities = new global::System.Collections.Generic.List<global::pomelo.area.DailyActivity>(); }	
 		num0 = b.FieldNumber;
 		do {
 			global::ProtoBuf.SubItemToken newToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
@@ -443,8 +439,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		
 			if(a == null) { var tmp = new global::pomelo.area.DailyActivities(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
 			var list0 = a.dayReward;
-			// As with dayActivities, a list created here is not stored back on dayReward.
-			if (list0 == null) { list0 = new global::System.Collections.Generic.List<global::pomelo.area.DailyReward>(); }	
+			if (list0 == null) { list0 = a.dayReward = new global::System.Collections.Generic.List<global::pomelo.area.DailyReward>(); }	
 		num0 = b.FieldNumber;
 		do {
 			global::ProtoBuf.SubItemToken newToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
@@ -683,8 +678,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		
 			if(a == null) { var tmp = new global::pomelo.area.DailyReward(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
 			var list0 = a.rewards;
-			// As above, a list created here is not stored back on rewards.
-			if (list0 == null) { list0 = new global::System.Collections.Generic.List<global::pomelo.area.RewardBasicData>(); }	
+			if (list0 == null) { list0 = a.rewards = new global::System.Collections.Generic.List<global::pomelo.area.RewardBasicData>(); }	
 		num0 = b.FieldNumber;
 		do {
 			global::ProtoBuf.SubItemToken newToken = global::ProtoBuf.ProtoReader.StartSubItem(b);

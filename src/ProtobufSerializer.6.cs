@@ -384,7 +384,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					if(value == null) { value = new global::pomelo.area.EnchantEquipResponse(); ProtoReader.NoteObject(value, source); }
 					List<global::pomelo.AttributeBase> s2c_magicAtts = value.s2c_magicAtts;
 					if (s2c_magicAtts == null)
-						s2c_magicAtts = new List<global::pomelo.AttributeBase>();
+						s2c_magicAtts = value.s2c_magicAtts = new List<global::pomelo.AttributeBase>();
 					// Repeated entries usually come back to back. The field number is remembered
 					// so the loop keeps reading while the next header has the same number.
 					int fieldNumber = source.FieldNumber;

@@ -787,7 +787,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     List<int> indexes = obj.c2s_indexs;
                     if (indexes == null)
                     {
-                        indexes = new List<int>();
+                        indexes = obj.c2s_indexs = new List<int>();
                     }
                     // Both encodings of a repeated int are handled: one tagged varint per element,
                     // or one length-prefixed block of varints with wire type String. The writer

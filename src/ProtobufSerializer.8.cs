@@ -74,10 +74,7 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 			s2c_item = a.s2c_item;
 			if (s2c_item == null)
 			{
-				// The list is created here but never stored back into a.s2c_item, so items read
-				// below land in a fresh list the message does not hold whenever s2c_item started
-				// out null.
-				List<pomelo.item.MiniItem> obj5 = (s2c_item = new List<pomelo.item.MiniItem>());
+				List<pomelo.item.MiniItem> obj5 = (s2c_item = a.s2c_item = new List<pomelo.item.MiniItem>());
 			}
 			// Repeated items may arrive as consecutive fields with the same number.
 			// TryReadFieldHeader consumes the next header only when it matches, so the loop takes
@@ -196,9 +193,7 @@ private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.ar
 			s2c_data = a.s2c_data;
 			if (s2c_data == null)
 			{
-				// The new list is not assigned to a.s2c_data, so grids read below are kept on the
-				// message only if s2c_data was already non-null.
-				List<pomelo.item.Grid> obj3 = (s2c_data = new List<pomelo.item.Grid>());
+				List<pomelo.item.Grid> obj3 = (s2c_data = a.s2c_data = new List<pomelo.item.Grid>());
 			}
 			// Consecutive fields numbered 2 are read in one run. The first non-matching header
 			// goes back to the outer loop.
@@ -793,9 +788,7 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 			simpleAtts = a.simpleAtts;
 			if (simpleAtts == null)
 			{
-				// The new list is not assigned to a.simpleAtts, so attributes read below are kept
-				// on the message only if simpleAtts was already non-null.
-				List<pomelo.AttributeSimple> obj8 = (simpleAtts = new List<pomelo.AttributeSimple>());
+				List<pomelo.AttributeSimple> obj8 = (simpleAtts = a.simpleAtts = new List<pomelo.AttributeSimple>());
 			}
 			// Consecutive fields numbered 7 are read here as one run of attribute sub-messages.
 			num = b.FieldNumber;

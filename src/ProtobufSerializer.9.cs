@@ -337,13 +337,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					a = g;
 				}
 				// The existing list is reused when the target already holds items, so merging into
-				// a supplied object appends rather than replaces. A fresh list is built here but
-				// never assigned back to a.s2c_item, so items read while that property is null are
-				// not kept on the object.
+				// a supplied object appends rather than replaces.
 				System.Collections.Generic.List<pomelo.item.MiniItem> list = a.s2c_item;
 				if (list == null)
 				{
-					list = new System.Collections.Generic.List<pomelo.item.MiniItem>();
+					list = a.s2c_item = new System.Collections.Generic.List<pomelo.item.MiniItem>();
 				}
 				int fieldNumber = b.FieldNumber;
 				// Repeated entries of field 2 arrive as consecutive headers; TryReadFieldHeader
@@ -764,12 +762,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					a = j;
 				}
 				// The existing list is reused when the target already holds items, so merging
-				// appends to it. A fresh list built here is never assigned back to a.s2c_items, so
-				// items read while that property is null are not kept on the object.
+				// appends to it.
 				System.Collections.Generic.List<pomelo.item.ItemDetail> list = a.s2c_items;
 				if (list == null)
 				{
-					list = new System.Collections.Generic.List<pomelo.item.ItemDetail>();
+					list = a.s2c_items = new System.Collections.Generic.List<pomelo.item.ItemDetail>();
 				}
 				int fieldNumber = b.FieldNumber;
 				// Consecutive field 3 headers are drained in this loop; a different field number

@@ -346,11 +346,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 {
                     // The repeated field appends to the existing skillKeys list, so reading into a
-                    // populated Player adds entries rather than replacing them. When skillKeys is
-                    // null a new list is filled, but it is never assigned back to value.skillKeys.
+                    // populated Player adds entries rather than replacing them.
                     System.Collections.Generic.List<pomelo.SkillKeyStruct> list = value.skillKeys;
                     if (list == null) {
-                        list = new System.Collections.Generic.List<pomelo.SkillKeyStruct>();
+                        list = value.skillKeys = new System.Collections.Generic.List<pomelo.SkillKeyStruct>();
                     }
                     // FieldNumber holds the current field number, 31. TryReadFieldHeader(31)
                     // consumes the next header only when it is also field 31, so consecutive
@@ -551,11 +550,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     value = created;
                 }
                 {
-                    // As with skillKeys, entries are appended to an existing functionList. A newly
-                    // created list is not stored back on value.
+                    // As with skillKeys, entries are appended to an existing functionList.
                     System.Collections.Generic.List<pomelo.player.FunctionInfo> list = value.functionList;
                     if (list == null) {
-                        list = new System.Collections.Generic.List<pomelo.player.FunctionInfo>();
+                        list = value.functionList = new System.Collections.Generic.List<pomelo.player.FunctionInfo>();
                     }
                     number = source.FieldNumber;
                     do {
@@ -576,11 +574,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     value = created;
                 }
                 {
-                    // As with skillKeys, clientConfig entries are appended in stream order, and a
-                    // newly created list is not stored back on value.
+                    // As with skillKeys, clientConfig entries are appended in stream order.
                     System.Collections.Generic.List<pomelo.KeyValueStruct> list = value.clientConfig;
                     if (list == null) {
-                        list = new System.Collections.Generic.List<pomelo.KeyValueStruct>();
+                        list = value.clientConfig = new System.Collections.Generic.List<pomelo.KeyValueStruct>();
                     }
                     number = source.FieldNumber;
                     do {
@@ -676,11 +673,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 {
                     // blackList entries are plain strings with no sub-item framing, one ReadString
-                    // per field-56 header. As with the other lists, a newly created list is not
-                    // stored back on value.
+                    // per field-56 header.
                     System.Collections.Generic.List<string> list = value.blackList;
                     if (list == null) {
-                        list = new System.Collections.Generic.List<string>();
+                        list = value.blackList = new System.Collections.Generic.List<string>();
                     }
                     number = source.FieldNumber;
                     do {
@@ -871,11 +867,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     value = created;
                 }
                 {
-                    // Avatars are appended to any existing list. A newly created list is not
-                    // assigned back to value.avatars.
+                    // Avatars are appended to any existing list.
                     System.Collections.Generic.List<pomelo.player.Avatar> list = value.avatars;
                     if (list == null) {
-                        list = new System.Collections.Generic.List<pomelo.player.Avatar>();
+                        list = value.avatars = new System.Collections.Generic.List<pomelo.player.Avatar>();
                     }
                     then = source.FieldNumber;
                     do {

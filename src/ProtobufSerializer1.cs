@@ -135,7 +135,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // kept and new ones are added after them.
                 List<pomelo.area.Player> s2c_players = postfix.s2c_players;
                 if (s2c_players == null) {
-                    s2c_players = new List<pomelo.area.Player>();
+                    s2c_players = postfix.s2c_players = new List<pomelo.area.Player>();
                 }
                 // The field number is saved so that the loop below can keep consuming back-to-back
                 // entries of the same repeated field without going back to the outer switch.
@@ -410,7 +410,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // the wire.
                 List<pomelo.area.SuitTypeAttr> s2c_data = postfix.s2c_data;
                 if (s2c_data == null) {
-                    s2c_data = new List<pomelo.area.SuitTypeAttr>();
+                    s2c_data = postfix.s2c_data = new List<pomelo.area.SuitTypeAttr>();
                 }
                 int num = reader.FieldNumber;
                 do {
@@ -544,7 +544,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // Repeated field-3 entries are added after any SuitAttrSort entries already held.
                 List<pomelo.area.SuitAttrSort> s2c_data = postfix.s2c_data;
                 if (s2c_data == null) {
-                    s2c_data = new List<pomelo.area.SuitAttrSort>();
+                    s2c_data = postfix.s2c_data = new List<pomelo.area.SuitAttrSort>();
                 }
                 int num = reader.FieldNumber;
                 do {
@@ -722,7 +722,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // Existing members are kept, and members read here are added after them.
                 List<pomelo.area.TeamMemberDetail> list = postfix.s2c_teamMembers;
                 if (list == null) {
-                    list = new List<pomelo.area.TeamMemberDetail>();
+                    list = postfix.s2c_teamMembers = new List<pomelo.area.TeamMemberDetail>();
                 }
                 int num = reader.FieldNumber;
                 do {

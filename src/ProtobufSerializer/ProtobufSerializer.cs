@@ -314,7 +314,7 @@ using System.Security.Cryptography;
                     case 12: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
                         var tmp13 = a.canUpgrade;
-                        if (tmp13 == null) tmp13 = new List<int>();
+                        if (tmp13 == null) tmp13 = a.canUpgrade = new List<int>();
                         // Both list encodings are accepted. A length-delimited header means a
                         // packed block of varints. Anything else is one unpacked value per field
                         // header. Writers in this file always emit the unpacked form, but a peer
@@ -427,7 +427,7 @@ using System.Security.Cryptography;
                     case 3: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillDetail(), b);
                         var tmp4 = a.curDesData;
-                        if (tmp4 == null) tmp4 = new List<string>();
+                        if (tmp4 == null) tmp4 = a.curDesData = new List<string>();
                         int fieldNumber = b.FieldNumber;
                         do {
                             // The string is added even if the read returns null. This differs from
@@ -440,7 +440,7 @@ using System.Security.Cryptography;
                     case 4: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillDetail(), b);
                         var tmp5 = a.reqItems;
-                        if (tmp5 == null) tmp5 = new List<ReqItem>();
+                        if (tmp5 == null) tmp5 = a.reqItems = new List<ReqItem>();
                         int fieldNumber = b.FieldNumber;
                         do {
                             // Each element is its own length-delimited sub-item. The nested reader
@@ -458,7 +458,7 @@ using System.Security.Cryptography;
                     case 5: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillDetail(), b);
                         var tmp6 = a.TalentList;
-                        if (tmp6 == null) tmp6 = new List<TalentDetail>();
+                        if (tmp6 == null) tmp6 = a.TalentList = new List<TalentDetail>();
                         int fieldNumber = b.FieldNumber;
                         do {
                             SubItemToken token = ProtoReader.StartSubItem(b);
@@ -623,7 +623,7 @@ using System.Security.Cryptography;
                     case 2: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillKeyUpdatePush(), b);
                         var tmp3 = a.s2c_data;
-                        if (tmp3 == null) tmp3 = new List<SkillKeyStruct>();
+                        if (tmp3 == null) tmp3 = a.s2c_data = new List<SkillKeyStruct>();
                         int fieldNumber = b.FieldNumber;
                         do {
                             SubItemToken token = ProtoReader.StartSubItem(b);

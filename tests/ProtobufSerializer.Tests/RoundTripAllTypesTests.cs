@@ -77,5 +77,13 @@ public class RoundTripAllTypesTests
         stream.Position = 0;
         object copy = model.Deserialize(stream, null, type);
         AssertSame(original, copy, type.Name);
+
+        // Read into an instance whose lists are null: the reader makes each list and keeps it.
+        object target = Activator.CreateInstance(type);
+        foreach (FieldInfo field in type.GetFields().Where(f => f.FieldType.IsGenericType))
+            field.SetValue(target, null);
+        stream.Position = 0;
+        Assert.Same(target, model.Deserialize(stream, target, type));
+        AssertSame(original, target, type.Name);
     }
 }
