@@ -10,9 +10,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
 	// Only the exact type is accepted; a derived instance throws, because its extra members would
 	// not be written by this routine.
-	if(((((object)(a)).GetType()) != (typeof(global::pomelo.area.CountItemChangePush)))
+	if(((a.GetType()) != (typeof(global::pomelo.area.CountItemChangePush)))
 
-) { ThrowUnexpectedSubtype(typeof(global::pomelo.area.CountItemChangePush), ((object)(a)).GetType());}
+) { ThrowUnexpectedSubtype(typeof(global::pomelo.area.CountItemChangePush), a.GetType());}
 	int num = default(int);
 	num = a.s2c_code;
 	
@@ -107,9 +107,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteCreateTeamRequest(global::pomelo.area.CreateTeamRequest a, global::ProtoBuf.ProtoWriter b)
     {
-	if((((object)(a)).GetType() != (typeof(global::pomelo.area.CreateTeamRequest))))
+	if((a.GetType() != (typeof(global::pomelo.area.CreateTeamRequest))))
 
- { ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamRequest), ((object)(a)).GetType()); }
+ { ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamRequest), a.GetType()); }
 
 
 	// This request has no known fields of its own; its whole content on the wire is whatever
@@ -138,9 +138,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteCreateTeamResponse(global::pomelo.area.CreateTeamResponse a, global::ProtoBuf.ProtoWriter b)
     {
-	if(((((object)(a)).GetType() != (typeof(global::pomelo.area.CreateTeamResponse)))
+	if(((a.GetType() != (typeof(global::pomelo.area.CreateTeamResponse)))
 ))
- { ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamResponse), ((object)(a)).GetType()); }
+ { ThrowUnexpectedSubtype(typeof(global::pomelo.area.CreateTeamResponse), a.GetType()); }
 	int num = default(int);
 	num = a.s2c_code;
 	
@@ -209,9 +209,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static void WriteCustomConfigRequest(global::pomelo.area.CustomConfigRequest a, global::ProtoBuf.ProtoWriter b)
 
     {
-	if(((((object)(a)).GetType() != (typeof(global::pomelo.area.CustomConfigRequest)))
+	if(((a.GetType() != (typeof(global::pomelo.area.CustomConfigRequest)))
 ))
-{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.CustomConfigRequest), ((object)(a)).GetType()); }
+{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.CustomConfigRequest), a.GetType()); }
 
 	// Only null is skipped here, unlike s2c_msg, so an empty key or value is still written as a
 	// zero-length string.
@@ -284,10 +284,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteCustomConfigResponse(global::pomelo.area.CustomConfigResponse a, global::ProtoBuf.ProtoWriter b)
     {
-	if(((((object)(a)).GetType() != (typeof(global::pomelo.area.CustomConfigResponse)))
+	if(((a.GetType() != (typeof(global::pomelo.area.CustomConfigResponse)))
 
 ))
-{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.CustomConfigResponse), ((object)(a)).GetType()); }
+{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.CustomConfigResponse), a.GetType()); }
 	int num = default(int);
 	num = a.s2c_code;
 	
@@ -354,10 +354,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteDailyActivities(global::pomelo.area.DailyActivities a, global::ProtoBuf.ProtoWriter b)
     {
-	if(((((object)(a)).GetType() != (typeof(global::pomelo.area.DailyActivities)))
+	if(((a.GetType() != (typeof(global::pomelo.area.DailyActivities)))
 
 ))
-{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.DailyActivities), ((object)(a)).GetType()); }
+{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.DailyActivities), a.GetType()); }
 	int num = default(int);
 	// totalScore is written even when zero, so field 1 always leads the message.
 	num = a.totalScore;
@@ -467,8 +467,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteDailyActivity(global::pomelo.area.DailyActivity a, global::ProtoBuf.ProtoWriter b)
     {
-        if(((((object)(a)).GetType() != (typeof(global::pomelo.area.DailyActivity)))
-)){ ThrowUnexpectedSubtype(typeof(global::pomelo.area.DailyActivity), ((object)(a)).GetType()); }
+        if(((a.GetType() != (typeof(global::pomelo.area.DailyActivity)))
+)){ ThrowUnexpectedSubtype(typeof(global::pomelo.area.DailyActivity), a.GetType()); }
 	int num = default(int);
 	num = a.id;
 	
@@ -616,9 +616,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteDailyReward(global::pomelo.area.DailyReward a, global::ProtoBuf.ProtoWriter b)
     {
-        if((((((object)(a)).GetType() != (typeof(global::pomelo.area.DailyReward)))
+        if((((a.GetType() != (typeof(global::pomelo.area.DailyReward)))
 )))
- { ThrowUnexpectedSubtype(typeof(global::pomelo.area.DailyReward), ((object)(a)).GetType()); }
+ { ThrowUnexpectedSubtype(typeof(global::pomelo.area.DailyReward), a.GetType()); }
 	int num = default(int);
 	num = a.id;
 	
@@ -725,10 +725,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteDevelopPetRequest(global::pomelo.area.DevelopPetRequest a, global::ProtoBuf.ProtoWriter b)
     {
-	if(((((object)(a)).GetType() != (typeof(global::pomelo.area.DevelopPetRequest)))
+	if(((a.GetType() != (typeof(global::pomelo.area.DevelopPetRequest)))
 
 ))
-{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.DevelopPetRequest), ((object)(a)).GetType()); }
+{ ThrowUnexpectedSubtype(typeof(global::pomelo.area.DevelopPetRequest), a.GetType()); }
 	int num = default(int);
 	num = a.s2c_type;
 	
@@ -809,8 +809,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void WriteDevelopPetResponse(global::pomelo.area.DevelopPetResponse a, global::ProtoBuf.ProtoWriter b)
     {
-	if(((((object)(a)).GetType() != (typeof(global::pomelo.area.DevelopPetResponse)))
-)) { ThrowUnexpectedSubtype(typeof(global::pomelo.area.DevelopPetResponse), ((object)(a)).GetType()); }
+	if(((a.GetType() != (typeof(global::pomelo.area.DevelopPetResponse)))
+)) { ThrowUnexpectedSubtype(typeof(global::pomelo.area.DevelopPetResponse), a.GetType()); }
 	int num = default(int);
 	num = a.s2c_code;
 	

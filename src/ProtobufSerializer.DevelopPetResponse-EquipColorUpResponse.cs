@@ -45,7 +45,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	{
 		// Only the exact type is accepted. A subclass would throw here rather than be written with
 		// just this type's fields and lose its own.
-		if (((object)obj).GetType() != typeof(global::pomelo.area.DiscardTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiscardTaskRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.DiscardTaskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiscardTaskRequest), obj.GetType());
 		int c2s_templateId = obj.c2s_templateId;
 		// c2s_templateId and c2s_kind are always written, even when zero, so the other side always
 		// sees both fields.
@@ -84,7 +84,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteDiscardTaskResponse(global::pomelo.area.DiscardTaskResponse obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.DiscardTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiscardTaskResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.DiscardTaskResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiscardTaskResponse), obj.GetType());
 		int s2c_code = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
@@ -128,7 +128,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteDissolveTeamRequest(global::pomelo.area.DissolveTeamRequest obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.DissolveTeamRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DissolveTeamRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.DissolveTeamRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DissolveTeamRequest), obj.GetType());
 		// This request has no fields of its own. Only kept unknown fields are written, so a new
 		// instance encodes to an empty payload.
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -153,7 +153,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteDissolveTeamResponse(global::pomelo.area.DissolveTeamResponse obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.DissolveTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DissolveTeamResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.DissolveTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DissolveTeamResponse), obj.GetType());
 		int s2c_code = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
@@ -195,7 +195,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteDistributeTeamItemRequest(global::pomelo.area.DistributeTeamItemRequest obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.DistributeTeamItemRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DistributeTeamItemRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.DistributeTeamItemRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DistributeTeamItemRequest), obj.GetType());
 		string c2s_itemId = obj.c2s_itemId;
 		// Here only null is skipped. An empty item id is still written as a zero-length string,
 		// unlike the s2c_msg fields of the replies.
@@ -244,7 +244,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteDistributeTeamItemResponse(global::pomelo.area.DistributeTeamItemResponse obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.DistributeTeamItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DistributeTeamItemResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.DistributeTeamItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DistributeTeamItemResponse), obj.GetType());
 		int s2c_code = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteEnchantEquipRequest(global::pomelo.area.EnchantEquipRequest obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.EnchantEquipRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnchantEquipRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.EnchantEquipRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnchantEquipRequest), obj.GetType());
 		// All three ints are written even when zero. A zero position, grid index or diamond value
 		// stays distinguishable from one written by an older sender only through the value itself.
 		int c2s_pos = obj.c2s_pos;
@@ -330,7 +330,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteEnchantEquipResponse(global::pomelo.area.EnchantEquipResponse obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.EnchantEquipResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnchantEquipResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.EnchantEquipResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnchantEquipResponse), obj.GetType());
 		int s2c_code = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
@@ -411,7 +411,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteEnterSceneRequest(global::pomelo.area.EnterSceneRequest obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.EnterSceneRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnterSceneRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.EnterSceneRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnterSceneRequest), obj.GetType());
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
@@ -432,7 +432,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteEnterSceneResponse(global::pomelo.area.EnterSceneResponse obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.EnterSceneResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnterSceneResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.EnterSceneResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EnterSceneResponse), obj.GetType());
 		int s2c_code = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(s2c_code, dest);
@@ -502,7 +502,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteEquipColorUpRequest(global::pomelo.area.EquipColorUpRequest obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.EquipColorUpRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipColorUpRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.EquipColorUpRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipColorUpRequest), obj.GetType());
 		global::pomelo.area.EquipPos c2s_equipPos = obj.c2s_equipPos;
 		if (c2s_equipPos == null) {}
 		else
@@ -548,7 +548,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 
 	private static void WriteEquipColorUpResponse(global::pomelo.area.EquipColorUpResponse obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::pomelo.area.EquipColorUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipColorUpResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::pomelo.area.EquipColorUpResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EquipColorUpResponse), obj.GetType());
 		int s2c_code = obj.s2c_code;
 		// s2c_code is always written, so a zero code is still present on the wire.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

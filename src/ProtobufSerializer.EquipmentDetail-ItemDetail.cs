@@ -13,9 +13,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted: the reader always constructs a plain EquipmentDetail,
 		// so members a subclass adds could not survive a round trip.
-		if (((object)value).GetType() != typeof(global::pomelo.item.EquipmentDetail))
+		if (value.GetType() != typeof(global::pomelo.item.EquipmentDetail))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.EquipmentDetail), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.EquipmentDetail), value.GetType());
 		}
 		int isIdentfied = value.isIdentfied;
 		// A zero int is not written at all. The reader then leaves the field at its default, so 0
@@ -242,9 +242,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteEquipmentJewelAtt(global::pomelo.item.EquipmentJewelAtt value, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)value).GetType() != typeof(global::pomelo.item.EquipmentJewelAtt))
+		if (value.GetType() != typeof(global::pomelo.item.EquipmentJewelAtt))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.EquipmentJewelAtt), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.EquipmentJewelAtt), value.GetType());
 		}
 		int index = value.index;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -343,9 +343,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteGrid(global::pomelo.item.Grid value, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)value).GetType() != typeof(global::pomelo.item.Grid))
+		if (value.GetType() != typeof(global::pomelo.item.Grid))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.Grid), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.Grid), value.GetType());
 		}
 		int gridIndex = value.gridIndex;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -419,9 +419,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteItem(global::pomelo.item.Item value, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)value).GetType() != typeof(global::pomelo.item.Item))
+		if (value.GetType() != typeof(global::pomelo.item.Item))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.Item), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.Item), value.GetType());
 		}
 		// An empty id or code is still written, as a header plus a zero length. cdTime and the
 		// ItemDetail strings skip the empty string as well.
@@ -651,9 +651,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteItemDetail(global::pomelo.item.ItemDetail value, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)value).GetType() != typeof(global::pomelo.item.ItemDetail))
+		if (value.GetType() != typeof(global::pomelo.item.ItemDetail))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.ItemDetail), ((object)value).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.item.ItemDetail), value.GetType());
 		}
 		string id = value.id;
 		if (id != null && id != "")

@@ -4,9 +4,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted; a derived instance would lose its extra members, so it
 		// is rejected before any bytes are written.
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FillAllGemRequest))
+		if (a.GetType() != typeof(pomelo.area.FillAllGemRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillAllGemRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillAllGemRequest), a.GetType());
 		}
 		// Integer fields are always written, including zero, so a reader always receives field 1
 		// even when it holds the default value.
@@ -31,7 +31,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillAllGemRequest d = new pomelo.area.FillAllGemRequest();
 					ProtoBuf.ProtoReader.NoteObject(d, b);
@@ -42,7 +42,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			// Any field number not listed is kept as extension data instead of being discarded, so
 			// it survives a later write.
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillAllGemRequest f = new pomelo.area.FillAllGemRequest();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -54,7 +54,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// Reached on an empty message or one with no fields at all; the caller always receives a
 		// non-null object.
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FillAllGemRequest h = new pomelo.area.FillAllGemRequest();
 			ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -65,9 +65,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFillAllGemResponse(pomelo.area.FillAllGemResponse a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FillAllGemResponse))
+		if (a.GetType() != typeof(pomelo.area.FillAllGemResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillAllGemResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillAllGemResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -94,7 +94,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillAllGemResponse f = new pomelo.area.FillAllGemResponse();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.s2c_code = b.ReadInt32();
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillAllGemResponse g = new pomelo.area.FillAllGemResponse();
 					ProtoBuf.ProtoReader.NoteObject(g, b);
@@ -118,7 +118,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillAllGemResponse h = new pomelo.area.FillAllGemResponse();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -128,7 +128,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FillAllGemResponse j = new pomelo.area.FillAllGemResponse();
 			ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -139,9 +139,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFillGemRequest(pomelo.area.FillGemRequest a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FillGemRequest))
+		if (a.GetType() != typeof(pomelo.area.FillGemRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillGemRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillGemRequest), a.GetType());
 		}
 		int c2s_pos = a.c2s_pos;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -163,7 +163,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillGemRequest f = new pomelo.area.FillGemRequest();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -172,7 +172,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.c2s_pos = b.ReadInt32();
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillGemRequest g = new pomelo.area.FillGemRequest();
 					ProtoBuf.ProtoReader.NoteObject(g, b);
@@ -181,7 +181,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.c2s_index = b.ReadInt32();
 				break;
 			case 3:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillGemRequest h = new pomelo.area.FillGemRequest();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -190,7 +190,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.c2s_gridIndex = b.ReadInt32();
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillGemRequest j = new pomelo.area.FillGemRequest();
 					ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -200,7 +200,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FillGemRequest l = new pomelo.area.FillGemRequest();
 			ProtoBuf.ProtoReader.NoteObject(l, b);
@@ -211,9 +211,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFillGemResponse(pomelo.area.FillGemResponse a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FillGemResponse))
+		if (a.GetType() != typeof(pomelo.area.FillGemResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillGemResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FillGemResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -238,7 +238,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillGemResponse f = new pomelo.area.FillGemResponse();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -247,7 +247,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.s2c_code = b.ReadInt32();
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillGemResponse g = new pomelo.area.FillGemResponse();
 					ProtoBuf.ProtoReader.NoteObject(g, b);
@@ -260,7 +260,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FillGemResponse h = new pomelo.area.FillGemResponse();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FillGemResponse j = new pomelo.area.FillGemResponse();
 			ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -281,9 +281,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFishItemPush(pomelo.area.FishItemPush a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FishItemPush))
+		if (a.GetType() != typeof(pomelo.area.FishItemPush))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FishItemPush), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FishItemPush), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -321,7 +321,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FishItemPush f = new pomelo.area.FishItemPush();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -330,7 +330,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.s2c_code = b.ReadInt32();
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FishItemPush g = new pomelo.area.FishItemPush();
 					ProtoBuf.ProtoReader.NoteObject(g, b);
@@ -361,7 +361,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				while (b.TryReadFieldHeader(fieldNumber));
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FishItemPush h = new pomelo.area.FishItemPush();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -371,7 +371,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FishItemPush j = new pomelo.area.FishItemPush();
 			ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -382,9 +382,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFormTeamRequest(pomelo.area.FormTeamRequest a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FormTeamRequest))
+		if (a.GetType() != typeof(pomelo.area.FormTeamRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FormTeamRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FormTeamRequest), a.GetType());
 		}
 		string c2s_playerId = a.c2s_playerId;
 		// Unlike s2c_msg elsewhere, an empty player id is still written as field 1 with zero
@@ -408,7 +408,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FormTeamRequest f = new pomelo.area.FormTeamRequest();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -421,7 +421,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FormTeamRequest h = new pomelo.area.FormTeamRequest();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -431,7 +431,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FormTeamRequest j = new pomelo.area.FormTeamRequest();
 			ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -442,9 +442,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFormTeamResponse(pomelo.area.FormTeamResponse a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FormTeamResponse))
+		if (a.GetType() != typeof(pomelo.area.FormTeamResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FormTeamResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FormTeamResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -469,7 +469,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FormTeamResponse f = new pomelo.area.FormTeamResponse();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -478,7 +478,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.s2c_code = b.ReadInt32();
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FormTeamResponse g = new pomelo.area.FormTeamResponse();
 					ProtoBuf.ProtoReader.NoteObject(g, b);
@@ -491,7 +491,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FormTeamResponse h = new pomelo.area.FormTeamResponse();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -501,7 +501,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FormTeamResponse j = new pomelo.area.FormTeamResponse();
 			ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -512,9 +512,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFreePetRequest(pomelo.area.FreePetRequest a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FreePetRequest))
+		if (a.GetType() != typeof(pomelo.area.FreePetRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FreePetRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FreePetRequest), a.GetType());
 		}
 		string s2c_petId = a.s2c_petId;
 		// An empty pet id is still written; only null skips field 1. The s2c_type after it is
@@ -541,7 +541,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FreePetRequest f = new pomelo.area.FreePetRequest();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -554,7 +554,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FreePetRequest g = new pomelo.area.FreePetRequest();
 					ProtoBuf.ProtoReader.NoteObject(g, b);
@@ -563,7 +563,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.s2c_type = b.ReadInt32();
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FreePetRequest h = new pomelo.area.FreePetRequest();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -573,7 +573,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FreePetRequest j = new pomelo.area.FreePetRequest();
 			ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -584,9 +584,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteFreePetResponse(pomelo.area.FreePetResponse a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.FreePetResponse))
+		if (a.GetType() != typeof(pomelo.area.FreePetResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FreePetResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.FreePetResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -611,7 +611,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FreePetResponse f = new pomelo.area.FreePetResponse();
 					ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -620,7 +620,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.s2c_code = b.ReadInt32();
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FreePetResponse g = new pomelo.area.FreePetResponse();
 					ProtoBuf.ProtoReader.NoteObject(g, b);
@@ -633,7 +633,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.FreePetResponse h = new pomelo.area.FreePetResponse();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -643,7 +643,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.FreePetResponse j = new pomelo.area.FreePetResponse();
 			ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -654,9 +654,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteGetAllEquipDetailsRequest(pomelo.area.GetAllEquipDetailsRequest a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.GetAllEquipDetailsRequest))
+		if (a.GetType() != typeof(pomelo.area.GetAllEquipDetailsRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllEquipDetailsRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllEquipDetailsRequest), a.GetType());
 		}
 		// This message has no known fields; only captured extension data is written, so a new
 		// instance encodes to zero bytes.
@@ -670,7 +670,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Every field of this message is unknown to the model, so each one is stored as
 			// extension data.
-			if ((object)a == null)
+			if (a == null)
 			{
 				pomelo.area.GetAllEquipDetailsRequest d = new pomelo.area.GetAllEquipDetailsRequest();
 				ProtoBuf.ProtoReader.NoteObject(d, b);
@@ -678,7 +678,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			b.AppendExtensionData(a);
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.GetAllEquipDetailsRequest f = new pomelo.area.GetAllEquipDetailsRequest();
 			ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -689,9 +689,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteGetAllEquipDetailsResponse(pomelo.area.GetAllEquipDetailsResponse a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.GetAllEquipDetailsResponse))
+		if (a.GetType() != typeof(pomelo.area.GetAllEquipDetailsResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllEquipDetailsResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllEquipDetailsResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -733,7 +733,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.GetAllEquipDetailsResponse h = new pomelo.area.GetAllEquipDetailsResponse();
 					ProtoBuf.ProtoReader.NoteObject(h, b);
@@ -742,7 +742,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				a.s2c_code = b.ReadInt32();
 				break;
 			case 2:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.GetAllEquipDetailsResponse i = new pomelo.area.GetAllEquipDetailsResponse();
 					ProtoBuf.ProtoReader.NoteObject(i, b);
@@ -755,7 +755,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				break;
 			case 3:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.GetAllEquipDetailsResponse j = new pomelo.area.GetAllEquipDetailsResponse();
 					ProtoBuf.ProtoReader.NoteObject(j, b);
@@ -782,7 +782,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				while (b.TryReadFieldHeader(fieldNumber));
 				break;
 			default:
-				if ((object)a == null)
+				if (a == null)
 				{
 					pomelo.area.GetAllEquipDetailsResponse inst = new pomelo.area.GetAllEquipDetailsResponse();
 					ProtoBuf.ProtoReader.NoteObject(inst, b);
@@ -792,7 +792,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.GetAllEquipDetailsResponse inst2 = new pomelo.area.GetAllEquipDetailsResponse();
 			ProtoBuf.ProtoReader.NoteObject(inst2, b);
@@ -803,9 +803,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteGetAllPetsBaseInfoRequest(pomelo.area.GetAllPetsBaseInfoRequest a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.GetAllPetsBaseInfoRequest))
+		if (a.GetType() != typeof(pomelo.area.GetAllPetsBaseInfoRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllPetsBaseInfoRequest), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllPetsBaseInfoRequest), a.GetType());
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -815,7 +815,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0)
 		{
-			if ((object)a == null)
+			if (a == null)
 			{
 				pomelo.area.GetAllPetsBaseInfoRequest d = new pomelo.area.GetAllPetsBaseInfoRequest();
 				ProtoBuf.ProtoReader.NoteObject(d, b);
@@ -823,7 +823,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 			b.AppendExtensionData(a);
 		}
-		if ((object)a == null)
+		if (a == null)
 		{
 			pomelo.area.GetAllPetsBaseInfoRequest f = new pomelo.area.GetAllPetsBaseInfoRequest();
 			ProtoBuf.ProtoReader.NoteObject(f, b);
@@ -834,9 +834,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void WriteGetAllPetsBaseInfoResponse(pomelo.area.GetAllPetsBaseInfoResponse a, ProtoBuf.ProtoWriter b)
 	{
-		if ((object)((object)a).GetType() != (object)typeof(pomelo.area.GetAllPetsBaseInfoResponse))
+		if (a.GetType() != typeof(pomelo.area.GetAllPetsBaseInfoResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllPetsBaseInfoResponse), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetAllPetsBaseInfoResponse), a.GetType());
 		}
 		int s2c_code = a.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);

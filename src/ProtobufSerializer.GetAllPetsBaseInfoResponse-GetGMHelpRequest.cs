@@ -19,7 +19,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           // The instance is created lazily, on the first field read, so a caller that passes an
           // existing object has the fields merged into it. NoteObject registers the new object
           // with the reader before any nested reads, as protobuf-net's reference tracking expects.
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllPetsBaseInfoResponse typedInstance = new global::pomelo.area.GetAllPetsBaseInfoResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -29,7 +29,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 2: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllPetsBaseInfoResponse typedInstance = new global::pomelo.area.GetAllPetsBaseInfoResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -43,7 +43,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 3: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllPetsBaseInfoResponse typedInstance = new global::pomelo.area.GetAllPetsBaseInfoResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 4: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllPetsBaseInfoResponse typedInstance = new global::pomelo.area.GetAllPetsBaseInfoResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -84,7 +84,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // instead of being skipped. The matching writer appends them again, so a message passed
         // through keeps fields this model lacks.
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllPetsBaseInfoResponse typedInstance = new global::pomelo.area.GetAllPetsBaseInfoResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -96,7 +96,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     // An empty body (zero fields) never enters the loop, so the instance is created here. The
     // caller therefore always gets a non-null object, with default field values.
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetAllPetsBaseInfoResponse typedInstance = new global::pomelo.area.GetAllPetsBaseInfoResponse();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -110,7 +110,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
   private static void WriteGetAllSkillRequest(global::pomelo.area.GetAllSkillRequest instance, global::ProtoBuf.ProtoWriter dest) {
     // Exact type match only. A derived type would carry members this writer cannot encode, so it
     // is rejected instead of being silently truncated.
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetAllSkillRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAllSkillRequest), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetAllSkillRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAllSkillRequest), instance.GetType());
 
     ProtoWriter.AppendExtensionData(instance, dest);
 
@@ -120,7 +120,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllSkillRequest typedInstance = new global::pomelo.area.GetAllSkillRequest();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -130,7 +130,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetAllSkillRequest typedInstance = new global::pomelo.area.GetAllSkillRequest();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -138,7 +138,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetAllSkillResponse(global::pomelo.area.GetAllSkillResponse instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetAllSkillResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAllSkillResponse), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetAllSkillResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAllSkillResponse), instance.GetType());
 
       // s2c_code is always written, even when it is 0. The encoded form therefore differs by a
       // couple of bytes from a writer that omits default values, but it reads back to the same
@@ -189,7 +189,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllSkillResponse typedInstance = new global::pomelo.area.GetAllSkillResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -199,7 +199,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 2: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllSkillResponse typedInstance = new global::pomelo.area.GetAllSkillResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -211,7 +211,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 3: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllSkillResponse typedInstance = new global::pomelo.area.GetAllSkillResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -222,7 +222,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 4: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllSkillResponse typedInstance = new global::pomelo.area.GetAllSkillResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -242,7 +242,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAllSkillResponse typedInstance = new global::pomelo.area.GetAllSkillResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -252,7 +252,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetAllSkillResponse typedInstance = new global::pomelo.area.GetAllSkillResponse();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -260,7 +260,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetAppliedPlayersRequest(global::pomelo.area.GetAppliedPlayersRequest instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetAppliedPlayersRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAppliedPlayersRequest), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetAppliedPlayersRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAppliedPlayersRequest), instance.GetType());
 
     ProtoWriter.AppendExtensionData(instance, dest);
 
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAppliedPlayersRequest typedInstance = new global::pomelo.area.GetAppliedPlayersRequest();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -280,7 +280,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetAppliedPlayersRequest typedInstance = new global::pomelo.area.GetAppliedPlayersRequest();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -288,7 +288,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetAppliedPlayersResponse(global::pomelo.area.GetAppliedPlayersResponse instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetAppliedPlayersResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAppliedPlayersResponse), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetAppliedPlayersResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAppliedPlayersResponse), instance.GetType());
 
       int num = instance.s2c_code;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -322,7 +322,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAppliedPlayersResponse typedInstance = new global::pomelo.area.GetAppliedPlayersResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -332,7 +332,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 2: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAppliedPlayersResponse typedInstance = new global::pomelo.area.GetAppliedPlayersResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -349,7 +349,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 3: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAppliedPlayersResponse typedInstance = new global::pomelo.area.GetAppliedPlayersResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -361,7 +361,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAppliedPlayersResponse typedInstance = new global::pomelo.area.GetAppliedPlayersResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -371,7 +371,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetAppliedPlayersResponse typedInstance = new global::pomelo.area.GetAppliedPlayersResponse();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -379,7 +379,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetAreaLinesRequest(global::pomelo.area.GetAreaLinesRequest instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetAreaLinesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAreaLinesRequest), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetAreaLinesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAreaLinesRequest), instance.GetType());
 
     ProtoWriter.AppendExtensionData(instance, dest);
 
@@ -389,7 +389,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAreaLinesRequest typedInstance = new global::pomelo.area.GetAreaLinesRequest();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -399,7 +399,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetAreaLinesRequest typedInstance = new global::pomelo.area.GetAreaLinesRequest();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -407,7 +407,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetAreaLinesResponse(global::pomelo.area.GetAreaLinesResponse instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetAreaLinesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAreaLinesResponse), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetAreaLinesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetAreaLinesResponse), instance.GetType());
 
       int num = instance.s2c_code;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -439,7 +439,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAreaLinesResponse typedInstance = new global::pomelo.area.GetAreaLinesResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -449,7 +449,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 2: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAreaLinesResponse typedInstance = new global::pomelo.area.GetAreaLinesResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -461,7 +461,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 3: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAreaLinesResponse typedInstance = new global::pomelo.area.GetAreaLinesResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -478,7 +478,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetAreaLinesResponse typedInstance = new global::pomelo.area.GetAreaLinesResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -488,7 +488,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetAreaLinesResponse typedInstance = new global::pomelo.area.GetAreaLinesResponse();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -496,7 +496,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetCombineFormulaRequest(global::pomelo.area.GetCombineFormulaRequest instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetCombineFormulaRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetCombineFormulaRequest), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetCombineFormulaRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetCombineFormulaRequest), instance.GetType());
 
       // c2s_destID is written even when 0, so the server always sees an explicit value.
       int num = instance.c2s_destID;
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetCombineFormulaRequest typedInstance = new global::pomelo.area.GetCombineFormulaRequest();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -521,7 +521,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetCombineFormulaRequest typedInstance = new global::pomelo.area.GetCombineFormulaRequest();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -531,7 +531,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetCombineFormulaRequest typedInstance = new global::pomelo.area.GetCombineFormulaRequest();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -539,7 +539,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetCombineFormulaResponse(global::pomelo.area.GetCombineFormulaResponse instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetCombineFormulaResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetCombineFormulaResponse), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetCombineFormulaResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetCombineFormulaResponse), instance.GetType());
 
       int num = instance.s2c_code;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -554,7 +554,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       var s2cdata = instance.s2c_data;
       // The nested object is optional. When it is null, field 3 is absent, and the reader keeps
       // any s2c_data it already had.
-      if((object)s2cdata != null)
+      if(s2cdata != null)
       {
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         var token0 = ProtoWriter.StartSubItem(s2cdata, dest);
@@ -569,7 +569,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetCombineFormulaResponse typedInstance = new global::pomelo.area.GetCombineFormulaResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -579,7 +579,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 2: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetCombineFormulaResponse typedInstance = new global::pomelo.area.GetCombineFormulaResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -591,7 +591,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 3: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetCombineFormulaResponse typedInstance = new global::pomelo.area.GetCombineFormulaResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -606,14 +606,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           var x = res0;
           // The result is assigned only when it is non-null, so a read cannot clear an existing
           // s2c_data.
-          if((object)x != null)
+          if(x != null)
           {
             instance.s2c_data = x;
           }
           break;
         }
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetCombineFormulaResponse typedInstance = new global::pomelo.area.GetCombineFormulaResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -623,7 +623,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetCombineFormulaResponse typedInstance = new global::pomelo.area.GetCombineFormulaResponse();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -631,7 +631,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetDailySoulFinNumRequest(global::pomelo.area.GetDailySoulFinNumRequest instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetDailySoulFinNumRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetDailySoulFinNumRequest), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetDailySoulFinNumRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetDailySoulFinNumRequest), instance.GetType());
 
     ProtoWriter.AppendExtensionData(instance, dest);
 
@@ -641,7 +641,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetDailySoulFinNumRequest typedInstance = new global::pomelo.area.GetDailySoulFinNumRequest();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -651,7 +651,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetDailySoulFinNumRequest typedInstance = new global::pomelo.area.GetDailySoulFinNumRequest();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -659,7 +659,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     return instance;
   }
   private static void WriteGetDailySoulFinNumResponse(global::pomelo.area.GetDailySoulFinNumResponse instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetDailySoulFinNumResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetDailySoulFinNumResponse), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetDailySoulFinNumResponse)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetDailySoulFinNumResponse), instance.GetType());
 
       int num = instance.s2c_code;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -684,7 +684,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         case 1: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetDailySoulFinNumResponse typedInstance = new global::pomelo.area.GetDailySoulFinNumResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 2: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetDailySoulFinNumResponse typedInstance = new global::pomelo.area.GetDailySoulFinNumResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -706,7 +706,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         case 3: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetDailySoulFinNumResponse typedInstance = new global::pomelo.area.GetDailySoulFinNumResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -718,7 +718,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         }
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetDailySoulFinNumResponse typedInstance = new global::pomelo.area.GetDailySoulFinNumResponse();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -728,7 +728,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetDailySoulFinNumResponse typedInstance = new global::pomelo.area.GetDailySoulFinNumResponse();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;
@@ -739,7 +739,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
   /// This request has no known fields; only the preserved unknown fields are written.
   /// </summary>
   private static void WriteGetGMHelpRequest(global::pomelo.area.GetGMHelpRequest instance, global::ProtoBuf.ProtoWriter dest) {
-    if((object)instance.GetType() != typeof(global::pomelo.area.GetGMHelpRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetGMHelpRequest), instance.GetType());
+    if(instance.GetType() != typeof(global::pomelo.area.GetGMHelpRequest)) TypeModel.ThrowUnexpectedSubtype(typeof (global::pomelo.area.GetGMHelpRequest), instance.GetType());
 
     ProtoWriter.AppendExtensionData(instance, dest);
 
@@ -753,7 +753,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default: {
-          if ((object) instance == null) {
+          if (instance == null) {
             global::pomelo.area.GetGMHelpRequest typedInstance = new global::pomelo.area.GetGMHelpRequest();
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
@@ -763,7 +763,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
       }
     }
-    if ((object) instance == null) {
+    if (instance == null) {
       global::pomelo.area.GetGMHelpRequest typedInstance = new global::pomelo.area.GetGMHelpRequest();
       ProtoReader.NoteObject(typedInstance, source);
       instance = typedInstance;

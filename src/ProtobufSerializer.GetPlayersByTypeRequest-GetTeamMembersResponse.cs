@@ -6,7 +6,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void WriteGotoProcessRequest(pomelo.area.GotoProcessRequest a, ProtoBuf.ProtoWriter writer) {
         // The exact-type check throws for any subclass, because this writer only knows the fields
         // of this one type and would silently drop a subclass's extra members.
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GotoProcessRequest)) {
+        if (a.GetType() != typeof(pomelo.area.GotoProcessRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GotoProcessRequest), a.GetType());
         }
         // A null s2c_id leaves field 1 off the wire entirely. An empty string is still written,
@@ -18,7 +18,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept from an earlier read are written back last, so a round trip through
         // this client keeps fields it does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     /// <summary>
@@ -34,7 +34,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     pomelo.area.GetPlayersByTypeRequest request = new pomelo.area.GetPlayersByTypeRequest();
                     // NoteObject registers the new instance with the reader before its fields are
                     // filled, so reference tracking sees this object and not a later copy.
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // A repeated field 1 overwrites the earlier value, so the last occurrence on the
@@ -46,17 +46,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // it can be written out again unchanged.
                 if (postfix == null) {
                     pomelo.area.GetPlayersByTypeRequest request = new pomelo.area.GetPlayersByTypeRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         // A message with no fields at all still yields a fresh default instance and never returns
         // null.
         if (postfix == null) {
             pomelo.area.GetPlayersByTypeRequest request = new pomelo.area.GetPlayersByTypeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
@@ -68,7 +68,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void WriteGetPlayersByTypeResponse(pomelo.area.GetPlayersByTypeResponse a, ProtoBuf.ProtoWriter writer) {
         // Only this exact type is accepted; a subclass throws instead of being written with part
         // of its data.
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetPlayersByTypeResponse)) {
+        if (a.GetType() != typeof(pomelo.area.GetPlayersByTypeResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetPlayersByTypeResponse), a.GetType());
         }
         // s2c_code is always written, even when it is zero, so the reader always receives field 1.
@@ -86,7 +86,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                     // StartSubItem and EndSubItem must stay paired around the element body,
                     // because the element's length prefix is settled when the token is closed.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     WritePlayer(current, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -106,7 +106,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         } else { }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     /// <summary>
@@ -118,7 +118,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNum == 1) {
                 if (postfix == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // Field 1 is read as a plain varint int32; a later duplicate replaces the earlier
@@ -128,7 +128,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // The list is taken from the object being filled, so elements already present are
@@ -153,7 +153,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 3) {
                 if (postfix == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // A string field only overwrites s2c_msg when the reader returns a non-null value;
@@ -165,17 +165,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else {
                 if (postfix == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // Unrecognised field numbers are kept on the object and are written back by the
                 // matching writer.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         if (postfix == null) {
             pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
@@ -185,7 +185,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// 获取技能信息
     /// </summary>
     private static void WriteGetSkillDetailRequest(pomelo.area.GetSkillDetailRequest a, ProtoBuf.ProtoWriter writer) {
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetSkillDetailRequest)) {
+        if (a.GetType() != typeof(pomelo.area.GetSkillDetailRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSkillDetailRequest), a.GetType());
         }
         // The request carries a field named s2c_skillId, and the reader below uses the same name.
@@ -193,7 +193,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int s2c_skillId = a.s2c_skillId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(s2c_skillId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     /// <summary>
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNum == 1) {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailRequest request = new pomelo.area.GetSkillDetailRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int s2c_skillId = reader.ReadInt32();
@@ -213,15 +213,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailRequest request = new pomelo.area.GetSkillDetailRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         if (postfix == null) {
             pomelo.area.GetSkillDetailRequest request = new pomelo.area.GetSkillDetailRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
@@ -231,7 +231,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// 获取技能信息
     /// </summary>
     private static void WriteGetSkillDetailResponse(pomelo.area.GetSkillDetailResponse a, ProtoBuf.ProtoWriter writer) {
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetSkillDetailResponse)) {
+        if (a.GetType() != typeof(pomelo.area.GetSkillDetailResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSkillDetailResponse), a.GetType());
         }
         int s2c_code = a.s2c_code;
@@ -247,11 +247,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         pomelo.area.SkillDetail s2c_skill = a.s2c_skill;
         if (s2c_skill == null) { } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)s2c_skill, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(s2c_skill, writer);
             WriteSkillDetail(s2c_skill, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     /// <summary>
@@ -263,7 +263,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNum == 1) {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int s2c_code = reader.ReadInt32();
@@ -271,7 +271,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 string text = reader.ReadString();
@@ -281,7 +281,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 3) {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // The existing s2c_skill is passed in, so a second field 3 on the wire merges into
@@ -299,15 +299,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         if (postfix == null) {
             pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
@@ -318,10 +318,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// instance without any produces an empty message.
     /// </summary>
     private static void WriteGetSuitAttrRequest(pomelo.area.GetSuitAttrRequest a, ProtoBuf.ProtoWriter writer) {
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetSuitAttrRequest)) {
+        if (a.GetType() != typeof(pomelo.area.GetSuitAttrRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitAttrRequest), a.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     private static pomelo.area.GetSuitAttrRequest ReadGetSuitAttrRequest(pomelo.area.GetSuitAttrRequest postfix, ProtoBuf.ProtoReader reader) {
@@ -330,22 +330,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (postfix == null) {
                 pomelo.area.GetSuitAttrRequest request = new pomelo.area.GetSuitAttrRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 postfix = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+            reader.AppendExtensionData(postfix);
         }
         // An empty body still produces a non-null instance.
         if (postfix == null) {
             pomelo.area.GetSuitAttrRequest request = new pomelo.area.GetSuitAttrRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
     }
 
     private static void WriteGetSuitAttrResponse(pomelo.area.GetSuitAttrResponse a, ProtoBuf.ProtoWriter writer) {
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetSuitAttrResponse)) {
+        if (a.GetType() != typeof(pomelo.area.GetSuitAttrResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitAttrResponse), a.GetType());
         }
         // s2c_code is written even at zero, while s2c_msg is left off when it is null or empty.
@@ -365,7 +365,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext()) {
                     pomelo.area.SuitTypeAttr current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     WriteSuitTypeAttr(current, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -376,7 +376,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     private static pomelo.area.GetSuitAttrResponse ReadGetSuitAttrResponse(pomelo.area.GetSuitAttrResponse postfix, ProtoBuf.ProtoReader reader) {
@@ -385,7 +385,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNum == 1) {
                 if (postfix == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int s2c_code = reader.ReadInt32();
@@ -393,7 +393,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 string text = reader.ReadString();
@@ -403,7 +403,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 3) {
                 if (postfix == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // New entries are added after any already in s2c_data, in the order they appear on
@@ -426,29 +426,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else {
                 if (postfix == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         if (postfix == null) {
             pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
     }
 
     private static void WriteGetSuitDetailRequest(pomelo.area.GetSuitDetailRequest a, ProtoBuf.ProtoWriter writer) {
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetSuitDetailRequest)) {
+        if (a.GetType() != typeof(pomelo.area.GetSuitDetailRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitDetailRequest), a.GetType());
         }
         // c2s_suitType is always sent, including a zero value.
         int c2s_suitType = a.c2s_suitType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(c2s_suitType, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     private static pomelo.area.GetSuitDetailRequest ReadGetSuitDetailRequest(pomelo.area.GetSuitDetailRequest postfix, ProtoBuf.ProtoReader reader) {
@@ -457,7 +457,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNum == 1) {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailRequest request = new pomelo.area.GetSuitDetailRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int c2s_suitType = reader.ReadInt32();
@@ -465,22 +465,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailRequest request = new pomelo.area.GetSuitDetailRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         if (postfix == null) {
             pomelo.area.GetSuitDetailRequest request = new pomelo.area.GetSuitDetailRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
     }
 
     private static void WriteGetSuitDetailResponse(pomelo.area.GetSuitDetailResponse a, ProtoBuf.ProtoWriter writer) {
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetSuitDetailResponse)) {
+        if (a.GetType() != typeof(pomelo.area.GetSuitDetailResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetSuitDetailResponse), a.GetType());
         }
         int s2c_code = a.s2c_code;
@@ -500,7 +500,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext()) {
                     pomelo.area.SuitAttrSort current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     WriteSuitAttrSort(current, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     private static pomelo.area.GetSuitDetailResponse ReadGetSuitDetailResponse(pomelo.area.GetSuitDetailResponse postfix, ProtoBuf.ProtoReader reader) {
@@ -520,7 +520,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNum == 1) {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int s2c_code = reader.ReadInt32();
@@ -528,7 +528,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 string text = reader.ReadString();
@@ -538,7 +538,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 3) {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // Repeated field-3 entries are added after any SuitAttrSort entries already held.
@@ -559,15 +559,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         if (postfix == null) {
             pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
@@ -578,10 +578,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteGetTeamMembersRequest(pomelo.area.GetTeamMembersRequest a, ProtoBuf.ProtoWriter writer) {
         // This request has no known fields; only stored extension data goes out.
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetTeamMembersRequest)) {
+        if (a.GetType() != typeof(pomelo.area.GetTeamMembersRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTeamMembersRequest), a.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     /// <summary>
@@ -593,14 +593,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (postfix == null) {
                 pomelo.area.GetTeamMembersRequest request = new pomelo.area.GetTeamMembersRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                ProtoBuf.ProtoReader.NoteObject(request, reader);
                 postfix = request;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+            reader.AppendExtensionData(postfix);
         }
         if (postfix == null) {
             pomelo.area.GetTeamMembersRequest request = new pomelo.area.GetTeamMembersRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;
@@ -610,7 +610,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// 获取队伍信息
     /// </summary>
     private static void WriteGetTeamMembersResponse(pomelo.area.GetTeamMembersResponse a, ProtoBuf.ProtoWriter writer) {
-        if ((object)a.GetType() != (object)typeof(pomelo.area.GetTeamMembersResponse)) {
+        if (a.GetType() != typeof(pomelo.area.GetTeamMembersResponse)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.GetTeamMembersResponse), a.GetType());
         }
         // s2c_code is always written; the other integer fields below are skipped when zero, so a
@@ -643,7 +643,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext()) {
                     pomelo.area.TeamMemberDetail current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     WriteTeamMemberDetail(current, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -659,7 +659,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         pomelo.area.TeamTarget s2c_teamTarget = a.s2c_teamTarget;
         if (s2c_teamTarget == null) { } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem((object)s2c_teamTarget, writer);
+            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(s2c_teamTarget, writer);
             WriteTeamTarget(s2c_teamTarget, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
         }
@@ -670,7 +670,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         } else { }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
     /// <summary>
@@ -682,7 +682,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNum == 1) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int s2c_code = reader.ReadInt32();
@@ -690,7 +690,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // The integer fields 2 to 4 are assigned directly, so the last occurrence on the
@@ -700,7 +700,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 3) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int s2c_distributeType = reader.ReadInt32();
@@ -708,7 +708,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 4) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 int s2c_distributeItemQcolor = reader.ReadInt32();
@@ -716,7 +716,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 5) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // Existing members are kept, and members read here are added after them.
@@ -737,7 +737,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 6) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // The current s2c_teamTarget is passed in, so repeated field-6 entries merge into
@@ -754,7 +754,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else if (fieldNum == 7) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 string text = reader.ReadString();
@@ -764,17 +764,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             } else {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+                    ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
                 // Field numbers outside 1 to 7 are kept as extension data, so they can be written
                 // out again.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)postfix);
+                reader.AppendExtensionData(postfix);
             }
         }
         if (postfix == null) {
             pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)request, reader);
+            ProtoBuf.ProtoReader.NoteObject(request, reader);
             postfix = request;
         }
         return postfix;

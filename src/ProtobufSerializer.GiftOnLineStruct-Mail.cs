@@ -13,8 +13,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
   private static void WriteGiftOnLineStruct(pomelo.player.GiftOnLineStruct value, ProtoWriter writer) {
     // Only the exact type is written. The fields below are those of GiftOnLineStruct alone, so a
     // derived instance throws instead of being written partially.
-    if (((object)value).GetType() != typeof(pomelo.player.GiftOnLineStruct)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.GiftOnLineStruct), ((object)value).GetType());
+    if (value.GetType() != typeof(pomelo.player.GiftOnLineStruct)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.GiftOnLineStruct), value.GetType());
     }
     int templateId = value.templateId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -38,7 +38,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     }
     // Extension data is written after all known fields and holds the unknown fields captured when
     // the instance was read.
-    ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -58,7 +58,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // fields are merged into it instead.
         if (value == null) {
           pomelo.player.GiftOnLineStruct created = new pomelo.player.GiftOnLineStruct();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.GiftOnLineStruct created = new pomelo.player.GiftOnLineStruct();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -80,7 +80,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.GiftOnLineStruct created = new pomelo.player.GiftOnLineStruct();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -91,7 +91,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.GiftOnLineStruct created = new pomelo.player.GiftOnLineStruct();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -102,7 +102,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.GiftOnLineStruct created = new pomelo.player.GiftOnLineStruct();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         string text = reader.ReadString();
@@ -114,7 +114,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       }
       if (value == null) {
         pomelo.player.GiftOnLineStruct created = new pomelo.player.GiftOnLineStruct();
-        ProtoReader.NoteObject((object)created, reader);
+        ProtoReader.NoteObject(created, reader);
         value = created;
       }
       // Unrecognised fields are kept as extension data and written back by AppendExtensionData in
@@ -126,15 +126,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
     // result is never null.
     if (value == null) {
       pomelo.player.GiftOnLineStruct created = new pomelo.player.GiftOnLineStruct();
-      ProtoReader.NoteObject((object)created, reader);
+      ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
   }
 
   private static void WriteHookSetData(pomelo.player.HookSetData value, ProtoWriter writer) {
-    if (((object)value).GetType() != typeof(pomelo.player.HookSetData)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.HookSetData), ((object)value).GetType());
+    if (value.GetType() != typeof(pomelo.player.HookSetData)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.HookSetData), value.GetType());
     }
     // hpPercent, mpPercent, pkSet and both maphook fields are always written, zeros included. Only
     // fields 7 and 8 are skipped when zero.
@@ -186,7 +186,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int areaMaphook = value.areaMaphook;
     ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
     ProtoWriter.WriteInt32(areaMaphook, writer);
-    ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -201,7 +201,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -212,7 +212,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -224,7 +224,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -237,7 +237,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -250,7 +250,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -261,7 +261,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         // If the instance already holds a list, decoded values are added to it rather than
@@ -293,7 +293,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -304,7 +304,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -315,7 +315,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -326,7 +326,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -335,14 +335,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
       }
       if (value == null) {
         pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-        ProtoReader.NoteObject((object)created, reader);
+        ProtoReader.NoteObject(created, reader);
         value = created;
       }
       reader.AppendExtensionData(value);
     }
     if (value == null) {
       pomelo.player.HookSetData created = new pomelo.player.HookSetData();
-      ProtoReader.NoteObject((object)created, reader);
+      ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -353,8 +353,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
   /// per list element.
   /// </summary>
   private static void WriteLookUpPlayer(pomelo.player.LookUpPlayer value, ProtoWriter writer) {
-    if (((object)value).GetType() != typeof(pomelo.player.LookUpPlayer)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.LookUpPlayer), ((object)value).GetType());
+    if (value.GetType() != typeof(pomelo.player.LookUpPlayer)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.LookUpPlayer), value.GetType());
     }
     // LookUpPlayer omits empty strings and zero numbers entirely, while Mail, GiftOnLineStruct and
     // most HookSetData numbers are always written. On decode, an absent field keeps whatever the
@@ -441,7 +441,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -456,7 +456,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -481,7 +481,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -492,7 +492,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -503,7 +503,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -514,7 +514,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -525,7 +525,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -536,7 +536,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -547,7 +547,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -560,7 +560,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -573,7 +573,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         List<pomelo.item.ItemDetail> list = value.equipments;
@@ -601,7 +601,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         List<pomelo.player.Avatar> avatars = value.avatars;
@@ -623,7 +623,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         List<pomelo.AttributeSimple> attrs = value.attrs;
@@ -643,14 +643,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
       }
       if (value == null) {
         pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-        ProtoReader.NoteObject((object)created, reader);
+        ProtoReader.NoteObject(created, reader);
         value = created;
       }
       reader.AppendExtensionData(value);
     }
     if (value == null) {
       pomelo.player.LookUpPlayer created = new pomelo.player.LookUpPlayer();
-      ProtoReader.NoteObject((object)created, reader);
+      ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;
@@ -661,8 +661,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
   /// the attachments as field 11.
   /// </summary>
   private static void WriteMail(pomelo.player.Mail value, ProtoWriter writer) {
-    if (((object)value).GetType() != typeof(pomelo.player.Mail)) {
-      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.Mail), ((object)value).GetType());
+    if (value.GetType() != typeof(pomelo.player.Mail)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.Mail), value.GetType());
     }
     int id = value.id;
     // Mail's numeric fields are always written, even when zero. A message produced here therefore
@@ -717,7 +717,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
       ProtoWriter.WriteString(timeStamp, writer);
     }
-    ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -731,7 +731,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -742,7 +742,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -753,7 +753,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -764,7 +764,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -776,7 +776,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -789,7 +789,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -802,7 +802,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -815,7 +815,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -828,7 +828,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         number = reader.ReadInt32();
@@ -839,7 +839,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         // If the mail already holds an attachment list, decoded entries are added to it rather
@@ -863,7 +863,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       } else {
         if (value == null) {
           pomelo.player.Mail created = new pomelo.player.Mail();
-          ProtoReader.NoteObject((object)created, reader);
+          ProtoReader.NoteObject(created, reader);
           value = created;
         }
         text = reader.ReadString();
@@ -874,14 +874,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
       }
       if (value == null) {
         pomelo.player.Mail created = new pomelo.player.Mail();
-        ProtoReader.NoteObject((object)created, reader);
+        ProtoReader.NoteObject(created, reader);
         value = created;
       }
       reader.AppendExtensionData(value);
     }
     if (value == null) {
       pomelo.player.Mail created = new pomelo.player.Mail();
-      ProtoReader.NoteObject((object)created, reader);
+      ProtoReader.NoteObject(created, reader);
       value = created;
     }
     return value;

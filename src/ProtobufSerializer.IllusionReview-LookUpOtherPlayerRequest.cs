@@ -11,8 +11,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       // The check is for the exact runtime type, not assignability. A subclass instance is
       // rejected, because this writer only knows the base layout and would otherwise silently drop
       // the subclass's extra members.
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.IllusionReview))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.IllusionReview), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.IllusionReview))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.IllusionReview), a.GetType());
       int fightPower = a.fightPower;
       // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 0x08. Changing either the
       // number or the wire type breaks every peer that reads this message.
@@ -49,7 +49,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
           // StartSubItem reserves a length prefix that EndSubItem back-fills once the nested
           // message is written. Every StartSubItem must be matched by an EndSubItem with its own
           // token, or the output is corrupt.
-          SubItemToken token = ProtoWriter.StartSubItem((object) a1, b);
+          SubItemToken token = ProtoWriter.StartSubItem(a1, b);
           ProtobufSerializer.WriteAttributeBase(a1, b);
           ProtoWriter.EndSubItem(token, b);
         }
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       // This replays any unrecognised fields captured when the object was read. A message can then
       // round-trip through this client without losing fields it does not understand. It stays last
       // so that known fields come first on the wire.
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -80,7 +80,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               // The object is created and registered with NoteObject before its value is read.
               // That way it is already known to the reader if anything inside refers back to it.
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             // A repeated scalar field is not an error: the last occurrence wins, as protobuf
@@ -92,7 +92,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             int num2 = b.ReadInt32();
@@ -102,7 +102,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             int num3 = b.ReadInt32();
@@ -112,7 +112,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             int num4 = b.ReadInt32();
@@ -122,7 +122,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             int num5 = b.ReadInt32();
@@ -132,7 +132,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             int num6 = b.ReadInt32();
@@ -142,7 +142,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             List<pomelo.AttributeBase> attrs = a.attrs;
@@ -170,12 +170,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-              ProtoReader.NoteObject((object) illusionReview, b);
+              ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
             // Unknown field numbers are kept as extension data rather than skipped. This is what
             // lets the matching writer emit them again.
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -184,7 +184,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if (a == null)
       {
         pomelo.area.IllusionReview illusionReview = new pomelo.area.IllusionReview();
-        ProtoReader.NoteObject((object) illusionReview, b);
+        ProtoReader.NoteObject(illusionReview, b);
         a = illusionReview;
       }
       return a;
@@ -196,8 +196,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteItemDetailPush(pomelo.area.ItemDetailPush a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.ItemDetailPush))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.ItemDetailPush), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.ItemDetailPush))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.ItemDetailPush), a.GetType());
       int s2cCode = a.s2c_code;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
@@ -208,12 +208,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
           // The tag is (2 << 3) | 2 = 0x12, one per item. A list of three details produces three
           // separate field-2 entries, each with its own length prefix.
           ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-          SubItemToken token = ProtoWriter.StartSubItem((object) a1, b);
+          SubItemToken token = ProtoWriter.StartSubItem(a1, b);
           ProtobufSerializer.WriteItemDetail(a1, b);
           ProtoWriter.EndSubItem(token, b);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -231,7 +231,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.ItemDetailPush itemDetailPush = new pomelo.area.ItemDetailPush();
-              ProtoReader.NoteObject((object) itemDetailPush, b);
+              ProtoReader.NoteObject(itemDetailPush, b);
               a = itemDetailPush;
             }
             int num1 = b.ReadInt32();
@@ -241,7 +241,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.ItemDetailPush itemDetailPush = new pomelo.area.ItemDetailPush();
-              ProtoReader.NoteObject((object) itemDetailPush, b);
+              ProtoReader.NoteObject(itemDetailPush, b);
               a = itemDetailPush;
             }
             // Consecutive field-2 entries are read together below, and each becomes a new
@@ -264,17 +264,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.ItemDetailPush itemDetailPush = new pomelo.area.ItemDetailPush();
-              ProtoReader.NoteObject((object) itemDetailPush, b);
+              ProtoReader.NoteObject(itemDetailPush, b);
               a = itemDetailPush;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.ItemDetailPush itemDetailPush = new pomelo.area.ItemDetailPush();
-        ProtoReader.NoteObject((object) itemDetailPush, b);
+        ProtoReader.NoteObject(itemDetailPush, b);
         a = itemDetailPush;
       }
       return a;
@@ -282,8 +282,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
     private static void WriteItemInfo(pomelo.area.ItemInfo a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.ItemInfo))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.ItemInfo), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.ItemInfo))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.ItemInfo), a.GetType());
       // A null code is simply omitted, while an empty string is still written as a zero-length
       // field. This differs from the s2c_msg writers, which skip empty strings too.
       if (a.code != null)
@@ -295,7 +295,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int num = a.num;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(num, b);
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -313,7 +313,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.ItemInfo itemInfo = new pomelo.area.ItemInfo();
-              ProtoReader.NoteObject((object) itemInfo, b);
+              ProtoReader.NoteObject(itemInfo, b);
               a = itemInfo;
             }
             string str = b.ReadString();
@@ -328,7 +328,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.ItemInfo itemInfo = new pomelo.area.ItemInfo();
-              ProtoReader.NoteObject((object) itemInfo, b);
+              ProtoReader.NoteObject(itemInfo, b);
               a = itemInfo;
             }
             int num2 = b.ReadInt32();
@@ -338,17 +338,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.ItemInfo itemInfo = new pomelo.area.ItemInfo();
-              ProtoReader.NoteObject((object) itemInfo, b);
+              ProtoReader.NoteObject(itemInfo, b);
               a = itemInfo;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.ItemInfo itemInfo = new pomelo.area.ItemInfo();
-        ProtoReader.NoteObject((object) itemInfo, b);
+        ProtoReader.NoteObject(itemInfo, b);
         a = itemInfo;
       }
       return a;
@@ -360,15 +360,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteJoinTeamRequest(pomelo.area.JoinTeamRequest a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.JoinTeamRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.JoinTeamRequest), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.JoinTeamRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.JoinTeamRequest), a.GetType());
       // An empty id is still written. Only null is omitted.
       if (a.c2s_teamId != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, b);
         ProtoWriter.WriteString(a.c2s_teamId, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static pomelo.area.JoinTeamRequest ReadJoinTeamRequest(pomelo.area.JoinTeamRequest a, ProtoReader b)
@@ -382,7 +382,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.JoinTeamRequest joinTeamRequest = new pomelo.area.JoinTeamRequest();
-              ProtoReader.NoteObject((object) joinTeamRequest, b);
+              ProtoReader.NoteObject(joinTeamRequest, b);
               a = joinTeamRequest;
             }
             string str = b.ReadString();
@@ -396,17 +396,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.JoinTeamRequest joinTeamRequest = new pomelo.area.JoinTeamRequest();
-              ProtoReader.NoteObject((object) joinTeamRequest, b);
+              ProtoReader.NoteObject(joinTeamRequest, b);
               a = joinTeamRequest;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.JoinTeamRequest joinTeamRequest = new pomelo.area.JoinTeamRequest();
-        ProtoReader.NoteObject((object) joinTeamRequest, b);
+        ProtoReader.NoteObject(joinTeamRequest, b);
         a = joinTeamRequest;
       }
       return a;
@@ -417,8 +417,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteJoinTeamResponse(pomelo.area.JoinTeamResponse a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.JoinTeamResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.JoinTeamResponse), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.JoinTeamResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.JoinTeamResponse), a.GetType());
       int s2cCode = a.s2c_code;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
@@ -429,7 +429,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.String, b);
         ProtoWriter.WriteString(a.s2c_msg, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static pomelo.area.JoinTeamResponse ReadJoinTeamResponse(pomelo.area.JoinTeamResponse a, ProtoReader b)
@@ -443,7 +443,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.JoinTeamResponse joinTeamResponse = new pomelo.area.JoinTeamResponse();
-              ProtoReader.NoteObject((object) joinTeamResponse, b);
+              ProtoReader.NoteObject(joinTeamResponse, b);
               a = joinTeamResponse;
             }
             int num2 = b.ReadInt32();
@@ -453,7 +453,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.JoinTeamResponse joinTeamResponse = new pomelo.area.JoinTeamResponse();
-              ProtoReader.NoteObject((object) joinTeamResponse, b);
+              ProtoReader.NoteObject(joinTeamResponse, b);
               a = joinTeamResponse;
             }
             // A zero-length field 2 can still arrive from other writers and is stored as "".
@@ -468,17 +468,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.JoinTeamResponse joinTeamResponse = new pomelo.area.JoinTeamResponse();
-              ProtoReader.NoteObject((object) joinTeamResponse, b);
+              ProtoReader.NoteObject(joinTeamResponse, b);
               a = joinTeamResponse;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.JoinTeamResponse joinTeamResponse = new pomelo.area.JoinTeamResponse();
-        ProtoReader.NoteObject((object) joinTeamResponse, b);
+        ProtoReader.NoteObject(joinTeamResponse, b);
         a = joinTeamResponse;
       }
       return a;
@@ -489,14 +489,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteKickOutTeamRequest(pomelo.area.KickOutTeamRequest a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.KickOutTeamRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickOutTeamRequest), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.KickOutTeamRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickOutTeamRequest), a.GetType());
       if (a.c2s_playerId != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, b);
         ProtoWriter.WriteString(a.c2s_playerId, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static pomelo.area.KickOutTeamRequest ReadKickOutTeamRequest(pomelo.area.KickOutTeamRequest a, ProtoReader b)
@@ -510,7 +510,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickOutTeamRequest kickOutTeamRequest = new pomelo.area.KickOutTeamRequest();
-              ProtoReader.NoteObject((object) kickOutTeamRequest, b);
+              ProtoReader.NoteObject(kickOutTeamRequest, b);
               a = kickOutTeamRequest;
             }
             string str = b.ReadString();
@@ -524,17 +524,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickOutTeamRequest kickOutTeamRequest = new pomelo.area.KickOutTeamRequest();
-              ProtoReader.NoteObject((object) kickOutTeamRequest, b);
+              ProtoReader.NoteObject(kickOutTeamRequest, b);
               a = kickOutTeamRequest;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.KickOutTeamRequest kickOutTeamRequest = new pomelo.area.KickOutTeamRequest();
-        ProtoReader.NoteObject((object) kickOutTeamRequest, b);
+        ProtoReader.NoteObject(kickOutTeamRequest, b);
         a = kickOutTeamRequest;
       }
       return a;
@@ -546,8 +546,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteKickOutTeamResponse(pomelo.area.KickOutTeamResponse a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.KickOutTeamResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickOutTeamResponse), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.KickOutTeamResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickOutTeamResponse), a.GetType());
       int s2cCode = a.s2c_code;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
@@ -556,7 +556,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.String, b);
         ProtoWriter.WriteString(a.s2c_msg, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static pomelo.area.KickOutTeamResponse ReadKickOutTeamResponse(pomelo.area.KickOutTeamResponse a, ProtoReader b)
@@ -570,7 +570,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickOutTeamResponse kickOutTeamResponse = new pomelo.area.KickOutTeamResponse();
-              ProtoReader.NoteObject((object) kickOutTeamResponse, b);
+              ProtoReader.NoteObject(kickOutTeamResponse, b);
               a = kickOutTeamResponse;
             }
             int num2 = b.ReadInt32();
@@ -580,7 +580,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickOutTeamResponse kickOutTeamResponse = new pomelo.area.KickOutTeamResponse();
-              ProtoReader.NoteObject((object) kickOutTeamResponse, b);
+              ProtoReader.NoteObject(kickOutTeamResponse, b);
               a = kickOutTeamResponse;
             }
             string str = b.ReadString();
@@ -594,17 +594,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickOutTeamResponse kickOutTeamResponse = new pomelo.area.KickOutTeamResponse();
-              ProtoReader.NoteObject((object) kickOutTeamResponse, b);
+              ProtoReader.NoteObject(kickOutTeamResponse, b);
               a = kickOutTeamResponse;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.KickOutTeamResponse kickOutTeamResponse = new pomelo.area.KickOutTeamResponse();
-        ProtoReader.NoteObject((object) kickOutTeamResponse, b);
+        ProtoReader.NoteObject(kickOutTeamResponse, b);
         a = kickOutTeamResponse;
       }
       return a;
@@ -616,15 +616,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteKickPlayerPush(pomelo.area.KickPlayerPush a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.KickPlayerPush))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickPlayerPush), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.KickPlayerPush))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.KickPlayerPush), a.GetType());
       int s2cCode = a.s2c_code;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
       int s2cReasonType = a.s2c_reasonType;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cReasonType, b);
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -642,7 +642,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickPlayerPush kickPlayerPush = new pomelo.area.KickPlayerPush();
-              ProtoReader.NoteObject((object) kickPlayerPush, b);
+              ProtoReader.NoteObject(kickPlayerPush, b);
               a = kickPlayerPush;
             }
             int num2 = b.ReadInt32();
@@ -652,7 +652,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickPlayerPush kickPlayerPush = new pomelo.area.KickPlayerPush();
-              ProtoReader.NoteObject((object) kickPlayerPush, b);
+              ProtoReader.NoteObject(kickPlayerPush, b);
               a = kickPlayerPush;
             }
             int num3 = b.ReadInt32();
@@ -662,17 +662,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.KickPlayerPush kickPlayerPush = new pomelo.area.KickPlayerPush();
-              ProtoReader.NoteObject((object) kickPlayerPush, b);
+              ProtoReader.NoteObject(kickPlayerPush, b);
               a = kickPlayerPush;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.KickPlayerPush kickPlayerPush = new pomelo.area.KickPlayerPush();
-        ProtoReader.NoteObject((object) kickPlayerPush, b);
+        ProtoReader.NoteObject(kickPlayerPush, b);
         a = kickPlayerPush;
       }
       return a;
@@ -684,9 +684,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteLeaveAreaRequest(pomelo.area.LeaveAreaRequest a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.LeaveAreaRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveAreaRequest), ((object) a).GetType());
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      if (a.GetType() != typeof (pomelo.area.LeaveAreaRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveAreaRequest), a.GetType());
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -702,17 +702,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           pomelo.area.LeaveAreaRequest leaveAreaRequest = new pomelo.area.LeaveAreaRequest();
-          ProtoReader.NoteObject((object) leaveAreaRequest, b);
+          ProtoReader.NoteObject(leaveAreaRequest, b);
           a = leaveAreaRequest;
         }
         // AppendExtensionData consumes the field's payload as well as storing it, so the next
         // ReadFieldHeader starts at the following field.
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
       }
       if (a == null)
       {
         pomelo.area.LeaveAreaRequest leaveAreaRequest = new pomelo.area.LeaveAreaRequest();
-        ProtoReader.NoteObject((object) leaveAreaRequest, b);
+        ProtoReader.NoteObject(leaveAreaRequest, b);
         a = leaveAreaRequest;
       }
       return a;
@@ -723,8 +723,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteLeaveAreaResponse(pomelo.area.LeaveAreaResponse a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.LeaveAreaResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveAreaResponse), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.LeaveAreaResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveAreaResponse), a.GetType());
       int s2cCode = a.s2c_code;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
@@ -733,7 +733,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.String, b);
         ProtoWriter.WriteString(a.s2c_msg, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static pomelo.area.LeaveAreaResponse ReadLeaveAreaResponse(pomelo.area.LeaveAreaResponse a, ProtoReader b)
@@ -747,7 +747,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.LeaveAreaResponse leaveAreaResponse = new pomelo.area.LeaveAreaResponse();
-              ProtoReader.NoteObject((object) leaveAreaResponse, b);
+              ProtoReader.NoteObject(leaveAreaResponse, b);
               a = leaveAreaResponse;
             }
             int num2 = b.ReadInt32();
@@ -757,7 +757,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.LeaveAreaResponse leaveAreaResponse = new pomelo.area.LeaveAreaResponse();
-              ProtoReader.NoteObject((object) leaveAreaResponse, b);
+              ProtoReader.NoteObject(leaveAreaResponse, b);
               a = leaveAreaResponse;
             }
             string str = b.ReadString();
@@ -771,17 +771,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.LeaveAreaResponse leaveAreaResponse = new pomelo.area.LeaveAreaResponse();
-              ProtoReader.NoteObject((object) leaveAreaResponse, b);
+              ProtoReader.NoteObject(leaveAreaResponse, b);
               a = leaveAreaResponse;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.LeaveAreaResponse leaveAreaResponse = new pomelo.area.LeaveAreaResponse();
-        ProtoReader.NoteObject((object) leaveAreaResponse, b);
+        ProtoReader.NoteObject(leaveAreaResponse, b);
         a = leaveAreaResponse;
       }
       return a;
@@ -793,9 +793,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteLeaveTeamRequest(pomelo.area.LeaveTeamRequest a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.LeaveTeamRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveTeamRequest), ((object) a).GetType());
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      if (a.GetType() != typeof (pomelo.area.LeaveTeamRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveTeamRequest), a.GetType());
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -809,15 +809,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           pomelo.area.LeaveTeamRequest leaveTeamRequest = new pomelo.area.LeaveTeamRequest();
-          ProtoReader.NoteObject((object) leaveTeamRequest, b);
+          ProtoReader.NoteObject(leaveTeamRequest, b);
           a = leaveTeamRequest;
         }
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
       }
       if (a == null)
       {
         pomelo.area.LeaveTeamRequest leaveTeamRequest = new pomelo.area.LeaveTeamRequest();
-        ProtoReader.NoteObject((object) leaveTeamRequest, b);
+        ProtoReader.NoteObject(leaveTeamRequest, b);
         a = leaveTeamRequest;
       }
       return a;
@@ -829,8 +829,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteLeaveTeamResponse(pomelo.area.LeaveTeamResponse a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.LeaveTeamResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveTeamResponse), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.LeaveTeamResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LeaveTeamResponse), a.GetType());
       int s2cCode = a.s2c_code;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(s2cCode, b);
@@ -839,7 +839,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.String, b);
         ProtoWriter.WriteString(a.s2c_msg, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static pomelo.area.LeaveTeamResponse ReadLeaveTeamResponse(pomelo.area.LeaveTeamResponse a, ProtoReader b)
@@ -853,7 +853,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.LeaveTeamResponse leaveTeamResponse = new pomelo.area.LeaveTeamResponse();
-              ProtoReader.NoteObject((object) leaveTeamResponse, b);
+              ProtoReader.NoteObject(leaveTeamResponse, b);
               a = leaveTeamResponse;
             }
             int num2 = b.ReadInt32();
@@ -863,7 +863,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.LeaveTeamResponse leaveTeamResponse = new pomelo.area.LeaveTeamResponse();
-              ProtoReader.NoteObject((object) leaveTeamResponse, b);
+              ProtoReader.NoteObject(leaveTeamResponse, b);
               a = leaveTeamResponse;
             }
             string str = b.ReadString();
@@ -877,17 +877,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (a == null)
             {
               pomelo.area.LeaveTeamResponse leaveTeamResponse = new pomelo.area.LeaveTeamResponse();
-              ProtoReader.NoteObject((object) leaveTeamResponse, b);
+              ProtoReader.NoteObject(leaveTeamResponse, b);
               a = leaveTeamResponse;
             }
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
       if (a == null)
       {
         pomelo.area.LeaveTeamResponse leaveTeamResponse = new pomelo.area.LeaveTeamResponse();
-        ProtoReader.NoteObject((object) leaveTeamResponse, b);
+        ProtoReader.NoteObject(leaveTeamResponse, b);
         a = leaveTeamResponse;
       }
       return a;
@@ -899,8 +899,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void WriteLookUpOtherPlayerRequest(pomelo.area.LookUpOtherPlayerRequest a, ProtoWriter b)
     {
-      if ((object) ((object) a).GetType() != (object) typeof (pomelo.area.LookUpOtherPlayerRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LookUpOtherPlayerRequest), ((object) a).GetType());
+      if (a.GetType() != typeof (pomelo.area.LookUpOtherPlayerRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.LookUpOtherPlayerRequest), a.GetType());
       if (a.c2s_playerId != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, b);
@@ -911,6 +911,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int c2sType = a.c2s_type;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(c2sType, b);
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
 }

@@ -13,8 +13,8 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass could carry members this writer never emits,
         // so it is rejected instead of being written with those members dropped.
-        if (((object) obj).GetType() != typeof (pomelo.item.MiniItem))
-            ThrowUnexpectedSubtype(typeof (pomelo.item.MiniItem), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.item.MiniItem))
+            ThrowUnexpectedSubtype(typeof (pomelo.item.MiniItem), obj.GetType());
         string code = obj.code;
         // A null code is omitted, but an empty one is still written as a zero-length string. For
         // example, "ab" encodes as 0x0A 0x02 0x61 0x62: header (1 << 3 | 2), then the length, then
@@ -159,8 +159,8 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteKeyValueStruct(pomelo.KeyValueStruct obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.KeyValueStruct))
-            ThrowUnexpectedSubtype(typeof (pomelo.KeyValueStruct), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.KeyValueStruct))
+            ThrowUnexpectedSubtype(typeof (pomelo.KeyValueStruct), obj.GetType());
         string key = obj.key;
         if (key != null)
         {
@@ -217,8 +217,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteObjectProperty(pomelo.ObjectProperty obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.ObjectProperty))
-            ThrowUnexpectedSubtype(typeof (pomelo.ObjectProperty), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.ObjectProperty))
+            ThrowUnexpectedSubtype(typeof (pomelo.ObjectProperty), obj.GetType());
         // id is always written, including 0, so an ObjectProperty never encodes to zero bytes.
         int id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -299,8 +299,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteOpenTimeInfo(pomelo.OpenTimeInfo obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.OpenTimeInfo))
-            ThrowUnexpectedSubtype(typeof (pomelo.OpenTimeInfo), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.OpenTimeInfo))
+            ThrowUnexpectedSubtype(typeof (pomelo.OpenTimeInfo), obj.GetType());
         // Both times are omitted when 0, so a zero time and a missing time read back the same.
         int openTime = obj.openTime;
         if (openTime != 0)
@@ -350,8 +350,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteAmulet(pomelo.player.Amulet obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.player.Amulet))
-            ThrowUnexpectedSubtype(typeof (pomelo.player.Amulet), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.player.Amulet))
+            ThrowUnexpectedSubtype(typeof (pomelo.player.Amulet), obj.GetType());
         // Counts are written only when non-zero. The amulets then follow as repeated field 3, one
         // length-delimited record each.
         int totalCount = obj.totalCount;
@@ -433,8 +433,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteAttachment(pomelo.player.Attachment obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.player.Attachment))
-            ThrowUnexpectedSubtype(typeof (pomelo.player.Attachment), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.player.Attachment))
+            ThrowUnexpectedSubtype(typeof (pomelo.player.Attachment), obj.GetType());
         // All four values are always written, zeros included. Each takes at least a one-byte
         // header and a one-byte varint, so an attachment is never shorter than 8 bytes.
         int templateId = obj.templateId;
@@ -497,8 +497,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteAvatar(pomelo.player.Avatar obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.player.Avatar))
-            ThrowUnexpectedSubtype(typeof (pomelo.player.Avatar), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.player.Avatar))
+            ThrowUnexpectedSubtype(typeof (pomelo.player.Avatar), obj.GetType());
         // tag and effectType are always written, even when 0. fileName is skipped only when null,
         // and an empty one is still written.
         int tag = obj.tag;
@@ -559,8 +559,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteEquipments(pomelo.player.Equipments obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.player.Equipments))
-            ThrowUnexpectedSubtype(typeof (pomelo.player.Equipments), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.player.Equipments))
+            ThrowUnexpectedSubtype(typeof (pomelo.player.Equipments), obj.GetType());
         // Each grid is a length-delimited record under field 1. With a null or empty list and no
         // extension data, Equipments encodes to zero bytes.
         List<pomelo.item.Grid> equips = obj.equips;
@@ -618,8 +618,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteFunctionInfo(pomelo.player.FunctionInfo obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.player.FunctionInfo))
-            ThrowUnexpectedSubtype(typeof (pomelo.player.FunctionInfo), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.player.FunctionInfo))
+            ThrowUnexpectedSubtype(typeof (pomelo.player.FunctionInfo), obj.GetType());
         string funcName = obj.funcName;
         // As with MiniItem.name, an empty funcName is omitted just like a null one.
         if (funcName != null && funcName != "")
@@ -687,8 +687,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void WriteGiftOnlineData(pomelo.player.GiftOnlineData obj, ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (pomelo.player.GiftOnlineData))
-            ThrowUnexpectedSubtype(typeof (pomelo.player.GiftOnlineData), ((object) obj).GetType());
+        if (obj.GetType() != typeof (pomelo.player.GiftOnlineData))
+            ThrowUnexpectedSubtype(typeof (pomelo.player.GiftOnlineData), obj.GetType());
         // s2c_time is always written, even when 0. Only the item list is optional.
         int s2cTime = obj.s2c_time;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -23,21 +23,21 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created on the first field seen and registered with
                     // NoteObject so the reader's object tracking knows about it. Every case
                     // repeats this because any field may come first.
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.s2c_code = tmp;
                     }
                     break;
                 case 2:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
                     {
                         string tmp = source.ReadString();
                         if (tmp != null) instance.s2c_msg = tmp;
                     }
                     break;
                 case 3:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
                     {
                         // The list already on the instance is reused, so reading into an existing
                         // response appends reviews after any it already holds instead of replacing
@@ -66,14 +66,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     // Unknown field numbers are kept as extension data instead of being skipped,
                     // so they survive a read followed by a write.
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source); }
                     source.AppendExtensionData(instance);
                     break;
             }
         }
         // A message with no fields still yields a non-null response with default values, so an
         // empty payload never comes back as null.
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetIllusionReviewResponse(), source);
         return instance;
     }
 
@@ -85,7 +85,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact PetInfo type is accepted. A subclass throws here, because this writer
         // knows only PetInfo's fields and would otherwise drop the rest without notice.
-        if((object)instance.GetType() != typeof(pomelo.area.PetInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetInfo), instance.GetType());
+        if(instance.GetType() != typeof(pomelo.area.PetInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetInfo), instance.GetType());
         {
             // Null strings are omitted entirely, while an empty string is still written as a
             // header followed by a zero length. The reader can therefore tell "" apart from an
@@ -272,7 +272,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             switch(fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         string tmp = source.ReadString();
                         // A null result leaves the existing id in place instead of clearing it.
@@ -280,217 +280,217 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         string tmp = source.ReadString();
                         if (tmp != null) instance.name = tmp;
                     }
                     break;
                 case 3:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.level = tmp;
                     }
                     break;
                 case 4:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.hp = tmp;
                     }
                     break;
                 case 5:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.mp = tmp;
                     }
                     break;
                 case 6:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.MaxHP = tmp;
                     }
                     break;
                 case 7:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.MaxMP = tmp;
                     }
                     break;
                 case 8:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.MinPhy = tmp;
                     }
                     break;
                 case 9:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.MaxPhy = tmp;
                     }
                     break;
                 case 10:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.MinMag = tmp;
                     }
                     break;
                 case 11:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.MaxMag = tmp;
                     }
                     break;
                 case 12:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.Hit = tmp;
                     }
                     break;
                 case 13:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.Dodge = tmp;
                     }
                     break;
                 case 14:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.Crit = tmp;
                     }
                     break;
                 case 15:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.ResCrit = tmp;
                     }
                     break;
                 case 16:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.Ac = tmp;
                     }
                     break;
                 case 17:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.Resist = tmp;
                     }
                     break;
                 case 18:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.IgnoreAc = tmp;
                     }
                     break;
                 case 19:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.IgnoreResist = tmp;
                     }
                     break;
                 case 20:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.exp = tmp;
                     }
                     break;
                 case 21:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.upgradeExp = tmp;
                     }
                     break;
                 case 22:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.transformLevel = tmp;
                     }
                     break;
                 case 23:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.upGradeLevel = tmp;
                     }
                     break;
                 case 24:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.upGradeNeedLevel = tmp;
                     }
                     break;
                 case 25:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.fightPower = tmp;
                     }
                     break;
                 case 26:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.stamina = tmp;
                     }
                     break;
                 case 27:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.maxStamina = tmp;
                     }
                     break;
                 case 28:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.loyalty = tmp;
                     }
                     break;
                 case 29:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.maxLoyalty = tmp;
                     }
                     break;
                 case 30:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.templateId = tmp;
                     }
                     break;
                 default:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     source.AppendExtensionData(instance);
                     break;
             }
         }
         // With no fields at all, this still returns a fresh PetInfo with default values rather
         // than null.
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source);
         return instance;
     }
 
@@ -500,7 +500,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     static void WritePetOnHookGetRequest(pomelo.area.PetOnHookGetRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != typeof(pomelo.area.PetOnHookGetRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetRequest), instance.GetType());
+        if(instance.GetType() != typeof(pomelo.area.PetOnHookGetRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetRequest), instance.GetType());
         {
             string tmp = instance.s2c_petId;
             if(tmp != null)
@@ -521,27 +521,27 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             switch(fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetRequest(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetRequest(), source); }
                     {
                         string tmp = source.ReadString();
                         if (tmp != null) instance.s2c_petId = tmp;
                     }
                     break;
                 default:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetRequest(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetRequest(), source); }
                     // An unknown field number is kept rather than failing the read, so the request
                     // survives being read and written back.
                     source.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetRequest(), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetRequest(), source);
         return instance;
     }
 
     static void WritePetOnHookGetResponse(pomelo.area.PetOnHookGetResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != typeof(pomelo.area.PetOnHookGetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetResponse), instance.GetType());
+        if(instance.GetType() != typeof(pomelo.area.PetOnHookGetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookGetResponse), instance.GetType());
         {
             // The result code is written even when it is zero, so the reader always sees field 1
             // in this response.
@@ -582,39 +582,39 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             switch(fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.s2c_code = tmp;
                     }
                     break;
                 case 2:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
                     {
                         string tmp = source.ReadString();
                         if (tmp != null) instance.s2c_msg = tmp;
                     }
                     break;
                 case 3:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
                     {
                         string tmp = source.ReadString();
                         if (tmp != null) instance.s2c_data = tmp;
                     }
                     break;
                 default:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source); }
                     source.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookGetResponse(), source);
         return instance;
     }
 
     static void WritePetOnHookSetRequest(pomelo.area.PetOnHookSetRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != typeof(pomelo.area.PetOnHookSetRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetRequest), instance.GetType());
+        if(instance.GetType() != typeof(pomelo.area.PetOnHookSetRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetRequest), instance.GetType());
         {
             string tmp = instance.s2c_petId;
             if(tmp != null)
@@ -645,14 +645,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             switch(fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source); }
                     {
                         string tmp = source.ReadString();
                         if (tmp != null) instance.s2c_petId = tmp;
                     }
                     break;
                 case 2:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source); }
                     {
                         string tmp = source.ReadString();
                         // A null result keeps the previous hook data on the instance.
@@ -660,18 +660,18 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source); }
                     source.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetRequest(), source);
         return instance;
     }
 
     static void WritePetOnHookSetResponse(pomelo.area.PetOnHookSetResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != typeof(pomelo.area.PetOnHookSetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetResponse), instance.GetType());
+        if(instance.GetType() != typeof(pomelo.area.PetOnHookSetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOnHookSetResponse), instance.GetType());
         {
             int tmp = instance.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -699,32 +699,32 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             switch(fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source); }
                     {
                         int tmp = source.ReadInt32();
                         instance.s2c_code = tmp;
                     }
                     break;
                 case 2:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source); }
                     {
                         string tmp = source.ReadString();
                         if (tmp != null) instance.s2c_msg = tmp;
                     }
                     break;
                 default:
-                    if ((object)instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source); }
+                    if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source); }
                     source.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetOnHookSetResponse(), source);
         return instance;
     }
 
     static void WritePetOutFightRequest(pomelo.area.PetOutFightRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != typeof(pomelo.area.PetOutFightRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOutFightRequest), instance.GetType());
+        if(instance.GetType() != typeof(pomelo.area.PetOutFightRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PetOutFightRequest), instance.GetType());
         {
             string tmp = instance.s2c_petId;
             if(tmp != null)

@@ -714,8 +714,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// members this writer does not know about, so it throws rather than writing a partial message.
     /// </summary>
     private static void WritePlayerBasic(pomelo.player.PlayerBasic value, ProtoBuf.ProtoWriter dest) {
-        if (((object) value).GetType() != typeof(pomelo.player.PlayerBasic)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.PlayerBasic), ((object) value).GetType());
+        if (value.GetType() != typeof(pomelo.player.PlayerBasic)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.PlayerBasic), value.GetType());
         }
         {
             string then;
@@ -904,8 +904,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// an existing SetData. Each message costs a fixed four headers plus their varints.
     /// </summary>
     private static void WriteSetData(pomelo.player.SetData value, ProtoBuf.ProtoWriter dest) {
-        if (((object) value).GetType() != typeof(pomelo.player.SetData)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.SetData), ((object) value).GetType());
+        if (value.GetType() != typeof(pomelo.player.SetData)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.SetData), value.GetType());
         }
         int then;
         // Each field header is written before its value. Reordering those two calls would corrupt
@@ -992,8 +992,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// field 1, and then the counters, each of which is omitted when it is zero.
     /// </summary>
     private static void WriteStore(pomelo.player.Store value, ProtoBuf.ProtoWriter dest) {
-        if (((object) value).GetType() != typeof(pomelo.player.Store)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.Store), ((object) value).GetType());
+        if (value.GetType() != typeof(pomelo.player.Store)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.Store), value.GetType());
         }
         {
             System.Collections.Generic.List<pomelo.item.Grid> then;

@@ -4,7 +4,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass could carry fields this writer does not
         // know, so it throws rather than dropping them without notice.
-        if(((object)obj).GetType() != typeof(pomelo.area.PlayerDynamicPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerDynamicPush), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PlayerDynamicPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerDynamicPush), obj.GetType());
         var code = obj.s2c_code;
         // s2c_code is written on every message, even when it is zero. The optional fields further
         // down skip their zero or empty values instead.
@@ -77,7 +77,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePlayerNewRequestPush(pomelo.area.PlayerNewRequestPush obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PlayerNewRequestPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerNewRequestPush), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PlayerNewRequestPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerNewRequestPush), obj.GetType());
         var code = obj.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
@@ -130,7 +130,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePlayerRelivePush(pomelo.area.PlayerRelivePush obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PlayerRelivePush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerRelivePush), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PlayerRelivePush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerRelivePush), obj.GetType());
         var code = obj.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
@@ -238,7 +238,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePlayerSaverRebirthPush(pomelo.area.PlayerSaverRebirthPush obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PlayerSaverRebirthPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerSaverRebirthPush), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PlayerSaverRebirthPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerSaverRebirthPush), obj.GetType());
         var code = obj.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
@@ -281,7 +281,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePrepaidAPPRequest(pomelo.area.PrepaidAPPRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PrepaidAPPRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAPPRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PrepaidAPPRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAPPRequest), obj.GetType());
         // s2c_param is sent for any non-null value, including the empty string.
         var text = obj.s2c_param;
         if(text != null)
@@ -317,7 +317,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePrepaidAPPResponse(pomelo.area.PrepaidAPPResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PrepaidAPPResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAPPResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PrepaidAPPResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAPPResponse), obj.GetType());
         var code = obj.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
@@ -375,7 +375,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePrepaidAwardRequest(pomelo.area.PrepaidAwardRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PrepaidAwardRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAwardRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PrepaidAwardRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAwardRequest), obj.GetType());
         // This request has no fields of its own. Only captured extension data is written, so a new
         // instance encodes to zero bytes.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -399,7 +399,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePrepaidAwardResponse(pomelo.area.PrepaidAwardResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PrepaidAwardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAwardResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PrepaidAwardResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidAwardResponse), obj.GetType());
         var code = obj.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
@@ -474,7 +474,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePrepaidListRequest(pomelo.area.PrepaidListRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PrepaidListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidListRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PrepaidListRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidListRequest), obj.GetType());
         // Like PrepaidAwardRequest, this writes only captured extension data.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -497,7 +497,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePrepaidListResponse(pomelo.area.PrepaidListResponse obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PrepaidListResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidListResponse), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PrepaidListResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidListResponse), obj.GetType());
         var code = obj.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
@@ -563,7 +563,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void WritePrepaidSDKRequest(pomelo.area.PrepaidSDKRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(pomelo.area.PrepaidSDKRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidSDKRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(pomelo.area.PrepaidSDKRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PrepaidSDKRequest), obj.GetType());
         var text = obj.s2c_param;
         // s2c_param is written for any non-null value, including the empty string.
         if(text != null)

@@ -18,8 +18,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
 
             // Only the exact type is accepted. A subclass would lose any fields it adds, so a
             // subtype throws instead of being written silently.
-            if (((object)obj).GetType() != typeof(pomelo.area.QuickFinishRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QuickFinishRequest), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.QuickFinishRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QuickFinishRequest), obj.GetType());
         {
 
             int val = obj.c2s_templateId;
@@ -50,7 +50,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
 
                 // Unknown fields go after the known ones. Protobuf readers accept fields in any
                 // order, so the byte layout changes but the message does not.
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -74,7 +74,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 // The instance is created lazily and registered with NoteObject so the reader can
                 // track references to it. Every case repeats this step because any field can come
                 // first.
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -82,7 +82,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 2:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -90,7 +90,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 3:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -100,15 +100,15 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
                 // Fields this type does not know are copied raw into the object's extension data.
                 // On a later write they are emitted again, so they survive a round trip through
                 // this client.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
         // A message with no fields, which is zero bytes, still yields an instance and never null.
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishRequest(), reader);
         return obj;
      }
 
@@ -120,8 +120,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.QuickFinishResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QuickFinishResponse), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.QuickFinishResponse))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QuickFinishResponse), obj.GetType());
         {
 
             int val = obj.s2c_code;
@@ -141,7 +141,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             }
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -155,7 +155,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -163,7 +163,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 2:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -171,11 +171,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.QuickFinishResponse(), reader);
         return obj;
      }
 
@@ -187,9 +187,9 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RandPetNameRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPetNameRequest), ((object)obj).GetType());
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            if (obj.GetType() != typeof(pomelo.area.RandPetNameRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPetNameRequest), obj.GetType());
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -204,10 +204,10 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             while ((num = reader.ReadFieldHeader()) > 0)
                 
             {
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameRequest(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameRequest(), reader);
+                reader.AppendExtensionData(obj);
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameRequest(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameRequest(), reader);
         return obj;
      }
 
@@ -215,8 +215,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RandPetNameResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPetNameResponse), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.RandPetNameResponse))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPetNameResponse), obj.GetType());
         {
 
             int val = obj.s2c_code;
@@ -234,7 +234,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             }
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -248,7 +248,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -256,7 +256,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 2:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -264,11 +264,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPetNameResponse(), reader);
         return obj;
      }
 
@@ -280,8 +280,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RandPropertyListRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPropertyListRequest), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.RandPropertyListRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPropertyListRequest), obj.GetType());
         {
 
             string val = obj.s2c_petId;
@@ -293,7 +293,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             }
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -307,7 +307,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListRequest(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListRequest(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -315,11 +315,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListRequest(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListRequest(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListRequest(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListRequest(), reader);
         return obj;
      }
 
@@ -331,8 +331,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RandPropertyListResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPropertyListResponse), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.RandPropertyListResponse))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RandPropertyListResponse), obj.GetType());
         {
 
             int val = obj.s2c_code;
@@ -381,7 +381,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -399,7 +399,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -407,7 +407,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 2:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -415,7 +415,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 3:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
                 {
 
                     // If obj.s2c_propertys is null, a new list is created here and the items are
@@ -440,7 +440,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 4:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -448,7 +448,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 5:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -456,11 +456,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
         return obj;
      }
 
@@ -472,8 +472,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.recentContactInfo))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.recentContactInfo), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.recentContactInfo))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.recentContactInfo), obj.GetType());
         {
 
             string val = obj.id;
@@ -513,7 +513,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -531,7 +531,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -539,7 +539,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 2:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -547,7 +547,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 3:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -555,7 +555,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 4:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -563,7 +563,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 5:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -571,11 +571,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
         return obj;
      }
 
@@ -587,8 +587,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RecentContactsRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecentContactsRequest), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.RecentContactsRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecentContactsRequest), obj.GetType());
         {
 
             System.Collections.Generic.List<string> list = obj.c2s_ids;
@@ -604,7 +604,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             }
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -618,7 +618,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsRequest(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsRequest(), reader);
                 {
 
                     // If obj.c2s_ids is null, a new list is created here and the strings are added
@@ -632,11 +632,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsRequest(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsRequest(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsRequest(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsRequest(), reader);
         return obj;
      }
 
@@ -648,8 +648,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RecentContactsResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecentContactsResponse), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.RecentContactsResponse))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecentContactsResponse), obj.GetType());
         {
 
             int val = obj.s2c_code;
@@ -683,7 +683,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             }
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -700,7 +700,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -708,7 +708,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 2:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
                 {
 
                     // If obj.s2c_data is null, a new list is created here and the entries are
@@ -727,7 +727,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 3:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -735,11 +735,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecentContactsResponse(), reader);
         return obj;
      }
 
@@ -750,8 +750,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RecoverByNpcRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecoverByNpcRequest), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.RecoverByNpcRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecoverByNpcRequest), obj.GetType());
         {
 
             string val = obj.npcObjId;
@@ -763,7 +763,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             }
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -777,7 +777,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcRequest(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcRequest(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -785,11 +785,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcRequest(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcRequest(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcRequest(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcRequest(), reader);
         return obj;
      }
 
@@ -801,8 +801,8 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
      {
         {
 
-            if (((object)obj).GetType() != typeof(pomelo.area.RecoverByNpcResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecoverByNpcResponse), ((object)obj).GetType());
+            if (obj.GetType() != typeof(pomelo.area.RecoverByNpcResponse))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.RecoverByNpcResponse), obj.GetType());
         {
 
             int val = obj.s2c_code;
@@ -820,7 +820,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             }
         }
 
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
      }
      }
 
@@ -837,7 +837,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
             {
 
                 case 1:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
                 {
 
                     int value = reader.ReadInt32();
@@ -845,7 +845,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 case 2:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
                 {
 
                     string value = reader.ReadString();
@@ -853,11 +853,11 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 }
                 break;
                 default:
-                if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
+                reader.AppendExtensionData(obj);
                 break;
             }
-        if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RecoverByNpcResponse(), reader);
         return obj;
      }
   }

@@ -9,8 +9,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// The exact type is compared instead of using "is" because this writer only knows the
 		// fields of RefineEquipRequest. A derived instance would lose its own members, so it is
 		// rejected rather than written in part.
-		if (((object)obj).GetType() != typeof(RefineEquipRequest))
-			ThrowUnexpectedSubtype(typeof(RefineEquipRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefineEquipRequest))
+			ThrowUnexpectedSubtype(typeof(RefineEquipRequest), obj.GetType());
 		int num1 = obj.c2s_pos;
 		// The int is written even when it is zero, so every message carries field 1. The header
 		// byte is (1 << 3) | 0 = 0x08, and c2s_pos = 5 goes out as 08 05. A negative value is
@@ -27,7 +27,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// Unknown fields kept from an earlier read are written after the known ones, so a message
 		// passed through this code keeps data it does not understand.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -51,7 +51,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						// The new instance is registered with the reader before any field is
 						// stored on it, so the reader's object tracking knows it before its
 						// contents are read.
-						ProtoReader.NoteObject((object)(refineEquipRequest = new RefineEquipRequest()), parser);
+						ProtoReader.NoteObject(refineEquipRequest = new RefineEquipRequest(), parser);
 						obj = refineEquipRequest;
 					}
 					int num1 = parser.ReadInt32();
@@ -61,7 +61,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineEquipRequest refineEquipRequest;
-						ProtoReader.NoteObject((object)(refineEquipRequest = new RefineEquipRequest()), parser);
+						ProtoReader.NoteObject(refineEquipRequest = new RefineEquipRequest(), parser);
 						obj = refineEquipRequest;
 					}
 					string string1;
@@ -73,13 +73,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineEquipRequest refineEquipRequest;
-						ProtoReader.NoteObject((object)(refineEquipRequest = new RefineEquipRequest()), parser);
+						ProtoReader.NoteObject(refineEquipRequest = new RefineEquipRequest(), parser);
 						obj = refineEquipRequest;
 					}
 					// Any field number other than 1 or 2 is kept as extension data instead of
 					// being dropped. It comes back out through AppendExtensionData on the next
 					// write.
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
@@ -88,7 +88,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			RefineEquipRequest refineEquipRequest;
-			ProtoReader.NoteObject((object)(refineEquipRequest = new RefineEquipRequest()), parser);
+			ProtoReader.NoteObject(refineEquipRequest = new RefineEquipRequest(), parser);
 			obj = refineEquipRequest;
 		}
 		return obj;
@@ -100,8 +100,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteRefineEquipResponse(RefineEquipResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(RefineEquipResponse))
-			ThrowUnexpectedSubtype(typeof(RefineEquipResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefineEquipResponse))
+			ThrowUnexpectedSubtype(typeof(RefineEquipResponse), obj.GetType());
 		int num1 = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
@@ -114,7 +114,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -132,7 +132,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineEquipResponse refineEquipResponse;
-						ProtoReader.NoteObject((object)(refineEquipResponse = new RefineEquipResponse()), parser);
+						ProtoReader.NoteObject(refineEquipResponse = new RefineEquipResponse(), parser);
 						obj = refineEquipResponse;
 					}
 					int num1 = parser.ReadInt32();
@@ -142,7 +142,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineEquipResponse refineEquipResponse;
-						ProtoReader.NoteObject((object)(refineEquipResponse = new RefineEquipResponse()), parser);
+						ProtoReader.NoteObject(refineEquipResponse = new RefineEquipResponse(), parser);
 						obj = refineEquipResponse;
 					}
 					string string1;
@@ -153,17 +153,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineEquipResponse refineEquipResponse;
-						ProtoReader.NoteObject((object)(refineEquipResponse = new RefineEquipResponse()), parser);
+						ProtoReader.NoteObject(refineEquipResponse = new RefineEquipResponse(), parser);
 						obj = refineEquipResponse;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			RefineEquipResponse refineEquipResponse;
-			ProtoReader.NoteObject((object)(refineEquipResponse = new RefineEquipResponse()), parser);
+			ProtoReader.NoteObject(refineEquipResponse = new RefineEquipResponse(), parser);
 			obj = refineEquipResponse;
 		}
 		return obj;
@@ -175,8 +175,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteRefineOneKeyRequest(RefineOneKeyRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(RefineOneKeyRequest))
-			ThrowUnexpectedSubtype(typeof(RefineOneKeyRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefineOneKeyRequest))
+			ThrowUnexpectedSubtype(typeof(RefineOneKeyRequest), obj.GetType());
 		int num1 = obj.c2s_pos;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
@@ -186,7 +186,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -204,7 +204,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineOneKeyRequest refineOneKeyRequest;
-						ProtoReader.NoteObject((object)(refineOneKeyRequest = new RefineOneKeyRequest()), parser);
+						ProtoReader.NoteObject(refineOneKeyRequest = new RefineOneKeyRequest(), parser);
 						obj = refineOneKeyRequest;
 					}
 					int num1 = parser.ReadInt32();
@@ -214,7 +214,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineOneKeyRequest refineOneKeyRequest;
-						ProtoReader.NoteObject((object)(refineOneKeyRequest = new RefineOneKeyRequest()), parser);
+						ProtoReader.NoteObject(refineOneKeyRequest = new RefineOneKeyRequest(), parser);
 						obj = refineOneKeyRequest;
 					}
 					string string1;
@@ -225,17 +225,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineOneKeyRequest refineOneKeyRequest;
-						ProtoReader.NoteObject((object)(refineOneKeyRequest = new RefineOneKeyRequest()), parser);
+						ProtoReader.NoteObject(refineOneKeyRequest = new RefineOneKeyRequest(), parser);
 						obj = refineOneKeyRequest;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			RefineOneKeyRequest refineOneKeyRequest;
-			ProtoReader.NoteObject((object)(refineOneKeyRequest = new RefineOneKeyRequest()), parser);
+			ProtoReader.NoteObject(refineOneKeyRequest = new RefineOneKeyRequest(), parser);
 			obj = refineOneKeyRequest;
 		}
 		return obj;
@@ -246,8 +246,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteRefineOneKeyResponse(RefineOneKeyResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(RefineOneKeyResponse))
-			ThrowUnexpectedSubtype(typeof(RefineOneKeyResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefineOneKeyResponse))
+			ThrowUnexpectedSubtype(typeof(RefineOneKeyResponse), obj.GetType());
 		int num1 = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
@@ -257,7 +257,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -275,7 +275,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineOneKeyResponse refineOneKeyResponse;
-						ProtoReader.NoteObject((object)(refineOneKeyResponse = new RefineOneKeyResponse()), parser);
+						ProtoReader.NoteObject(refineOneKeyResponse = new RefineOneKeyResponse(), parser);
 						obj = refineOneKeyResponse;
 					}
 					int num1 = parser.ReadInt32();
@@ -285,7 +285,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineOneKeyResponse refineOneKeyResponse;
-						ProtoReader.NoteObject((object)(refineOneKeyResponse = new RefineOneKeyResponse()), parser);
+						ProtoReader.NoteObject(refineOneKeyResponse = new RefineOneKeyResponse(), parser);
 						obj = refineOneKeyResponse;
 					}
 					string string1;
@@ -296,17 +296,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineOneKeyResponse refineOneKeyResponse;
-						ProtoReader.NoteObject((object)(refineOneKeyResponse = new RefineOneKeyResponse()), parser);
+						ProtoReader.NoteObject(refineOneKeyResponse = new RefineOneKeyResponse(), parser);
 						obj = refineOneKeyResponse;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			RefineOneKeyResponse refineOneKeyResponse;
-			ProtoReader.NoteObject((object)(refineOneKeyResponse = new RefineOneKeyResponse()), parser);
+			ProtoReader.NoteObject(refineOneKeyResponse = new RefineOneKeyResponse(), parser);
 			obj = refineOneKeyResponse;
 		}
 		return obj;
@@ -318,15 +318,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteRefineResetRequest(RefineResetRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(RefineResetRequest))
-			ThrowUnexpectedSubtype(typeof(RefineResetRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefineResetRequest))
+			ThrowUnexpectedSubtype(typeof(RefineResetRequest), obj.GetType());
 		int num1 = obj.c2s_pos;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
 		int num2 = obj.c2s_propIndex;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -344,7 +344,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineResetRequest refineResetRequest;
-						ProtoReader.NoteObject((object)(refineResetRequest = new RefineResetRequest()), parser);
+						ProtoReader.NoteObject(refineResetRequest = new RefineResetRequest(), parser);
 						obj = refineResetRequest;
 					}
 					int num1 = parser.ReadInt32();
@@ -354,7 +354,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineResetRequest refineResetRequest;
-						ProtoReader.NoteObject((object)(refineResetRequest = new RefineResetRequest()), parser);
+						ProtoReader.NoteObject(refineResetRequest = new RefineResetRequest(), parser);
 						obj = refineResetRequest;
 					}
 					int num2 = parser.ReadInt32();
@@ -364,17 +364,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineResetRequest refineResetRequest;
-						ProtoReader.NoteObject((object)(refineResetRequest = new RefineResetRequest()), parser);
+						ProtoReader.NoteObject(refineResetRequest = new RefineResetRequest(), parser);
 						obj = refineResetRequest;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			RefineResetRequest refineResetRequest;
-			ProtoReader.NoteObject((object)(refineResetRequest = new RefineResetRequest()), parser);
+			ProtoReader.NoteObject(refineResetRequest = new RefineResetRequest(), parser);
 			obj = refineResetRequest;
 		}
 		return obj;
@@ -385,8 +385,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteRefineResetResponse(RefineResetResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(RefineResetResponse))
-			ThrowUnexpectedSubtype(typeof(RefineResetResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefineResetResponse))
+			ThrowUnexpectedSubtype(typeof(RefineResetResponse), obj.GetType());
 		int num1 = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
@@ -396,7 +396,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static RefineResetResponse ReadRefineResetResponse(RefineResetResponse obj, ProtoReader parser)
@@ -410,7 +410,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineResetResponse refineResetResponse;
-						ProtoReader.NoteObject((object)(refineResetResponse = new RefineResetResponse()), parser);
+						ProtoReader.NoteObject(refineResetResponse = new RefineResetResponse(), parser);
 						obj = refineResetResponse;
 					}
 					int num1 = parser.ReadInt32();
@@ -420,7 +420,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineResetResponse refineResetResponse;
-						ProtoReader.NoteObject((object)(refineResetResponse = new RefineResetResponse()), parser);
+						ProtoReader.NoteObject(refineResetResponse = new RefineResetResponse(), parser);
 						obj = refineResetResponse;
 					}
 					string string1;
@@ -431,17 +431,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefineResetResponse refineResetResponse;
-						ProtoReader.NoteObject((object)(refineResetResponse = new RefineResetResponse()), parser);
+						ProtoReader.NoteObject(refineResetResponse = new RefineResetResponse(), parser);
 						obj = refineResetResponse;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			RefineResetResponse refineResetResponse;
-			ProtoReader.NoteObject((object)(refineResetResponse = new RefineResetResponse()), parser);
+			ProtoReader.NoteObject(refineResetResponse = new RefineResetResponse(), parser);
 			obj = refineResetResponse;
 		}
 		return obj;
@@ -453,12 +453,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteRefreshSoulTaskRequest(RefreshSoulTaskRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(RefreshSoulTaskRequest))
-			ThrowUnexpectedSubtype(typeof(RefreshSoulTaskRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefreshSoulTaskRequest))
+			ThrowUnexpectedSubtype(typeof(RefreshSoulTaskRequest), obj.GetType());
 		int num1 = obj.c2s_taskId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -476,7 +476,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefreshSoulTaskRequest refreshSoulTaskRequest;
-						ProtoReader.NoteObject((object)(refreshSoulTaskRequest = new RefreshSoulTaskRequest()), parser);
+						ProtoReader.NoteObject(refreshSoulTaskRequest = new RefreshSoulTaskRequest(), parser);
 						obj = refreshSoulTaskRequest;
 					}
 					int num1 = parser.ReadInt32();
@@ -486,17 +486,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefreshSoulTaskRequest refreshSoulTaskRequest;
-						ProtoReader.NoteObject((object)(refreshSoulTaskRequest = new RefreshSoulTaskRequest()), parser);
+						ProtoReader.NoteObject(refreshSoulTaskRequest = new RefreshSoulTaskRequest(), parser);
 						obj = refreshSoulTaskRequest;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			RefreshSoulTaskRequest refreshSoulTaskRequest;
-			ProtoReader.NoteObject((object)(refreshSoulTaskRequest = new RefreshSoulTaskRequest()), parser);
+			ProtoReader.NoteObject(refreshSoulTaskRequest = new RefreshSoulTaskRequest(), parser);
 			obj = refreshSoulTaskRequest;
 		}
 		return obj;
@@ -508,8 +508,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteRefreshSoulTaskResponse(RefreshSoulTaskResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(RefreshSoulTaskResponse))
-			ThrowUnexpectedSubtype(typeof(RefreshSoulTaskResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(RefreshSoulTaskResponse))
+			ThrowUnexpectedSubtype(typeof(RefreshSoulTaskResponse), obj.GetType());
 		int num1 = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
@@ -519,7 +519,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static RefreshSoulTaskResponse ReadRefreshSoulTaskResponse(RefreshSoulTaskResponse obj, ProtoReader parser)
@@ -533,7 +533,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefreshSoulTaskResponse refreshSoulTaskResponse;
-						ProtoReader.NoteObject((object)(refreshSoulTaskResponse = new RefreshSoulTaskResponse()), parser);
+						ProtoReader.NoteObject(refreshSoulTaskResponse = new RefreshSoulTaskResponse(), parser);
 						obj = refreshSoulTaskResponse;
 					}
 					int num1 = parser.ReadInt32();
@@ -543,7 +543,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefreshSoulTaskResponse refreshSoulTaskResponse;
-						ProtoReader.NoteObject((object)(refreshSoulTaskResponse = new RefreshSoulTaskResponse()), parser);
+						ProtoReader.NoteObject(refreshSoulTaskResponse = new RefreshSoulTaskResponse(), parser);
 						obj = refreshSoulTaskResponse;
 					}
 					string string1;
@@ -554,17 +554,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						RefreshSoulTaskResponse refreshSoulTaskResponse;
-						ProtoReader.NoteObject((object)(refreshSoulTaskResponse = new RefreshSoulTaskResponse()), parser);
+						ProtoReader.NoteObject(refreshSoulTaskResponse = new RefreshSoulTaskResponse(), parser);
 						obj = refreshSoulTaskResponse;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			RefreshSoulTaskResponse refreshSoulTaskResponse;
-			ProtoReader.NoteObject((object)(refreshSoulTaskResponse = new RefreshSoulTaskResponse()), parser);
+			ProtoReader.NoteObject(refreshSoulTaskResponse = new RefreshSoulTaskResponse(), parser);
 			obj = refreshSoulTaskResponse;
 		}
 		return obj;
@@ -575,12 +575,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteReliveRequest(ReliveRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ReliveRequest))
-			ThrowUnexpectedSubtype(typeof(ReliveRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(ReliveRequest))
+			ThrowUnexpectedSubtype(typeof(ReliveRequest), obj.GetType());
 		int num1 = obj.c2s_type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -597,7 +597,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveRequest reliveRequest;
-						ProtoReader.NoteObject((object)(reliveRequest = new ReliveRequest()), parser);
+						ProtoReader.NoteObject(reliveRequest = new ReliveRequest(), parser);
 						obj = reliveRequest;
 					}
 					int num1 = parser.ReadInt32();
@@ -607,17 +607,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveRequest reliveRequest;
-						ProtoReader.NoteObject((object)(reliveRequest = new ReliveRequest()), parser);
+						ProtoReader.NoteObject(reliveRequest = new ReliveRequest(), parser);
 						obj = reliveRequest;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			ReliveRequest reliveRequest;
-			ProtoReader.NoteObject((object)(reliveRequest = new ReliveRequest()), parser);
+			ProtoReader.NoteObject(reliveRequest = new ReliveRequest(), parser);
 			obj = reliveRequest;
 		}
 		return obj;
@@ -628,8 +628,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteReliveResponse(ReliveResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ReliveResponse))
-			ThrowUnexpectedSubtype(typeof(ReliveResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(ReliveResponse))
+			ThrowUnexpectedSubtype(typeof(ReliveResponse), obj.GetType());
 		int num1 = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
@@ -639,7 +639,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static ReliveResponse ReadReliveResponse(ReliveResponse obj, ProtoReader parser)
@@ -653,7 +653,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveResponse reliveResponse;
-						ProtoReader.NoteObject((object)(reliveResponse = new ReliveResponse()), parser);
+						ProtoReader.NoteObject(reliveResponse = new ReliveResponse(), parser);
 						obj = reliveResponse;
 					}
 					int num1 = parser.ReadInt32();
@@ -663,7 +663,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveResponse reliveResponse;
-						ProtoReader.NoteObject((object)(reliveResponse = new ReliveResponse()), parser);
+						ProtoReader.NoteObject(reliveResponse = new ReliveResponse(), parser);
 						obj = reliveResponse;
 					}
 					string string1;
@@ -674,17 +674,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveResponse reliveResponse;
-						ProtoReader.NoteObject((object)(reliveResponse = new ReliveResponse()), parser);
+						ProtoReader.NoteObject(reliveResponse = new ReliveResponse(), parser);
 						obj = reliveResponse;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			ReliveResponse reliveResponse;
-			ProtoReader.NoteObject((object)(reliveResponse = new ReliveResponse()), parser);
+			ProtoReader.NoteObject(reliveResponse = new ReliveResponse(), parser);
 			obj = reliveResponse;
 		}
 		return obj;
@@ -696,15 +696,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteReliveSendPosRequest(ReliveSendPosRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ReliveSendPosRequest))
-			ThrowUnexpectedSubtype(typeof(ReliveSendPosRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(ReliveSendPosRequest))
+			ThrowUnexpectedSubtype(typeof(ReliveSendPosRequest), obj.GetType());
 		string string1 = obj.cs2_serverMsg;
 		if (string1 != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -722,7 +722,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveSendPosRequest reliveSendPosRequest;
-						ProtoReader.NoteObject((object)(reliveSendPosRequest = new ReliveSendPosRequest()), parser);
+						ProtoReader.NoteObject(reliveSendPosRequest = new ReliveSendPosRequest(), parser);
 						obj = reliveSendPosRequest;
 					}
 					string string1;
@@ -733,17 +733,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveSendPosRequest reliveSendPosRequest;
-						ProtoReader.NoteObject((object)(reliveSendPosRequest = new ReliveSendPosRequest()), parser);
+						ProtoReader.NoteObject(reliveSendPosRequest = new ReliveSendPosRequest(), parser);
 						obj = reliveSendPosRequest;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			ReliveSendPosRequest reliveSendPosRequest;
-			ProtoReader.NoteObject((object)(reliveSendPosRequest = new ReliveSendPosRequest()), parser);
+			ProtoReader.NoteObject(reliveSendPosRequest = new ReliveSendPosRequest(), parser);
 			obj = reliveSendPosRequest;
 		}
 		return obj;
@@ -754,8 +754,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteReliveSendPosResponse(ReliveSendPosResponse obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ReliveSendPosResponse))
-			ThrowUnexpectedSubtype(typeof(ReliveSendPosResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(ReliveSendPosResponse))
+			ThrowUnexpectedSubtype(typeof(ReliveSendPosResponse), obj.GetType());
 		int num1 = obj.s2c_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num1, writer);
@@ -765,7 +765,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(string1, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -783,7 +783,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveSendPosResponse reliveSendPosResponse;
-						ProtoReader.NoteObject((object)(reliveSendPosResponse = new ReliveSendPosResponse()), parser);
+						ProtoReader.NoteObject(reliveSendPosResponse = new ReliveSendPosResponse(), parser);
 						obj = reliveSendPosResponse;
 					}
 					int num1 = parser.ReadInt32();
@@ -793,7 +793,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveSendPosResponse reliveSendPosResponse;
-						ProtoReader.NoteObject((object)(reliveSendPosResponse = new ReliveSendPosResponse()), parser);
+						ProtoReader.NoteObject(reliveSendPosResponse = new ReliveSendPosResponse(), parser);
 						obj = reliveSendPosResponse;
 					}
 					string string1;
@@ -804,17 +804,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						ReliveSendPosResponse reliveSendPosResponse;
-						ProtoReader.NoteObject((object)(reliveSendPosResponse = new ReliveSendPosResponse()), parser);
+						ProtoReader.NoteObject(reliveSendPosResponse = new ReliveSendPosResponse(), parser);
 						obj = reliveSendPosResponse;
 					}
-					parser.AppendExtensionData((IExtensible)obj);
+					parser.AppendExtensionData(obj);
 					continue;
 			}
 		}
 		if (obj == null)
 		{
 			ReliveSendPosResponse reliveSendPosResponse;
-			ProtoReader.NoteObject((object)(reliveSendPosResponse = new ReliveSendPosResponse()), parser);
+			ProtoReader.NoteObject(reliveSendPosResponse = new ReliveSendPosResponse(), parser);
 			obj = reliveSendPosResponse;
 		}
 		return obj;
@@ -826,8 +826,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void WriteReqItem(ReqItem obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ReqItem))
-			ThrowUnexpectedSubtype(typeof(ReqItem), ((object)obj).GetType());
+		if (obj.GetType() != typeof(ReqItem))
+			ThrowUnexpectedSubtype(typeof(ReqItem), obj.GetType());
 		string string1 = obj.itemCode;
 		if (string1 != null)
 		{
@@ -854,6 +854,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		ProtoWriter.WriteInt32(num3, writer);
 		// Extension data goes last, after field 5, so unknown fields follow all known ones in the
 		// output.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

@@ -26,7 +26,7 @@ while (en.MoveNext()) {
 }}
 // Unknown fields kept by the reader are written back after the known ones. A message that is read
 // and sent again keeps fields this client has no member for.
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SaveSkillKeysRequest ReadSaveSkillKeysRequest(SaveSkillKeysRequest obj, ProtoReader source) {
 // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which ends the
@@ -58,7 +58,7 @@ case 1: {
 // writer appends them back.
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SaveSkillKeysRequest(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 // An empty input still yields a new, non-null instance with default members.
@@ -81,7 +81,7 @@ if (s2c_msgValue == "") { } else {
 	ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 	ProtoWriter.WriteString(s2c_msgValue, dest);
 }
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SaveSkillKeysResponse ReadSaveSkillKeysResponse(SaveSkillKeysResponse obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -101,7 +101,7 @@ case 2: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SaveSkillKeysResponse(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SaveSkillKeysResponse(), source);
@@ -118,7 +118,7 @@ ProtoWriter.WriteInt32(c2s_gridIndexValue, dest);
 int c2s_numValue = obj.c2s_num;
 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(c2s_numValue, dest);
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SellItemRequest ReadSellItemRequest(SellItemRequest obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -136,7 +136,7 @@ case 2: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SellItemRequest(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SellItemRequest(), source);
@@ -154,7 +154,7 @@ if (s2c_msgValue == "") { } else {
 	ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 	ProtoWriter.WriteString(s2c_msgValue, dest);
 }
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SellItemResponse ReadSellItemResponse(SellItemResponse obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -172,7 +172,7 @@ case 2: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SellItemResponse(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SellItemResponse(), source);
@@ -188,7 +188,7 @@ if (c2s_msgValue == null) { } else {
 	ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 	ProtoWriter.WriteString(c2s_msgValue, dest);
 }
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SendGMCmdRequest ReadSendGMCmdRequest(SendGMCmdRequest obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -200,7 +200,7 @@ case 1: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SendGMCmdRequest(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SendGMCmdRequest(), source);
@@ -218,7 +218,7 @@ if (s2c_msgValue == "") { } else {
 	ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 	ProtoWriter.WriteString(s2c_msgValue, dest);
 }
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SendGMCmdResponse ReadSendGMCmdResponse(SendGMCmdResponse obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -236,7 +236,7 @@ case 2: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SendGMCmdResponse(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SendGMCmdResponse(), source);
@@ -249,7 +249,7 @@ int c2s_isAcceptValue = obj.c2s_isAccept;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 // The flag is always written, so the server receives an explicit 0 instead of an absent field.
 ProtoWriter.WriteInt32(c2s_isAcceptValue, dest);
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SetAutoAcceptTeamRequest ReadSetAutoAcceptTeamRequest(SetAutoAcceptTeamRequest obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -261,7 +261,7 @@ case 1: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SetAutoAcceptTeamRequest(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SetAutoAcceptTeamRequest(), source);
@@ -286,7 +286,7 @@ if (s2c_msgValue == "") { } else {
 	ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 	ProtoWriter.WriteString(s2c_msgValue, dest);
 }
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SetAutoAcceptTeamResponse ReadSetAutoAcceptTeamResponse(SetAutoAcceptTeamResponse obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -310,7 +310,7 @@ case 3: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SetAutoAcceptTeamResponse(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SetAutoAcceptTeamResponse(), source);
@@ -342,7 +342,7 @@ ProtoWriter.WriteInt32(c2s_isAutoTeamValue, dest);
 int c2s_isAutoStartValue = obj.c2s_isAutoStart;
 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 ProtoWriter.WriteInt32(c2s_isAutoStartValue, dest);
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SetTeamTargetRequest ReadSetTeamTargetRequest(SetTeamTargetRequest obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -390,7 +390,7 @@ case 7: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
@@ -408,7 +408,7 @@ if (s2c_msgValue == "") { } else {
 	ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 	ProtoWriter.WriteString(s2c_msgValue, dest);
 }
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SetTeamTargetResponse ReadSetTeamTargetResponse(SetTeamTargetResponse obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -426,7 +426,7 @@ case 2: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetResponse(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetResponse(), source);
@@ -449,7 +449,7 @@ while (en.MoveNext()) {
 	WriteMiniItem(en.Current, dest);
 	ProtoWriter.EndSubItem(sit, dest);
 }}
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static SimulateDataPush ReadSimulateDataPush(SimulateDataPush obj, ProtoReader source) {
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
@@ -479,7 +479,7 @@ case 2: {
 	break;
 default:
 	if (obj == null) ProtoReader.NoteObject(obj = new SimulateDataPush(), source);
-	source.AppendExtensionData((IExtensible)obj); break;
+	source.AppendExtensionData(obj); break;
 }
 }
 if (obj == null) ProtoReader.NoteObject(obj = new SimulateDataPush(), source);

@@ -18,7 +18,7 @@ using System.Security.Cryptography;
         /// empty string is still sent.
         /// </summary>
         static void WriteSimulateDropByTcRequest(SimulateDropByTcRequest a, ProtoWriter b) {
-            object o = (object)a;
+            object o = a;
             // Only the exact type is accepted. A derived instance would be written without its
             // extra members, so it throws instead of silently losing data.
             if(o.GetType() != typeof(SimulateDropByTcRequest)) ThrowUnexpectedSubtype(typeof(SimulateDropByTcRequest), o.GetType());
@@ -88,7 +88,7 @@ using System.Security.Cryptography;
         }
 // SimulateDropByTcResponse
         static void WriteSimulateDropByTcResponse(SimulateDropByTcResponse a, ProtoWriter b) {
-            object o = (object)a;
+            object o = a;
             if(o.GetType() != typeof(SimulateDropByTcResponse)) ThrowUnexpectedSubtype(typeof(SimulateDropByTcResponse), o.GetType());
             {
                 int tmp = a.s2c_code; 
@@ -159,7 +159,7 @@ using System.Security.Cryptography;
         }
 // SkillBasic
         static void WriteSkillBasic(SkillBasic a, ProtoWriter b) {
-            object o = (object)a;
+            object o = a;
             if(o.GetType() != typeof(SkillBasic)) ThrowUnexpectedSubtype(typeof(SkillBasic), o.GetType());
             {
                 int tmp0 = a.level; 
@@ -346,7 +346,7 @@ using System.Security.Cryptography;
         }
 // SkillDetail
         static void WriteSkillDetail(SkillDetail a, ProtoWriter b) {
-            object o = (object)a;
+            object o = a;
             if(o.GetType() != typeof(SkillDetail)) ThrowUnexpectedSubtype(typeof(SkillDetail), o.GetType());
             {
                 int tmp0 = a.colddown; 
@@ -483,7 +483,7 @@ using System.Security.Cryptography;
         }
 // SkillInfo
         static void WriteSkillInfo(SkillInfo a, ProtoWriter b) {
-            object o = (object)a;
+            object o = a;
             if(o.GetType() != typeof(SkillInfo)) ThrowUnexpectedSubtype(typeof(SkillInfo), o.GetType());
             {
                 int tmp0 = a.id; 
@@ -544,7 +544,7 @@ using System.Security.Cryptography;
         }
 // SkillKey
         static void WriteSkillKey(SkillKey a, ProtoWriter b) {
-            object o = (object)a;
+            object o = a;
             if(o.GetType() != typeof(SkillKey)) ThrowUnexpectedSubtype(typeof(SkillKey), o.GetType());
             {
                 int tmp0 = a.keyPos; 
@@ -586,7 +586,7 @@ using System.Security.Cryptography;
         }
 // SkillKeyUpdatePush
         static void WriteSkillKeyUpdatePush(SkillKeyUpdatePush a, ProtoWriter b) {
-            object o = (object)a;
+            object o = a;
             if(o.GetType() != typeof(SkillKeyUpdatePush)) ThrowUnexpectedSubtype(typeof(SkillKeyUpdatePush), o.GetType());
             {
                 int tmp0 = a.s2c_code; 

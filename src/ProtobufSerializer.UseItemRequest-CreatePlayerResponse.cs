@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static void WriteUseItemRequest(pomelo.area.UseItemRequest obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is encoded. A subclass throws here instead of being written with its
 		// extra members silently dropped.
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.area.UseItemRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UseItemRequest), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.area.UseItemRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UseItemRequest), obj.GetType());
 		int num2 = obj.c2s_gridIndex;
 		// Header byte is (1 << 3) | 0 = 8. A negative int32 goes out as a 10-byte varint under the
 		// protobuf encoding.
@@ -36,7 +36,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			if(num==1) {
 				// The instance is created lazily and registered with NoteObject before any member
 				// is set, so reference tracking sees the object that is finally returned.
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseItemRequest obj2 = new pomelo.area.UseItemRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -44,7 +44,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.c2s_gridIndex = num2;
 			} else if(num==2) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseItemRequest obj3 = new pomelo.area.UseItemRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -52,7 +52,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.c2s_num = num2;
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseItemRequest obj4 = new pomelo.area.UseItemRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
@@ -63,7 +63,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			}
 		}
 		// An empty message still yields a non-null instance with default values.
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.area.UseItemRequest obj5 = new pomelo.area.UseItemRequest();
 			ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 			obj = obj5;
@@ -75,7 +75,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// reader cannot tell those two cases apart.
 	/// </summary>
 	private static void WriteUseItemResponse(pomelo.area.UseItemResponse obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.area.UseItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UseItemResponse), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.area.UseItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UseItemResponse), obj.GetType());
 		int num5 = obj.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
@@ -109,7 +109,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		while((num = reader.ReadFieldHeader())>0) {
 			int num2;
 			if(num==1) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseItemResponse obj2 = new pomelo.area.UseItemResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -117,7 +117,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.s2c_code = num2;
 			} else if(num==2) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseItemResponse obj3 = new pomelo.area.UseItemResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -126,7 +126,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				// A null string leaves the previous message in place.
 				if(text2!=null) obj.s2c_msg = text2;
 			} else if(num==3) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseItemResponse obj4 = new pomelo.area.UseItemResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
@@ -146,7 +146,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					list.Add(item);
 				} while(reader.TryReadFieldHeader(num2));
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseItemResponse obj5 = new pomelo.area.UseItemResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 					obj = obj5;
@@ -154,7 +154,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				reader.AppendExtensionData(obj);
 			}
 		}
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.area.UseItemResponse obj6 = new pomelo.area.UseItemResponse();
 			ProtoBuf.ProtoReader.NoteObject(obj6, reader);
 			obj = obj6;
@@ -166,7 +166,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// non-empty.
 	/// </summary>
 	private static void WriteUseSkillTabResponse(pomelo.area.UseSkillTabResponse obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.area.UseSkillTabResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UseSkillTabResponse), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.area.UseSkillTabResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.UseSkillTabResponse), obj.GetType());
 		int num2 = obj.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
@@ -181,7 +181,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader())>0) {
 			if(num==1) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseSkillTabResponse obj2 = new pomelo.area.UseSkillTabResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -189,7 +189,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				int num2 = reader.ReadInt32();
 				obj.s2c_code = num2;
 			} else if(num==2) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseSkillTabResponse obj3 = new pomelo.area.UseSkillTabResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -197,7 +197,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				string text2 = reader.ReadString();
 				if(text2!=null) obj.s2c_msg = text2;
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.area.UseSkillTabResponse obj4 = new pomelo.area.UseSkillTabResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				reader.AppendExtensionData(obj);
 			}
 		}
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.area.UseSkillTabResponse obj5 = new pomelo.area.UseSkillTabResponse();
 			ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 			obj = obj5;
@@ -218,7 +218,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// object.
 	/// </summary>
 	private static void WriteAttributeBase(pomelo.AttributeBase obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.AttributeBase)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.AttributeBase), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.AttributeBase)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.AttributeBase), obj.GetType());
 		int num2 = obj.id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
@@ -275,7 +275,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		while((num = reader.ReadFieldHeader())>0) {
 			int num2;
 			if(num==1) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj2 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -283,7 +283,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.id = num2;
 			} else if(num==2) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj3 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -291,7 +291,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.value = num2;
 			} else if(num==3) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj4 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
@@ -299,7 +299,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.isFormat = num2;
 			} else if(num==4) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj5 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 					obj = obj5;
@@ -307,7 +307,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.nextValue = num2;
 			} else if(num==5) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj6 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj6, reader);
 					obj = obj6;
@@ -315,7 +315,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.minValue = num2;
 			} else if(num==6) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj7 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj7, reader);
 					obj = obj7;
@@ -323,7 +323,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.maxValue = num2;
 			} else if(num==7) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj8 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj8, reader);
 					obj = obj8;
@@ -331,7 +331,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.param1 = num2;
 			} else if(num==8) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj9 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj9, reader);
 					obj = obj9;
@@ -339,7 +339,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.param2 = num2;
 			} else if(num==9) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj10 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj10, reader);
 					obj = obj10;
@@ -347,7 +347,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.param3 = num2;
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeBase obj11 = new pomelo.AttributeBase();
 					ProtoBuf.ProtoReader.NoteObject(obj11, reader);
 					obj = obj11;
@@ -355,7 +355,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				reader.AppendExtensionData(obj);
 			}
 		}
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.AttributeBase obj12 = new pomelo.AttributeBase();
 			ProtoBuf.ProtoReader.NoteObject(obj12, reader);
 			obj = obj12;
@@ -368,7 +368,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// wire.
 	/// </summary>
 	private static void WriteAttributeSimple(pomelo.AttributeSimple obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.AttributeSimple)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.AttributeSimple), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.AttributeSimple)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.AttributeSimple), obj.GetType());
 		int num2 = obj.id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
@@ -384,7 +384,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		while((num = reader.ReadFieldHeader())>0) {
 			int num2;
 			if(num==1) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeSimple obj2 = new pomelo.AttributeSimple();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -392,7 +392,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.id = num2;
 			} else if(num==2) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeSimple obj3 = new pomelo.AttributeSimple();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -400,7 +400,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num2 = reader.ReadInt32();
 				obj.value = num2;
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.AttributeSimple obj4 = new pomelo.AttributeSimple();
 					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
@@ -408,7 +408,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				reader.AppendExtensionData(obj);
 			}
 		}
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.AttributeSimple obj5 = new pomelo.AttributeSimple();
 			ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 			obj = obj5;
@@ -420,7 +420,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// from the s2c_msg fields, which drop empty strings.
 	/// </summary>
 	private static void WriteBindPlayerRequest(pomelo.connector.BindPlayerRequest obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.connector.BindPlayerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.BindPlayerRequest), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.connector.BindPlayerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.BindPlayerRequest), obj.GetType());
 		string text2 = obj.c2s_playerId;
 		if(text2!=null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -436,7 +436,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader())>0) {
 			if(num==1) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerRequest obj2 = new pomelo.connector.BindPlayerRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -444,7 +444,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				string text2 = reader.ReadString();
 				if(text2!=null) obj.c2s_playerId = text2;
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerRequest obj3 = new pomelo.connector.BindPlayerRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -452,7 +452,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				reader.AppendExtensionData(obj);
 			}
 		}
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.connector.BindPlayerRequest obj4 = new pomelo.connector.BindPlayerRequest();
 			ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 			obj = obj4;
@@ -464,7 +464,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// the four scene and mount integers are skipped when zero.
 	/// </summary>
 	private static void WriteBindPlayerResponse(pomelo.connector.BindPlayerResponse obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.connector.BindPlayerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.BindPlayerResponse), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.connector.BindPlayerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.BindPlayerResponse), obj.GetType());
 		int num5 = obj.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
@@ -512,7 +512,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		while((num = reader.ReadFieldHeader())>0) {
 			int num6;
 			if(num==1) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj2 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -520,7 +520,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num6 = reader.ReadInt32();
 				obj.s2c_code = num6;
 			} else if(num==2) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj3 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -528,7 +528,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				string text2 = reader.ReadString();
 				if(text2!=null) obj.s2c_msg = text2;
 			} else if(num==3) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj4 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
@@ -543,7 +543,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				// The result is assigned only when non-null, keeping the old reference otherwise.
 				if(player8!=null) obj.s2c_player = player8;
 			} else if(num==4) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj5 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 					obj = obj5;
@@ -551,7 +551,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num6 = reader.ReadInt32();
 				obj.s2c_sceneType = num6;
 			} else if(num==5) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj6 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj6, reader);
 					obj = obj6;
@@ -559,7 +559,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num6 = reader.ReadInt32();
 				obj.s2c_sceneUseAgent = num6;
 			} else if(num==6) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj7 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj7, reader);
 					obj = obj7;
@@ -567,7 +567,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num6 = reader.ReadInt32();
 				obj.s2c_changePkType = num6;
 			} else if(num==7) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj8 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj8, reader);
 					obj = obj8;
@@ -575,7 +575,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				num6 = reader.ReadInt32();
 				obj.s2c_rideMount = num6;
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.BindPlayerResponse obj9 = new pomelo.connector.BindPlayerResponse();
 					ProtoBuf.ProtoReader.NoteObject(obj9, reader);
 					obj = obj9;
@@ -583,7 +583,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				reader.AppendExtensionData(obj);
 			}
 		}
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.connector.BindPlayerResponse obj10 = new pomelo.connector.BindPlayerResponse();
 			ProtoBuf.ProtoReader.NoteObject(obj10, reader);
 			obj = obj10;
@@ -594,7 +594,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// Profession (field 1) is always written. The name is written when non-null, even if empty.
 	/// </summary>
 	private static void WriteCreatePlayerRequest(pomelo.connector.CreatePlayerRequest obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.connector.CreatePlayerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerRequest), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.connector.CreatePlayerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerRequest), obj.GetType());
 		int num2 = obj.c2s_pro;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
@@ -612,7 +612,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader())>0) {
 			if(num==1) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.CreatePlayerRequest obj2 = new pomelo.connector.CreatePlayerRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
@@ -620,7 +620,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				int num2 = reader.ReadInt32();
 				obj.c2s_pro = num2;
 			} else if(num==2) {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.CreatePlayerRequest obj3 = new pomelo.connector.CreatePlayerRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
@@ -628,7 +628,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				string text2 = reader.ReadString();
 				if(text2!=null) obj.c2s_name = text2;
 			} else {
-				if((object)obj==null) {
+				if(obj == null) {
 					pomelo.connector.CreatePlayerRequest obj4 = new pomelo.connector.CreatePlayerRequest();
 					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
@@ -636,7 +636,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				reader.AppendExtensionData(obj);
 			}
 		}
-		if((object)obj==null) {
+		if(obj == null) {
 			pomelo.connector.CreatePlayerRequest obj5 = new pomelo.connector.CreatePlayerRequest();
 			ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 			obj = obj5;
@@ -648,7 +648,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// each list entry (field 4) are separate length-prefixed PlayerBasic sub-messages.
 	/// </summary>
 	private static void WriteCreatePlayerResponse(pomelo.connector.CreatePlayerResponse obj, ProtoBuf.ProtoWriter writer) {
-		if((object)((object)obj).GetType()!=(object)typeof(pomelo.connector.CreatePlayerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerResponse), ((object)obj).GetType());
+		if(obj.GetType()!=typeof(pomelo.connector.CreatePlayerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.connector.CreatePlayerResponse), obj.GetType());
 		int num2 = obj.s2c_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
