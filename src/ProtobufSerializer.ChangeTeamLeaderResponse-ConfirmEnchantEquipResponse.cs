@@ -30,8 +30,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.ChangeTeamLeaderResponse(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.s2c_code = _tmp2;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -100,8 +99,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.ChangPkModelRequest(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.c2s_model = _tmp2;
+                    instance.c2s_model = source.ReadInt32();
                     break;
                 default:
                     if(instance == null)
@@ -166,8 +164,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.ChangPkModelRespone(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.s2c_code = _tmp2;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -189,8 +186,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.ChangPkModelRespone(), source);
                         instance = _tmp1;
                     }
-                    int _tmp4 = source.ReadInt32();
-                    instance.s2c_currentModel = _tmp4;
+                    instance.s2c_currentModel = source.ReadInt32();
                     break;
                 default:
                     if(instance == null)
@@ -310,8 +306,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.ChatEquipDetailResponse(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.s2c_code = _tmp2;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -472,8 +467,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CombineRequest(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.c2s_destID = _tmp2;
+                    instance.c2s_destID = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -482,8 +476,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CombineRequest(), source);
                         instance = _tmp1;
                     }
-                    int _tmp3 = source.ReadInt32();
-                    instance.c2s_num = _tmp3;
+                    instance.c2s_num = source.ReadInt32();
                     break;
                 case 3:
                     if(instance == null)
@@ -492,8 +485,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CombineRequest(), source);
                         instance = _tmp1;
                     }
-                    int _tmp4 = source.ReadInt32();
-                    instance.c2s_gridIndex = _tmp4;
+                    instance.c2s_gridIndex = source.ReadInt32();
                     break;
                 default:
                     if(instance == null)
@@ -543,8 +535,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CombineResponse(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.s2c_code = _tmp2;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -623,8 +614,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CommonProperty(), source);
                         instance = _tmp1;
                     }
-                    int _tmp3 = source.ReadInt32();
-                    instance.value = _tmp3;
+                    instance.value = source.ReadInt32();
                     break;
                 case 3:
                     if(instance == null)
@@ -633,8 +623,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CommonProperty(), source);
                         instance = _tmp1;
                     }
-                    int _tmp4 = source.ReadInt32();
-                    instance.isFormat = _tmp4;
+                    instance.isFormat = source.ReadInt32();
                     break;
                 default:
                     if(instance == null)
@@ -710,8 +699,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CommonPropertyPush(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.s2c_code = _tmp2;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)
@@ -720,8 +708,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.CommonPropertyPush(), source);
                         instance = _tmp1;
                     }
-                    int _tmp3 = source.ReadInt32();
-                    instance.s2c_type = _tmp3;
+                    instance.s2c_type = source.ReadInt32();
                     break;
                 case 3:
                     if(instance == null)
@@ -797,8 +784,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.ConfirmEnchantEquipRequest(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.c2s_pos = _tmp2;
+                    instance.c2s_pos = source.ReadInt32();
                     break;
                 default:
                     if(instance == null)
@@ -852,8 +838,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(_tmp1 = new pomelo.area.ConfirmEnchantEquipResponse(), source);
                         instance = _tmp1;
                     }
-                    int _tmp2 = source.ReadInt32();
-                    instance.s2c_code = _tmp2;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if(instance == null)

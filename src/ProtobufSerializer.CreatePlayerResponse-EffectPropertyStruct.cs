@@ -28,8 +28,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
 						value = newClassVar;
 					}
-					int num1 = reader.ReadInt32();
-					value.s2c_code = num1;
+					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
@@ -203,8 +202,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
 						value = newClassVar;
 					}
-					int num1 = reader.ReadInt32();
-					value.s2c_code = num1;
+					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
@@ -332,8 +330,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					}
 					// ReadInt32 accepts the ten-byte sign-extended form, so negative ids written
 					// above round-trip.
-					int num1 = reader.ReadInt32();
-					value.c2s_logicServerId = num1;
+					value.c2s_logicServerId = reader.ReadInt32();
 					continue;
 				}
 				case 4: {
@@ -354,8 +351,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar3, reader);
 						value = newClassVar3;
 					}
-					int num2 = reader.ReadInt32();
-					value.c2s_deviceType = num2;
+					value.c2s_deviceType = reader.ReadInt32();
 					continue;
 				}
 				case 6: {
@@ -459,8 +455,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
 						value = newClassVar;
 					}
-					int num1 = reader.ReadInt32();
-					value.s2c_code = num1;
+					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
@@ -539,8 +534,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
 						value = newClassVar;
 					}
-					int num1 = reader.ReadInt32();
-					value.c2s_pro = num1;
+					value.c2s_pro = reader.ReadInt32();
 					continue;
 				}
 				default: {
@@ -597,8 +591,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
 						value = newClassVar;
 					}
-					int num1 = reader.ReadInt32();
-					value.s2c_code = num1;
+					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
@@ -709,8 +702,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
 						value = newClassVar;
 					}
-					int num1 = reader.ReadInt32();
-					value.s2c_code = num1;
+					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
@@ -811,8 +803,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
 						value = newClassVar0;
 					}
-					int num1 = reader.ReadInt32();
-					value.value = num1;
+					value.value = reader.ReadInt32();
 					continue;
 				}
 				case 3: {

@@ -27,8 +27,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int value = reader.ReadInt32();
-                    obj.s2c_code = value;
+                    obj.s2c_code = reader.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -209,8 +208,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int value = reader.ReadInt32();
-                    obj.s2c_gold = value;
+                    obj.s2c_gold = reader.ReadInt32();
                     continue;
                 }
             }
@@ -341,8 +339,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int magical = reader.ReadInt32();
-                    obj.c2s_magical = magical;
+                    obj.c2s_magical = reader.ReadInt32();
                     continue;
                 }
                 case 4:
@@ -353,8 +350,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int jewel = reader.ReadInt32();
-                    obj.c2s_jewel = jewel;
+                    obj.c2s_jewel = reader.ReadInt32();
                     continue;
                 }
                 case 5:
@@ -365,8 +361,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int refine = reader.ReadInt32();
-                    obj.c2s_refine = refine;
+                    obj.c2s_refine = reader.ReadInt32();
                     continue;
                 }
                 case 6:
@@ -377,8 +372,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int isAuto = reader.ReadInt32();
-                    obj.c2s_isAuto = isAuto;
+                    obj.c2s_isAuto = reader.ReadInt32();
                     continue;
                 }
             }
@@ -433,8 +427,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int value = reader.ReadInt32();
-                    obj.s2c_code = value;
+                    obj.s2c_code = reader.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -532,8 +525,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int value = reader.ReadInt32();
-                    obj.c2s_mateType = value;
+                    obj.c2s_mateType = reader.ReadInt32();
                     continue;
                 }
             }
@@ -585,8 +577,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int value = reader.ReadInt32();
-                    obj.s2c_code = value;
+                    obj.s2c_code = reader.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -654,8 +645,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int value = reader.ReadInt32();
-                    obj.c2s_bagIndex = value;
+                    obj.c2s_bagIndex = reader.ReadInt32();
                     continue;
                 }
             }
@@ -707,8 +697,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObject, reader);
                         obj = newObject;
                     }
-                    int value = reader.ReadInt32();
-                    obj.s2c_code = value;
+                    obj.s2c_code = reader.ReadInt32();
                     continue;
                 }
                 case 2:

@@ -28,8 +28,7 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse, b);
 				a = obj;
 			}
-			int num2 = b.ReadInt32();
-			a.s2c_code = num2;
+			a.s2c_code = b.ReadInt32();
 			break;
 		}
 		case 2:
@@ -58,8 +57,7 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse3, b);
 				a = obj3;
 			}
-			int num3 = b.ReadInt32();
-			a.s2c_exp = num3;
+			a.s2c_exp = b.ReadInt32();
 			break;
 		}
 		case 4:
@@ -177,8 +175,7 @@ private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.ar
 				ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush, b);
 				a = obj;
 			}
-			int num2 = b.ReadInt32();
-			a.s2c_code = num2;
+			a.s2c_code = b.ReadInt32();
 			break;
 		}
 		case 2:
@@ -269,8 +266,7 @@ private static pomelo.area.EquipPos ReadEquipPos(pomelo.area.EquipPos a, ProtoBu
 				ProtoBuf.ProtoReader.NoteObject(equipPos, b);
 				a = obj;
 			}
-			int num2 = b.ReadInt32();
-			a.bagOrBody = num2;
+			a.bagOrBody = b.ReadInt32();
 			break;
 		}
 		case 2:
@@ -282,8 +278,7 @@ private static pomelo.area.EquipPos ReadEquipPos(pomelo.area.EquipPos a, ProtoBu
 				ProtoBuf.ProtoReader.NoteObject(equipPos2, b);
 				a = obj2;
 			}
-			int num3 = b.ReadInt32();
-			a.posOrGrid = num3;
+			a.posOrGrid = b.ReadInt32();
 			break;
 		}
 		default:
@@ -350,8 +345,7 @@ private static pomelo.area.EquipPreStrengthenRequest ReadEquipPreStrengthenReque
 				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenRequest2, b);
 				a = obj2;
 			}
-			int num2 = b.ReadInt32();
-			a.c2s_pos = num2;
+			a.c2s_pos = b.ReadInt32();
 		}
 	}
 	if (a == null)
@@ -411,8 +405,7 @@ private static pomelo.area.EquipPreStrengthenResponse ReadEquipPreStrengthenResp
 				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse, b);
 				a = obj;
 			}
-			int num2 = b.ReadInt32();
-			a.s2c_code = num2;
+			a.s2c_code = b.ReadInt32();
 			break;
 		}
 		case 2:
@@ -518,8 +511,7 @@ private static pomelo.area.EquipRequest ReadEquipRequest(pomelo.area.EquipReques
 				ProtoBuf.ProtoReader.NoteObject(equipRequest2, b);
 				a = obj2;
 			}
-			int num2 = b.ReadInt32();
-			a.c2s_gridIndex = num2;
+			a.c2s_gridIndex = b.ReadInt32();
 		}
 	}
 	if (a == null)
@@ -573,8 +565,7 @@ private static pomelo.area.EquipResponse ReadEquipResponse(pomelo.area.EquipResp
 				ProtoBuf.ProtoReader.NoteObject(equipResponse, b);
 				a = obj;
 			}
-			int num2 = b.ReadInt32();
-			a.s2c_code = num2;
+			a.s2c_code = b.ReadInt32();
 			break;
 		}
 		case 2:
@@ -720,8 +711,7 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData2, b);
 				a = obj2;
 			}
-			int num2 = b.ReadInt32();
-			a.zuanPerCost = num2;
+			a.zuanPerCost = b.ReadInt32();
 			break;
 		}
 		case 3:
@@ -772,8 +762,7 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData6, b);
 				a = obj6;
 			}
-			int num3 = b.ReadInt32();
-			a.rate = num3;
+			a.rate = b.ReadInt32();
 			break;
 		}
 		case 7:
@@ -861,8 +850,7 @@ private static pomelo.area.EquipStrengthenRequest ReadEquipStrengthenRequest(pom
 				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest, b);
 				a = obj;
 			}
-			int num2 = b.ReadInt32();
-			a.c2s_pos = num2;
+			a.c2s_pos = b.ReadInt32();
 			break;
 		}
 		case 2:
@@ -874,8 +862,7 @@ private static pomelo.area.EquipStrengthenRequest ReadEquipStrengthenRequest(pom
 				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest2, b);
 				a = obj2;
 			}
-			int num3 = b.ReadInt32();
-			a.c2s_useZuan = num3;
+			a.c2s_useZuan = b.ReadInt32();
 			break;
 		}
 		default:
@@ -956,8 +943,7 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse, b);
 				a = obj;
 			}
-			int num2 = b.ReadInt32();
-			a.s2c_code = num2;
+			a.s2c_code = b.ReadInt32();
 			break;
 		}
 		case 2:
@@ -1006,8 +992,7 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse4, b);
 				a = obj4;
 			}
-			int num3 = b.ReadInt32();
-			a.s2c_success = num3;
+			a.s2c_success = b.ReadInt32();
 			break;
 		}
 		default:

@@ -378,8 +378,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Grid(), reader);
 				}
-				int gridIndex = reader.ReadInt32();
-				value.gridIndex = gridIndex;
+				value.gridIndex = reader.ReadInt32();
 				break;
 			}
 			case 2:
@@ -529,8 +528,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int itemType = reader.ReadInt32();
-				value.itemType = itemType;
+				value.itemType = reader.ReadInt32();
 				break;
 			}
 			case 4:
@@ -539,8 +537,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int itemSecondType = reader.ReadInt32();
-				value.itemSecondType = itemSecondType;
+				value.itemSecondType = reader.ReadInt32();
 				break;
 			}
 			case 5:
@@ -549,8 +546,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int qColor = reader.ReadInt32();
-				value.qColor = qColor;
+				value.qColor = reader.ReadInt32();
 				break;
 			}
 			case 6:
@@ -559,8 +555,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int maxGroupCount = reader.ReadInt32();
-				value.maxGroupCount = maxGroupCount;
+				value.maxGroupCount = reader.ReadInt32();
 				break;
 			}
 			case 7:
@@ -569,8 +564,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int groupCount = reader.ReadInt32();
-				value.groupCount = groupCount;
+				value.groupCount = reader.ReadInt32();
 				break;
 			}
 			case 8:
@@ -579,8 +573,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int isNew = reader.ReadInt32();
-				value.isNew = isNew;
+				value.isNew = reader.ReadInt32();
 				break;
 			}
 			case 9:
@@ -602,8 +595,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int enLevel = reader.ReadInt32();
-				value.enLevel = enLevel;
+				value.enLevel = reader.ReadInt32();
 				break;
 			}
 			case 11:
@@ -612,8 +604,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.Item(), reader);
 				}
-				int star = reader.ReadInt32();
-				value.star = star;
+				value.star = reader.ReadInt32();
 				break;
 			}
 			case 12:
@@ -760,8 +751,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.ItemDetail(), reader);
 				}
-				int bindType = reader.ReadInt32();
-				value.bindType = bindType;
+				value.bindType = reader.ReadInt32();
 				break;
 			}
 			case 4:
@@ -770,8 +760,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.ItemDetail(), reader);
 				}
-				int canTrade = reader.ReadInt32();
-				value.canTrade = canTrade;
+				value.canTrade = reader.ReadInt32();
 				break;
 			}
 			case 5:
@@ -780,8 +769,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.ItemDetail(), reader);
 				}
-				int canAuction = reader.ReadInt32();
-				value.canAuction = canAuction;
+				value.canAuction = reader.ReadInt32();
 				break;
 			}
 			case 6:
@@ -790,8 +778,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.ItemDetail(), reader);
 				}
-				int canDepotRole = reader.ReadInt32();
-				value.canDepotRole = canDepotRole;
+				value.canDepotRole = reader.ReadInt32();
 				break;
 			}
 			case 7:
@@ -800,8 +787,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					global::ProtoBuf.ProtoReader.NoteObject(value = new global::pomelo.item.ItemDetail(), reader);
 				}
-				int canDepotGuild = reader.ReadInt32();
-				value.canDepotGuild = canDepotGuild;
+				value.canDepotGuild = reader.ReadInt32();
 				break;
 			}
 			case 8:

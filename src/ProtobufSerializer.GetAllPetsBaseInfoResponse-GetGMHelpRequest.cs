@@ -24,8 +24,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
           }
-          int r = source.ReadInt32();
-          instance.s2c_code = r;
+          instance.s2c_code = source.ReadInt32();
           break;
         }
         case 2: {
@@ -194,8 +193,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
           }
-          int r = source.ReadInt32();
-          instance.s2c_code = r;
+          instance.s2c_code = source.ReadInt32();
           break;
         }
         case 2: {
@@ -217,8 +215,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             instance = typedInstance;
           }
           // Any non-zero variant reads as true.
-          bool b = source.ReadBoolean();
-          instance.hubLock = b;
+          instance.hubLock = source.ReadBoolean();
           break;
         }
         case 4: {
@@ -327,8 +324,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
           }
-          int r = source.ReadInt32();
-          instance.s2c_code = r;
+          instance.s2c_code = source.ReadInt32();
           break;
         }
         case 2: {
@@ -444,8 +440,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
           }
-          int r = source.ReadInt32();
-          instance.s2c_code = r;
+          instance.s2c_code = source.ReadInt32();
           break;
         }
         case 2: {
@@ -516,8 +511,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
           }
-          int r = source.ReadInt32();
-          instance.c2s_destID = r;
+          instance.c2s_destID = source.ReadInt32();
           break;
         }
         default: {
@@ -574,8 +568,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoReader.NoteObject(typedInstance, source);
             instance = typedInstance;
           }
-          int r = source.ReadInt32();
-          instance.s2c_code = r;
+          instance.s2c_code = source.ReadInt32();
           break;
         }
         case 2: {
@@ -713,8 +706,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
           // A negative Int32 arrives as a 10-byte variant. ReadInt32 truncates it back to 32 bits,
           // so -1 round-trips as -1.
-          int r = source.ReadInt32();
-          instance.s2c_num = r;
+          instance.s2c_num = source.ReadInt32();
           break;
         }
         default: {

@@ -57,9 +57,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // set. This keeps reference tracking consistent if the model uses it.
                     ProtoReader.NoteObject(created, reader); obj = created;
                 }
-                int value = reader.ReadInt32();
                 // If field 1 repeats, the last value wins, as protobuf requires for scalars.
-                obj.s2c_code = value;
+                obj.s2c_code = reader.ReadInt32();
             }
             else if (num == 2)
             {
@@ -272,8 +271,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     pomelo.area.GetInheritInfoResponse created = new pomelo.area.GetInheritInfoResponse();
                     ProtoReader.NoteObject(created, reader); obj = created;
                 }
-                int value = reader.ReadInt32();
-                obj.s2c_gold = value;
+                obj.s2c_gold = reader.ReadInt32();
             }
             else
             {
@@ -437,8 +435,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     pomelo.area.GetNearbyPlayersResponse created = new pomelo.area.GetNearbyPlayersResponse();
                     ProtoReader.NoteObject(created, reader); obj = created;
                 }
-                int value = reader.ReadInt32();
-                obj.s2c_maxCount = value;
+                obj.s2c_maxCount = reader.ReadInt32();
             }
             else if (num == 5)
             {
@@ -835,8 +832,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     pomelo.area.GetPlayerPositionResponse created = new pomelo.area.GetPlayerPositionResponse();
                     ProtoReader.NoteObject(created, reader); obj = created;
                 }
-                int value = reader.ReadInt32();
-                obj.s2c_targetY = value;
+                obj.s2c_targetY = reader.ReadInt32();
             }
             else
             {

@@ -39,8 +39,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // A repeated field 1 overwrites the earlier value, so the last occurrence on the
                 // wire wins.
-                int c2s_type = reader.ReadInt32();
-                postfix.c2s_type = c2s_type;
+                postfix.c2s_type = reader.ReadInt32();
             } else {
                 // Any field number other than 1 is kept as extension data rather than skipped, so
                 // it can be written out again unchanged.
@@ -123,8 +122,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // Field 1 is read as a plain varint int32; a later duplicate replaces the earlier
                 // value.
-                int s2c_code = reader.ReadInt32();
-                postfix.s2c_code = s2c_code;
+                postfix.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
@@ -208,8 +206,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int s2c_skillId = reader.ReadInt32();
-                postfix.s2c_skillId = s2c_skillId;
+                postfix.s2c_skillId = reader.ReadInt32();
             } else {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailRequest request = new pomelo.area.GetSkillDetailRequest();
@@ -266,8 +263,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int s2c_code = reader.ReadInt32();
-                postfix.s2c_code = s2c_code;
+                postfix.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
@@ -388,8 +384,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int s2c_code = reader.ReadInt32();
-                postfix.s2c_code = s2c_code;
+                postfix.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
@@ -460,8 +455,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int c2s_suitType = reader.ReadInt32();
-                postfix.c2s_suitType = c2s_suitType;
+                postfix.c2s_suitType = reader.ReadInt32();
             } else {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailRequest request = new pomelo.area.GetSuitDetailRequest();
@@ -523,8 +517,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int s2c_code = reader.ReadInt32();
-                postfix.s2c_code = s2c_code;
+                postfix.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
@@ -685,8 +678,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int s2c_code = reader.ReadInt32();
-                postfix.s2c_code = s2c_code;
+                postfix.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
@@ -695,24 +687,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // The integer fields 2 to 4 are assigned directly, so the last occurrence on the
                 // wire wins.
-                int s2c_isAcceptAutoTeam = reader.ReadInt32();
-                postfix.s2c_isAcceptAutoTeam = s2c_isAcceptAutoTeam;
+                postfix.s2c_isAcceptAutoTeam = reader.ReadInt32();
             } else if (fieldNum == 3) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int s2c_distributeType = reader.ReadInt32();
-                postfix.s2c_distributeType = s2c_distributeType;
+                postfix.s2c_distributeType = reader.ReadInt32();
             } else if (fieldNum == 4) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
                     postfix = request;
                 }
-                int s2c_distributeItemQcolor = reader.ReadInt32();
-                postfix.s2c_distributeItemQcolor = s2c_distributeItemQcolor;
+                postfix.s2c_distributeItemQcolor = reader.ReadInt32();
             } else if (fieldNum == 5) {
                 if (postfix == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();

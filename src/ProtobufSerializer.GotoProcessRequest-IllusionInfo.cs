@@ -88,8 +88,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null) { obj = new pomelo.area.GotoProcessResponse(); ProtoReader.NoteObject(obj, source); }
-                    int s2cCode = source.ReadInt32();
-                    obj.s2c_code = s2cCode;
+                    obj.s2c_code = source.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -173,8 +172,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null) { obj = new pomelo.area.GotoTeamTargetResponse(); ProtoReader.NoteObject(obj, source); }
-                    int s2cCode = source.ReadInt32();
-                    obj.s2c_code = s2cCode;
+                    obj.s2c_code = source.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -242,8 +240,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     if (obj == null) { obj = new pomelo.area.GrapTeamItemRequest(); ProtoReader.NoteObject(obj, source); }
-                    int c2sType = source.ReadInt32();
-                    obj.c2s_type = c2sType;
+                    obj.c2s_type = source.ReadInt32();
                     continue;
                 }
                 default:
@@ -291,8 +288,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null) { obj = new pomelo.area.GrapTeamItemResponse(); ProtoReader.NoteObject(obj, source); }
-                    int s2cCode = source.ReadInt32();
-                    obj.s2c_code = s2cCode;
+                    obj.s2c_code = source.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -363,15 +359,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     if (obj == null) { obj = new pomelo.area.HandleMessageRequest(); ProtoReader.NoteObject(obj, source); }
-                    int c2sType = source.ReadInt32();
-                    obj.c2s_type = c2sType;
+                    obj.c2s_type = source.ReadInt32();
                     continue;
                 }
                 case 3:
                 {
                     if (obj == null) { obj = new pomelo.area.HandleMessageRequest(); ProtoReader.NoteObject(obj, source); }
-                    int c2sOperate = source.ReadInt32();
-                    obj.c2s_operate = c2sOperate;
+                    obj.c2s_operate = source.ReadInt32();
                     continue;
                 }
                 default:
@@ -429,16 +423,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null) { obj = new pomelo.area.HandleMessageResponse(); ProtoReader.NoteObject(obj, source); }
-                    int s2cCode = source.ReadInt32();
-                    obj.s2c_code = s2cCode;
+                    obj.s2c_code = source.ReadInt32();
                     continue;
                 }
                 case 2:
                 {
                     if (obj == null) { obj = new pomelo.area.HandleMessageResponse(); ProtoReader.NoteObject(obj, source); }
                     // Any int32 is accepted here, not only 0 or 1. The value is stored as read.
-                    int s2cIsClear = source.ReadInt32();
-                    obj.s2c_isClear = s2cIsClear;
+                    obj.s2c_isClear = source.ReadInt32();
                     continue;
                 }
                 case 3:
@@ -486,8 +478,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null) { obj = new pomelo.area.IdentifyEquipRequest(); ProtoReader.NoteObject(obj, source); }
-                    int c2sGridIndex = source.ReadInt32();
-                    obj.c2s_gridIndex = c2sGridIndex;
+                    obj.c2s_gridIndex = source.ReadInt32();
                     continue;
                 }
                 default:
@@ -535,8 +526,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null) { obj = new pomelo.area.IdentifyEquipResponse(); ProtoReader.NoteObject(obj, source); }
-                    int s2cCode = source.ReadInt32();
-                    obj.s2c_code = s2cCode;
+                    obj.s2c_code = source.ReadInt32();
                     continue;
                 }
                 case 2:
@@ -641,50 +631,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
-                    int fightPower = source.ReadInt32();
-                    obj.fightPower = fightPower;
+                    obj.fightPower = source.ReadInt32();
                     continue;
                 }
                 case 2:
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
-                    int transformLevel = source.ReadInt32();
-                    obj.transformLevel = transformLevel;
+                    obj.transformLevel = source.ReadInt32();
                     continue;
                 }
                 case 3:
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
-                    int luckyValue = source.ReadInt32();
-                    obj.luckyValue = luckyValue;
+                    obj.luckyValue = source.ReadInt32();
                     continue;
                 }
                 case 4:
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
-                    int luckyLimit = source.ReadInt32();
-                    obj.LuckyLimit = luckyLimit;
+                    obj.LuckyLimit = source.ReadInt32();
                     continue;
                 }
                 case 5:
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
-                    int needUp = source.ReadInt32();
-                    obj.NeedUp = needUp;
+                    obj.NeedUp = source.ReadInt32();
                     continue;
                 }
                 case 6:
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
-                    int successPer = source.ReadInt32();
-                    obj.SuccessPer = successPer;
+                    obj.SuccessPer = source.ReadInt32();
                     continue;
                 }
                 case 7:
                 {
                     if (obj == null) { obj = new pomelo.area.IllusionInfo(); ProtoReader.NoteObject(obj, source); }
-                    int itemNum = source.ReadInt32();
-                    obj.itemNum = itemNum;
+                    obj.itemNum = source.ReadInt32();
                     continue;
                 }
                 case 8:

@@ -85,8 +85,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             }
             // A repeated scalar field is not an error: the last occurrence wins, as protobuf
             // requires for singular fields.
-            int num1 = b.ReadInt32();
-            a.fightPower = num1;
+            a.fightPower = b.ReadInt32();
             continue;
           case 2:
             if (a == null)
@@ -95,8 +94,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
-            int num2 = b.ReadInt32();
-            a.transformLevel = num2;
+            a.transformLevel = b.ReadInt32();
             continue;
           case 3:
             if (a == null)
@@ -105,8 +103,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
-            int num3 = b.ReadInt32();
-            a.LuckyLimit = num3;
+            a.LuckyLimit = b.ReadInt32();
             continue;
           case 4:
             if (a == null)
@@ -115,8 +112,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
-            int num4 = b.ReadInt32();
-            a.NeedUp = num4;
+            a.NeedUp = b.ReadInt32();
             continue;
           case 5:
             if (a == null)
@@ -125,8 +121,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
-            int num5 = b.ReadInt32();
-            a.SuccessPer = num5;
+            a.SuccessPer = b.ReadInt32();
             continue;
           case 6:
             if (a == null)
@@ -135,8 +130,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(illusionReview, b);
               a = illusionReview;
             }
-            int num6 = b.ReadInt32();
-            a.itemNum = num6;
+            a.itemNum = b.ReadInt32();
             continue;
           case 7:
             if (a == null)
@@ -234,8 +228,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(itemDetailPush, b);
               a = itemDetailPush;
             }
-            int num1 = b.ReadInt32();
-            a.s2c_code = num1;
+            a.s2c_code = b.ReadInt32();
             continue;
           case 2:
             if (a == null)
@@ -331,8 +324,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(itemInfo, b);
               a = itemInfo;
             }
-            int num2 = b.ReadInt32();
-            a.num = num2;
+            a.num = b.ReadInt32();
             continue;
           default:
             if (a == null)
@@ -446,8 +438,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(joinTeamResponse, b);
               a = joinTeamResponse;
             }
-            int num2 = b.ReadInt32();
-            a.s2c_code = num2;
+            a.s2c_code = b.ReadInt32();
             continue;
           case 2:
             if (a == null)
@@ -573,8 +564,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(kickOutTeamResponse, b);
               a = kickOutTeamResponse;
             }
-            int num2 = b.ReadInt32();
-            a.s2c_code = num2;
+            a.s2c_code = b.ReadInt32();
             continue;
           case 2:
             if (a == null)
@@ -645,8 +635,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(kickPlayerPush, b);
               a = kickPlayerPush;
             }
-            int num2 = b.ReadInt32();
-            a.s2c_code = num2;
+            a.s2c_code = b.ReadInt32();
             continue;
           case 2:
             if (a == null)
@@ -655,8 +644,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(kickPlayerPush, b);
               a = kickPlayerPush;
             }
-            int num3 = b.ReadInt32();
-            a.s2c_reasonType = num3;
+            a.s2c_reasonType = b.ReadInt32();
             continue;
           default:
             if (a == null)
@@ -750,8 +738,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(leaveAreaResponse, b);
               a = leaveAreaResponse;
             }
-            int num2 = b.ReadInt32();
-            a.s2c_code = num2;
+            a.s2c_code = b.ReadInt32();
             continue;
           case 2:
             if (a == null)
@@ -856,8 +843,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoReader.NoteObject(leaveTeamResponse, b);
               a = leaveTeamResponse;
             }
-            int num2 = b.ReadInt32();
-            a.s2c_code = num2;
+            a.s2c_code = b.ReadInt32();
             continue;
           case 2:
             if (a == null)

@@ -95,8 +95,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.item.MiniItem(), source);
                     // If the same field number appears more than once, the last value wins.
-                    int int32_1 = source.ReadInt32();
-                    obj.groupCount = int32_1;
+                    obj.groupCount = source.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
@@ -111,8 +110,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 4:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.item.MiniItem(), source);
-                    int int32_2 = source.ReadInt32();
-                    obj.qColor = int32_2;
+                    obj.qColor = source.ReadInt32();
                     continue;
                 case 5:
                     if (obj == null)
@@ -127,14 +125,12 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 6:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.item.MiniItem(), source);
-                    int int32_3 = source.ReadInt32();
-                    obj.star = int32_3;
+                    obj.star = source.ReadInt32();
                     continue;
                 case 7:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.item.MiniItem(), source);
-                    int int32_4 = source.ReadInt32();
-                    obj.bindType = int32_4;
+                    obj.bindType = source.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
@@ -254,8 +250,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.ObjectProperty(), source);
                     // A repeated id keeps only its last value.
-                    int int32 = source.ReadInt32();
-                    obj.id = int32;
+                    obj.id = source.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
@@ -327,14 +322,12 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.OpenTimeInfo(), source);
-                    int int32_1 = source.ReadInt32();
-                    obj.openTime = int32_1;
+                    obj.openTime = source.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.OpenTimeInfo(), source);
-                    int int32_2 = source.ReadInt32();
-                    obj.closeTime = int32_2;
+                    obj.closeTime = source.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
@@ -391,14 +384,12 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Amulet(), source);
-                    int int32_1 = source.ReadInt32();
-                    obj.totalCount = int32_1;
+                    obj.totalCount = source.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Amulet(), source);
-                    int int32_2 = source.ReadInt32();
-                    obj.maxCount = int32_2;
+                    obj.maxCount = source.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
@@ -462,26 +453,22 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Attachment(), source);
-                    int int32_1 = source.ReadInt32();
-                    obj.templateId = int32_1;
+                    obj.templateId = source.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Attachment(), source);
-                    int int32_2 = source.ReadInt32();
-                    obj.icon = int32_2;
+                    obj.icon = source.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Attachment(), source);
-                    int int32_3 = source.ReadInt32();
-                    obj.num = int32_3;
+                    obj.num = source.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Attachment(), source);
-                    int int32_4 = source.ReadInt32();
-                    obj.quality = int32_4;
+                    obj.quality = source.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
@@ -526,8 +513,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Avatar(), source);
-                    int int32_1 = source.ReadInt32();
-                    obj.tag = int32_1;
+                    obj.tag = source.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
@@ -542,8 +528,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.Avatar(), source);
-                    int int32_2 = source.ReadInt32();
-                    obj.effectType = int32_2;
+                    obj.effectType = source.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
@@ -664,14 +649,12 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 2:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.FunctionInfo(), source);
-                    int int32_1 = source.ReadInt32();
-                    obj.openFlag = int32_1;
+                    obj.openFlag = source.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.FunctionInfo(), source);
-                    int int32_2 = source.ReadInt32();
-                    obj.playFlag = int32_2;
+                    obj.playFlag = source.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
@@ -720,8 +703,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 case 1:
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new pomelo.player.GiftOnlineData(), source);
-                    int int32 = source.ReadInt32();
-                    obj.s2c_time = int32;
+                    obj.s2c_time = source.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)

@@ -56,8 +56,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int code = reader.ReadInt32();
-        obj.s2c_code = code;
+        obj.s2c_code = reader.ReadInt32();
         break;
       }
       case 2:
@@ -90,8 +89,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int isClearBag = reader.ReadInt32();
-        obj.s2c_isClearBag = isClearBag;
+        obj.s2c_isClearBag = reader.ReadInt32();
         break;
       }
       default:
@@ -141,8 +139,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int code = reader.ReadInt32();
-        obj.s2c_code = code;
+        obj.s2c_code = reader.ReadInt32();
         break;
       }
       case 2:
@@ -151,8 +148,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int remainTime = reader.ReadInt32();
-        obj.s2c_remainTime = remainTime;
+        obj.s2c_remainTime = reader.ReadInt32();
         break;
       }
       default:
@@ -201,8 +197,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int code = reader.ReadInt32();
-        obj.s2c_code = code;
+        obj.s2c_code = reader.ReadInt32();
         break;
       }
       case 2:
@@ -276,8 +271,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int code = reader.ReadInt32();
-        obj.s2c_code = code;
+        obj.s2c_code = reader.ReadInt32();
         break;
       }
       case 2:
@@ -355,8 +349,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int type = reader.ReadInt32();
-        obj.c2s_type = type;
+        obj.c2s_type = reader.ReadInt32();
         break;
       }
       case 2:
@@ -365,8 +358,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int number = reader.ReadInt32();
-        obj.c2s_number = number;
+        obj.c2s_number = reader.ReadInt32();
         break;
       }
       default:
@@ -427,8 +419,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int code = reader.ReadInt32();
-        obj.s2c_code = code;
+        obj.s2c_code = reader.ReadInt32();
         break;
       }
       case 2:
@@ -450,8 +441,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int type = reader.ReadInt32();
-        obj.s2c_type = type;
+        obj.s2c_type = reader.ReadInt32();
         break;
       }
       case 4:
@@ -460,8 +450,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int bagGridCount = reader.ReadInt32();
-        obj.s2c_bagGridCount = bagGridCount;
+        obj.s2c_bagGridCount = reader.ReadInt32();
         break;
       }
       default:
@@ -501,8 +490,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int type = reader.ReadInt32();
-        obj.c2s_type = type;
+        obj.c2s_type = reader.ReadInt32();
         break;
       }
       default:
@@ -562,8 +550,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int code = reader.ReadInt32();
-        obj.s2c_code = code;
+        obj.s2c_code = reader.ReadInt32();
         break;
       }
       case 2:
@@ -585,8 +572,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj= created;
         }
-        int type = reader.ReadInt32();
-        obj.s2c_type = type;
+        obj.s2c_type = reader.ReadInt32();
         break;
       }
       case 4:
@@ -670,8 +656,7 @@ public sealed partial class ProtobufSerializer:ProtoBuf.Meta.TypeModel {
         obj= created;
         }
         // The last groupCount read wins if field 2 appears more than once.
-        int groupCount = reader.ReadInt32();
-        obj.groupCount = groupCount;
+        obj.groupCount = reader.ReadInt32();
         break;
       }
       default:

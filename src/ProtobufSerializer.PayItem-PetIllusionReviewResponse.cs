@@ -844,9 +844,8 @@ private static PetComprehendSkillResponse ReadPetComprehendSkillResponse(PetComp
 
   }
 
-  int num = source.ReadInt32();
 
-  value.s2c_code = num;
+  value.s2c_code = source.ReadInt32();
 
   continue;
 
@@ -1128,9 +1127,8 @@ private static PetIllusionInfoResponse ReadPetIllusionInfoResponse(PetIllusionIn
 
   }
 
-  int num = source.ReadInt32();
 
-  value.s2c_code = num;
+  value.s2c_code = source.ReadInt32();
 
   continue;
 

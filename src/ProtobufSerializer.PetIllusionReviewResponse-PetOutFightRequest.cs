@@ -478,8 +478,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 30:
                     if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.PetInfo(), source); }
                     {
-                        int tmp = source.ReadInt32();
-                        instance.templateId = tmp;
+                        instance.templateId = source.ReadInt32();
                     }
                     break;
                 default:

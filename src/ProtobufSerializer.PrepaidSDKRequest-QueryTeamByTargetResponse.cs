@@ -112,8 +112,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PrepaidSDKResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s5a = source.ReadInt32();
-                    instance.s2c_code = s5a;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -197,8 +196,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PropertyData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s67a = source.ReadInt32();
-                    instance.pos = s67a;
+                    instance.pos = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -206,8 +204,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PropertyData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s67b = source.ReadInt32();
-                    instance.id = s67b;
+                    instance.id = source.ReadInt32();
                     break;
                 case 3:
                     if (instance == null)
@@ -215,8 +212,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PropertyData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s67c = source.ReadInt32();
-                    instance.level = s67c;
+                    instance.level = source.ReadInt32();
                     break;
                 case 4:
                     if (instance == null)
@@ -224,8 +220,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PropertyData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s67d = source.ReadInt32();
-                    instance.exp = s67d;
+                    instance.exp = source.ReadInt32();
                     break;
                 case 5:
                     if (instance == null)
@@ -242,8 +237,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PropertyData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s67f = source.ReadInt32();
-                    instance.propertyValue = s67f;
+                    instance.propertyValue = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
@@ -353,8 +347,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryAreaDataResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s6fa = source.ReadInt32();
-                    instance.s2c_code = s6fa;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -433,8 +426,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryItemStatusUpdateNotify();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s71a = source.ReadInt32();
-                    instance.index = s71a;
+                    instance.index = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
@@ -487,8 +479,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryLoadWayRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s74a = source.ReadInt32();
-                    instance.c2s_areaId = s74a;
+                    instance.c2s_areaId = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -564,8 +555,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryLoadWayResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s79a = source.ReadInt32();
-                    instance.s2c_code = s79a;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -645,8 +635,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryRoleInfoNotify();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s7e = source.ReadInt32();
-                    instance.c2s_type = s7e;
+                    instance.c2s_type = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
@@ -696,8 +685,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryTeamByTargetRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s81a = source.ReadInt32();
-                    instance.c2s_targetId = s81a;
+                    instance.c2s_targetId = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)
@@ -705,8 +693,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryTeamByTargetRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s81b = source.ReadInt32();
-                    instance.c2s_difficulty = s81b;
+                    instance.c2s_difficulty = source.ReadInt32();
                     break;
                 default:
                     if (instance == null)
@@ -778,8 +765,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryTeamByTargetResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int s86a = source.ReadInt32();
-                    instance.s2c_code = s86a;
+                    instance.s2c_code = source.ReadInt32();
                     break;
                 case 2:
                     if (instance == null)

@@ -105,8 +105,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(new_0, b);
                             a = new_0;
                         }
-                        int x = b.ReadInt32();
-                        a.c2s_logicServerId = x;
+                        a.c2s_logicServerId = b.ReadInt32();
                         break;
                     }
                 // Field numbers this reader does not know are stored as extension data rather than
@@ -277,8 +276,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(new_3, b);
                             a = new_3;
                         }
-                        int x = b.ReadInt32();
-                        a.s2c_pos = x;
+                        a.s2c_pos = b.ReadInt32();
                         break;
                     }
                 default:
@@ -460,8 +458,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(new_c, b);
                             a = new_c;
                         }
-                        int x = b.ReadInt32();
-                        a.gold = x;
+                        a.gold = b.ReadInt32();
                         break;
                     }
                 default:
@@ -723,8 +720,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(new_0, b);
                             a = new_0;
                         }
-                        int x = b.ReadInt32();
-                        a.num = x;
+                        a.num = b.ReadInt32();
                         break;
                     }
                 default:

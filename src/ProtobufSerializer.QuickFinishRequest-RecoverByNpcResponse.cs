@@ -451,8 +451,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.RandPropertyListResponse(), reader);
                 {
 
-                    int value = reader.ReadInt32();
-                    obj.s2c_addFightPower = value;
+                    obj.s2c_addFightPower = reader.ReadInt32();
                 }
                 break;
                 default:
@@ -566,8 +565,7 @@ using ProtoProtobufMeta = global::ProtoBuf.Meta;
                 if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new pomelo.area.recentContactInfo(), reader);
                 {
 
-                    int value = reader.ReadInt32();
-                    obj.isFriend = value;
+                    obj.isFriend = reader.ReadInt32();
                 }
                 break;
                 default:

@@ -54,8 +54,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refineEquipRequest = new RefineEquipRequest(), parser);
 						obj = refineEquipRequest;
 					}
-					int num1 = parser.ReadInt32();
-					obj.c2s_pos = num1;
+					obj.c2s_pos = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -135,8 +134,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refineEquipResponse = new RefineEquipResponse(), parser);
 						obj = refineEquipResponse;
 					}
-					int num1 = parser.ReadInt32();
-					obj.s2c_code = num1;
+					obj.s2c_code = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -207,8 +205,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refineOneKeyRequest = new RefineOneKeyRequest(), parser);
 						obj = refineOneKeyRequest;
 					}
-					int num1 = parser.ReadInt32();
-					obj.c2s_pos = num1;
+					obj.c2s_pos = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -278,8 +275,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refineOneKeyResponse = new RefineOneKeyResponse(), parser);
 						obj = refineOneKeyResponse;
 					}
-					int num1 = parser.ReadInt32();
-					obj.s2c_code = num1;
+					obj.s2c_code = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -347,8 +343,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refineResetRequest = new RefineResetRequest(), parser);
 						obj = refineResetRequest;
 					}
-					int num1 = parser.ReadInt32();
-					obj.c2s_pos = num1;
+					obj.c2s_pos = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -357,8 +352,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refineResetRequest = new RefineResetRequest(), parser);
 						obj = refineResetRequest;
 					}
-					int num2 = parser.ReadInt32();
-					obj.c2s_propIndex = num2;
+					obj.c2s_propIndex = parser.ReadInt32();
 					continue;
 				default:
 					if (obj == null)
@@ -413,8 +407,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refineResetResponse = new RefineResetResponse(), parser);
 						obj = refineResetResponse;
 					}
-					int num1 = parser.ReadInt32();
-					obj.s2c_code = num1;
+					obj.s2c_code = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -479,8 +472,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refreshSoulTaskRequest = new RefreshSoulTaskRequest(), parser);
 						obj = refreshSoulTaskRequest;
 					}
-					int num1 = parser.ReadInt32();
-					obj.c2s_taskId = num1;
+					obj.c2s_taskId = parser.ReadInt32();
 					continue;
 				default:
 					if (obj == null)
@@ -536,8 +528,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(refreshSoulTaskResponse = new RefreshSoulTaskResponse(), parser);
 						obj = refreshSoulTaskResponse;
 					}
-					int num1 = parser.ReadInt32();
-					obj.s2c_code = num1;
+					obj.s2c_code = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -600,8 +591,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(reliveRequest = new ReliveRequest(), parser);
 						obj = reliveRequest;
 					}
-					int num1 = parser.ReadInt32();
-					obj.c2s_type = num1;
+					obj.c2s_type = parser.ReadInt32();
 					continue;
 				default:
 					if (obj == null)
@@ -656,8 +646,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(reliveResponse = new ReliveResponse(), parser);
 						obj = reliveResponse;
 					}
-					int num1 = parser.ReadInt32();
-					obj.s2c_code = num1;
+					obj.s2c_code = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -786,8 +775,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(reliveSendPosResponse = new ReliveSendPosResponse(), parser);
 						obj = reliveSendPosResponse;
 					}
-					int num1 = parser.ReadInt32();
-					obj.s2c_code = num1;
+					obj.s2c_code = parser.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)

@@ -88,8 +88,7 @@ int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SaveSkillKeysResponse(), source);
 	// If field 1 appears more than once, the last value wins.
-	int s2c_codeValue = source.ReadInt32();
-	obj.s2c_code = s2c_codeValue;
+	obj.s2c_code = source.ReadInt32();
 	}
 	break;
 case 2: {
@@ -124,14 +123,12 @@ private static SellItemRequest ReadSellItemRequest(SellItemRequest obj, ProtoRea
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SellItemRequest(), source);
-	int c2s_gridIndexValue = source.ReadInt32();
-	obj.c2s_gridIndex = c2s_gridIndexValue;
+	obj.c2s_gridIndex = source.ReadInt32();
 	}
 	break;
 case 2: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SellItemRequest(), source);
-	int c2s_numValue = source.ReadInt32();
-	obj.c2s_num = c2s_numValue;
+	obj.c2s_num = source.ReadInt32();
 	}
 	break;
 default:
@@ -160,8 +157,7 @@ private static SellItemResponse ReadSellItemResponse(SellItemResponse obj, Proto
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SellItemResponse(), source);
-	int s2c_codeValue = source.ReadInt32();
-	obj.s2c_code = s2c_codeValue;
+	obj.s2c_code = source.ReadInt32();
 	}
 	break;
 case 2: {
@@ -224,8 +220,7 @@ private static SendGMCmdResponse ReadSendGMCmdResponse(SendGMCmdResponse obj, Pr
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SendGMCmdResponse(), source);
-	int s2c_codeValue = source.ReadInt32();
-	obj.s2c_code = s2c_codeValue;
+	obj.s2c_code = source.ReadInt32();
 	}
 	break;
 case 2: {
@@ -255,8 +250,7 @@ private static SetAutoAcceptTeamRequest ReadSetAutoAcceptTeamRequest(SetAutoAcce
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetAutoAcceptTeamRequest(), source);
-	int c2s_isAcceptValue = source.ReadInt32();
-	obj.c2s_isAccept = c2s_isAcceptValue;
+	obj.c2s_isAccept = source.ReadInt32();
 	}
 	break;
 default:
@@ -292,14 +286,12 @@ private static SetAutoAcceptTeamResponse ReadSetAutoAcceptTeamResponse(SetAutoAc
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetAutoAcceptTeamResponse(), source);
-	int s2c_codeValue = source.ReadInt32();
-	obj.s2c_code = s2c_codeValue;
+	obj.s2c_code = source.ReadInt32();
 	}
 	break;
 case 2: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetAutoAcceptTeamResponse(), source);
-	int s2c_isAcceptAutoTeamValue = source.ReadInt32();
-	obj.s2c_isAcceptAutoTeam = s2c_isAcceptAutoTeamValue;
+	obj.s2c_isAcceptAutoTeam = source.ReadInt32();
 	}
 	break;
 case 3: {
@@ -348,44 +340,37 @@ private static SetTeamTargetRequest ReadSetTeamTargetRequest(SetTeamTargetReques
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	int c2s_targetIdValue = source.ReadInt32();
-	obj.c2s_targetId = c2s_targetIdValue;
+	obj.c2s_targetId = source.ReadInt32();
 	}
 	break;
 case 2: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	int c2s_difficultyValue = source.ReadInt32();
-	obj.c2s_difficulty = c2s_difficultyValue;
+	obj.c2s_difficulty = source.ReadInt32();
 	}
 	break;
 case 3: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	int c2s_minLevelValue = source.ReadInt32();
-	obj.c2s_minLevel = c2s_minLevelValue;
+	obj.c2s_minLevel = source.ReadInt32();
 	}
 	break;
 case 4: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	int c2s_minUpLevelValue = source.ReadInt32();
-	obj.c2s_minUpLevel = c2s_minUpLevelValue;
+	obj.c2s_minUpLevel = source.ReadInt32();
 	}
 	break;
 case 5: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	int c2s_minFightPowerValue = source.ReadInt32();
-	obj.c2s_minFightPower = c2s_minFightPowerValue;
+	obj.c2s_minFightPower = source.ReadInt32();
 	}
 	break;
 case 6: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	int c2s_isAutoTeamValue = source.ReadInt32();
-	obj.c2s_isAutoTeam = c2s_isAutoTeamValue;
+	obj.c2s_isAutoTeam = source.ReadInt32();
 	}
 	break;
 case 7: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetRequest(), source);
-	int c2s_isAutoStartValue = source.ReadInt32();
-	obj.c2s_isAutoStart = c2s_isAutoStartValue;
+	obj.c2s_isAutoStart = source.ReadInt32();
 	}
 	break;
 default:
@@ -414,8 +399,7 @@ private static SetTeamTargetResponse ReadSetTeamTargetResponse(SetTeamTargetResp
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SetTeamTargetResponse(), source);
-	int s2c_codeValue = source.ReadInt32();
-	obj.s2c_code = s2c_codeValue;
+	obj.s2c_code = source.ReadInt32();
 	}
 	break;
 case 2: {
@@ -455,8 +439,7 @@ private static SimulateDataPush ReadSimulateDataPush(SimulateDataPush obj, Proto
 int num; while ((num = source.ReadFieldHeader()) > 0) { switch(num) {
 case 1: {
 	if (obj == null) ProtoReader.NoteObject(obj = new SimulateDataPush(), source);
-	int s2c_codeValue = source.ReadInt32();
-	obj.s2c_code = s2c_codeValue;
+	obj.s2c_code = source.ReadInt32();
 	}
 	break;
 case 2: {

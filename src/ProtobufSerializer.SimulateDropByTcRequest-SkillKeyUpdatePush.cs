@@ -65,14 +65,12 @@ using System.Security.Cryptography;
                     continue;
                     case 2: {
                         if(a == null) ProtoReader.NoteObject(a = new SimulateDropByTcRequest(), b);
-                        int x3 = b.ReadInt32();
-                        a.c2s_tcCount = x3;
+                        a.c2s_tcCount = b.ReadInt32();
                     }
                     continue;
                     case 3: {
                         if(a == null) ProtoReader.NoteObject(a = new SimulateDropByTcRequest(), b);
-                        int x4 = b.ReadInt32();
-                        a.c2s_tcLevel = x4;
+                        a.c2s_tcLevel = b.ReadInt32();
                     }
                     continue;
                 }
@@ -128,8 +126,7 @@ using System.Security.Cryptography;
                 switch (num) {
                     case 1: {
                         if(a == null) ProtoReader.NoteObject(a = new SimulateDropByTcResponse(), b);
-                        int x2 = b.ReadInt32();
-                        a.s2c_code = x2;
+                        a.s2c_code = b.ReadInt32();
                     }
                     continue;
                     case 2: {
@@ -140,14 +137,12 @@ using System.Security.Cryptography;
                     continue;
                     case 3: {
                         if(a == null) ProtoReader.NoteObject(a = new SimulateDropByTcResponse(), b);
-                        int x4 = b.ReadInt32();
-                        a.s2c_runNum = x4;
+                        a.s2c_runNum = b.ReadInt32();
                     }
                     continue;
                     case 4: {
                         if(a == null) ProtoReader.NoteObject(a = new SimulateDropByTcResponse(), b);
-                        int x5 = b.ReadInt32();
-                        a.s2c_succPer = x5;
+                        a.s2c_succPer = b.ReadInt32();
                     }
                     continue;
                 }
@@ -247,20 +242,17 @@ using System.Security.Cryptography;
                 switch (num) {
                     case 1: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x2 = b.ReadInt32();
-                        a.level = x2;
+                        a.level = b.ReadInt32();
                     }
                     continue;
                     case 2: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x3 = b.ReadInt32();
-                        a.pos = x3;
+                        a.pos = b.ReadInt32();
                     }
                     continue;
                     case 3: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x4 = b.ReadInt32();
-                        a.extlv = x4;
+                        a.extlv = b.ReadInt32();
                     }
                     continue;
                     case 4: {
@@ -277,38 +269,32 @@ using System.Security.Cryptography;
                     continue;
                     case 6: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x7 = b.ReadInt32();
-                        a.type = x7;
+                        a.type = b.ReadInt32();
                     }
                     continue;
                     case 7: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x8 = b.ReadInt32();
-                        a.flag = x8;
+                        a.flag = b.ReadInt32();
                     }
                     continue;
                     case 8: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x9 = b.ReadInt32();
-                        a.skillId = x9;
+                        a.skillId = b.ReadInt32();
                     }
                     continue;
                     case 9: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x10 = b.ReadInt32();
-                        a.maxLevel = x10;
+                        a.maxLevel = b.ReadInt32();
                     }
                     continue;
                     case 10: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        int x11 = b.ReadInt32();
-                        a.upgradeNeedLevel = x11;
+                        a.upgradeNeedLevel = b.ReadInt32();
                     }
                     continue;
                     case 11: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillBasic(), b);
-                        bool x12 = b.ReadBoolean();
-                        a.detailNeedRefresh = x12;
+                        a.detailNeedRefresh = b.ReadBoolean();
                     }
                     continue;
                     case 12: {
@@ -414,14 +400,12 @@ using System.Security.Cryptography;
                 switch (num) {
                     case 1: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillDetail(), b);
-                        int x2 = b.ReadInt32();
-                        a.colddown = x2;
+                        a.colddown = b.ReadInt32();
                     }
                     continue;
                     case 2: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillDetail(), b);
-                        int x3 = b.ReadInt32();
-                        a.curManaCost = x3;
+                        a.curManaCost = b.ReadInt32();
                     }
                     continue;
                     case 3: {
@@ -470,8 +454,7 @@ using System.Security.Cryptography;
                     continue;
                     case 6: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillDetail(), b);
-                        int x7 = b.ReadInt32();
-                        a.canUpgrade = x7;
+                        a.canUpgrade = b.ReadInt32();
                     }
                     continue;
                 }
@@ -513,26 +496,22 @@ using System.Security.Cryptography;
                 switch (num) {
                     case 1: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillInfo(), b);
-                        int x2 = b.ReadInt32();
-                        a.id = x2;
+                        a.id = b.ReadInt32();
                     }
                     continue;
                     case 2: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillInfo(), b);
-                        int x3 = b.ReadInt32();
-                        a.level = x3;
+                        a.level = b.ReadInt32();
                     }
                     continue;
                     case 3: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillInfo(), b);
-                        int x4 = b.ReadInt32();
-                        a.pos = x4;
+                        a.pos = b.ReadInt32();
                     }
                     continue;
                     case 4: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillInfo(), b);
-                        int x5 = b.ReadInt32();
-                        a.inborn = x5;
+                        a.inborn = b.ReadInt32();
                     }
                     continue;
                 }
@@ -567,14 +546,12 @@ using System.Security.Cryptography;
                 switch (num) {
                     case 1: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillKey(), b);
-                        int x2 = b.ReadInt32();
-                        a.keyPos = x2;
+                        a.keyPos = b.ReadInt32();
                     }
                     continue;
                     case 2: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillKey(), b);
-                        int x3 = b.ReadInt32();
-                        a.skillId = x3;
+                        a.skillId = b.ReadInt32();
                     }
                     continue;
                 }
@@ -616,8 +593,7 @@ using System.Security.Cryptography;
                 switch (num) {
                     case 1: {
                         if(a == null) ProtoReader.NoteObject(a = new SkillKeyUpdatePush(), b);
-                        int x2 = b.ReadInt32();
-                        a.s2c_code = x2;
+                        a.s2c_code = b.ReadInt32();
                     }
                     continue;
                     case 2: {

@@ -31,8 +31,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamBagItem(), source);
                     }
-                    int __typed_val_2 = source.ReadInt32();
-                    instance.groupCount = __typed_val_2;
+                    instance.groupCount = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object?)instance is null)
@@ -144,8 +143,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMember(), source);
                     }
-                    int __typed_val_2 = source.ReadInt32();
-                    instance.pro = __typed_val_2;
+                    instance.pro = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object?)instance is null)
@@ -160,32 +158,28 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMember(), source);
                     }
-                    int __typed_val_4 = source.ReadInt32();
-                    instance.level = __typed_val_4;
+                    instance.level = source.ReadInt32();
                     continue;
                 case 5:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMember(), source);
                     }
-                    int __typed_val_5 = source.ReadInt32();
-                    instance.isLeader = __typed_val_5;
+                    instance.isLeader = source.ReadInt32();
                     continue;
                 case 6:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMember(), source);
                     }
-                    int __typed_val_6 = source.ReadInt32();
-                    instance.status = __typed_val_6;
+                    instance.status = source.ReadInt32();
                     continue;
                 case 7:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMember(), source);
                     }
-                    int __typed_val_7 = source.ReadInt32();
-                    instance.areaId = __typed_val_7;
+                    instance.areaId = source.ReadInt32();
                     continue;
                 default:
                     if ((object?)instance is null)
@@ -264,8 +258,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberBasic(), source);
                     }
-                    int __typed_val_2 = source.ReadInt32();
-                    instance.pro = __typed_val_2;
+                    instance.pro = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object?)instance is null)
@@ -280,16 +273,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberBasic(), source);
                     }
-                    int __typed_val_4 = source.ReadInt32();
-                    instance.level = __typed_val_4;
+                    instance.level = source.ReadInt32();
                     continue;
                 case 5:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberBasic(), source);
                     }
-                    int __typed_val_5 = source.ReadInt32();
-                    instance.upLevel = __typed_val_5;
+                    instance.upLevel = source.ReadInt32();
                     continue;
                 default:
                     if ((object?)instance is null)
@@ -387,8 +378,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    int __typed_val_2 = source.ReadInt32();
-                    instance.pro = __typed_val_2;
+                    instance.pro = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object?)instance is null)
@@ -403,16 +393,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    int __typed_val_4 = source.ReadInt32();
-                    instance.level = __typed_val_4;
+                    instance.level = source.ReadInt32();
                     continue;
                 case 5:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    int __typed_val_5 = source.ReadInt32();
-                    instance.isLeader = __typed_val_5;
+                    instance.isLeader = source.ReadInt32();
                     continue;
                 case 6:
                     if ((object?)instance is null)
@@ -447,16 +435,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    int __typed_val_7 = source.ReadInt32();
-                    instance.fightPower = __typed_val_7;
+                    instance.fightPower = source.ReadInt32();
                     continue;
                 case 8:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    int __typed_val_8 = source.ReadInt32();
-                    instance.status = __typed_val_8;
+                    instance.status = source.ReadInt32();
                     continue;
                 case 9:
                     if ((object?)instance is null)
@@ -471,8 +457,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    int __typed_val_10 = source.ReadInt32();
-                    instance.upLevel = __typed_val_10;
+                    instance.upLevel = source.ReadInt32();
                     continue;
                 default:
                     if ((object?)instance is null)
@@ -553,56 +538,49 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamTarget(), source);
                     }
-                    int __typed_val = source.ReadInt32();
-                    instance.targetId = __typed_val;
+                    instance.targetId = source.ReadInt32();
                     continue;
                 case 2:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamTarget(), source);
                     }
-                    int __typed_val_2 = source.ReadInt32();
-                    instance.difficulty = __typed_val_2;
+                    instance.difficulty = source.ReadInt32();
                     continue;
                 case 3:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamTarget(), source);
                     }
-                    int __typed_val_3 = source.ReadInt32();
-                    instance.minLevel = __typed_val_3;
+                    instance.minLevel = source.ReadInt32();
                     continue;
                 case 4:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamTarget(), source);
                     }
-                    int __typed_val_4 = source.ReadInt32();
-                    instance.minUpLevel = __typed_val_4;
+                    instance.minUpLevel = source.ReadInt32();
                     continue;
                 case 5:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamTarget(), source);
                     }
-                    int __typed_val_5 = source.ReadInt32();
-                    instance.minFightPower = __typed_val_5;
+                    instance.minFightPower = source.ReadInt32();
                     continue;
                 case 6:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamTarget(), source);
                     }
-                    int __typed_val_6 = source.ReadInt32();
-                    instance.isAutoTeam = __typed_val_6;
+                    instance.isAutoTeam = source.ReadInt32();
                     continue;
                 case 7:
                     if ((object?)instance is null)
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamTarget(), source);
                     }
-                    int __typed_val_7 = source.ReadInt32();
-                    instance.isAutoStart = __typed_val_7;
+                    instance.isAutoStart = source.ReadInt32();
                     continue;
                 default:
                     if ((object?)instance is null)
@@ -652,8 +630,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TransByAreaIdRequest(), source);
                     }
-                    int __typed_val = source.ReadInt32();
-                    instance.c2s_areaId = __typed_val;
+                    instance.c2s_areaId = source.ReadInt32();
                     continue;
                 default:
                     if ((object?)instance is null)
@@ -707,8 +684,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TransByAreaIdResponse(), source);
                     }
-                    int __typed_val = source.ReadInt32();
-                    instance.s2c_code = __typed_val;
+                    instance.s2c_code = source.ReadInt32();
                     continue;
                 case 2:
                     if ((object?)instance is null)

@@ -22,8 +22,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					// caller-supplied value is only replaced when it was null. NoteObject
 					// registers the new object with the reader before any field is assigned.
 					if (value == null) { var tmp = new pomelo.area.TransByInstanceIdResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp7 = source.ReadInt32();
-					value.s2c_code = tmp7;
+					value.s2c_code = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.TransByInstanceIdResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -81,23 +80,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.TransferItemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp11 = source.ReadInt32();
-					value.c2s_fromType = tmp11;
+					value.c2s_fromType = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.TransferItemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp12 = source.ReadInt32();
-					value.c2s_fromIndex = tmp12;
+					value.c2s_fromIndex = source.ReadInt32();
 					continue;
 				case 3:
 					if (value == null) { var tmp = new pomelo.area.TransferItemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp13 = source.ReadInt32();
-					value.c2s_toType = tmp13;
+					value.c2s_toType = source.ReadInt32();
 					continue;
 				case 4:
 					if (value == null) { var tmp = new pomelo.area.TransferItemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp14 = source.ReadInt32();
-					value.c2s_num = tmp14;
+					value.c2s_num = source.ReadInt32();
 					continue;
 				default:
 					if (value == null) { var tmp = new pomelo.area.TransferItemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -138,8 +133,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.TransferItemResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp15 = source.ReadInt32();
-					value.s2c_code = tmp15;
+					value.s2c_code = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.TransferItemResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -177,8 +171,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.TransportRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp3 = source.ReadInt32();
-					value.c2s_transportId = tmp3;
+					value.c2s_transportId = source.ReadInt32();
 					continue;
 				default:
 					if (value == null) { var tmp = new pomelo.area.TransportRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -218,8 +211,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.TransportResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp13 = source.ReadInt32();
-					value.s2c_code = tmp13;
+					value.s2c_code = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.TransportResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -256,8 +248,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnEquipRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp3 = source.ReadInt32();
-					value.c2s_gridIndex = tmp3;
+					value.c2s_gridIndex = source.ReadInt32();
 					continue;
 				default:
 					if (value == null) { var tmp = new pomelo.area.UnEquipRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -295,8 +286,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnEquipResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp11 = source.ReadInt32();
-					value.s2c_code = tmp11;
+					value.s2c_code = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.UnEquipResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -333,8 +323,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnFillAllGemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp3 = source.ReadInt32();
-					value.c2s_pos = tmp3;
+					value.c2s_pos = source.ReadInt32();
 					continue;
 				default:
 					if (value == null) { var tmp = new pomelo.area.UnFillAllGemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -372,8 +361,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnFillAllGemResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp11 = source.ReadInt32();
-					value.s2c_code = tmp11;
+					value.s2c_code = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.UnFillAllGemResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -415,13 +403,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnFillGemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp11 = source.ReadInt32();
-					value.c2s_pos = tmp11;
+					value.c2s_pos = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.UnFillGemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp12 = source.ReadInt32();
-					value.c2s_index = tmp12;
+					value.c2s_index = source.ReadInt32();
 					continue;
 				default:
 					if (value == null) { var tmp = new pomelo.area.UnFillGemRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -459,8 +445,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnFillGemResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp11 = source.ReadInt32();
-					value.s2c_code = tmp11;
+					value.s2c_code = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.UnFillGemResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -499,8 +484,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnlockSkillRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp3 = source.ReadInt32();
-					value.s2c_skillId = tmp3;
+					value.s2c_skillId = source.ReadInt32();
 					continue;
 				default:
 					if (value == null) { var tmp = new pomelo.area.UnlockSkillRequest(); ProtoReader.NoteObject(tmp, source); value = tmp; }
@@ -539,8 +523,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				case 1:
 					if (value == null) { var tmp = new pomelo.area.UnlockSkillResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-					int tmp11 = source.ReadInt32();
-					value.s2c_code = tmp11;
+					value.s2c_code = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null) { var tmp = new pomelo.area.UnlockSkillResponse(); ProtoReader.NoteObject(tmp, source); value = tmp; }

@@ -100,8 +100,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(updateTaskStatusResponse2, source);
           }
           {
-            int num2 = source.ReadInt32();
-            obj.s2c_code = num2;
+            obj.s2c_code = source.ReadInt32();
             break;
           }
         case 2:
@@ -605,8 +604,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(upGradeRandPropertyRequest3, source);
           }
           {
-            int num2 = source.ReadInt32();
-            obj.s2c_pos = num2;
+            obj.s2c_pos = source.ReadInt32();
             break;
           }
         case 3:
@@ -679,8 +677,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(upGradeRandPropertyResponse2, source);
           }
           {
-            int num2 = source.ReadInt32();
-            obj.s2c_code = num2;
+            obj.s2c_code = source.ReadInt32();
             break;
           }
         case 2:
@@ -740,8 +737,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           obj = (upgradeSkillRequest2 = new pomelo.area.UpgradeSkillRequest());
           ProtoBuf.ProtoReader.NoteObject(upgradeSkillRequest2, source);
         }
-        int num2 = source.ReadInt32();
-        obj.s2c_skillId = num2;
+        obj.s2c_skillId = source.ReadInt32();
       }
     }
     if (obj == null) {
@@ -792,8 +788,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(upgradeSkillResponse2, source);
           }
           {
-            int num2 = source.ReadInt32();
-            obj.s2c_code = num2;
+            obj.s2c_code = source.ReadInt32();
             break;
           }
         case 2:

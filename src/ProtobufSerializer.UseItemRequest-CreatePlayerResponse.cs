@@ -186,8 +186,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
 				}
-				int num2 = reader.ReadInt32();
-				obj.s2c_code = num2;
+				obj.s2c_code = reader.ReadInt32();
 			} else if(num==2) {
 				if(obj == null) {
 					pomelo.area.UseSkillTabResponse obj3 = new pomelo.area.UseSkillTabResponse();
@@ -617,8 +616,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
 					obj = obj2;
 				}
-				int num2 = reader.ReadInt32();
-				obj.c2s_pro = num2;
+				obj.c2s_pro = reader.ReadInt32();
 			} else if(num==2) {
 				if(obj == null) {
 					pomelo.connector.CreatePlayerRequest obj3 = new pomelo.connector.CreatePlayerRequest();
