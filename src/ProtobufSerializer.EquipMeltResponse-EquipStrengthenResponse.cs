@@ -20,13 +20,11 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipMeltResponse equipMeltResponse;
-				pomelo.area.EquipMeltResponse obj = (equipMeltResponse = new pomelo.area.EquipMeltResponse());
+				a = new pomelo.area.EquipMeltResponse();
 				// NoteObject registers the new instance with the reader as soon as it exists,
 				// before its fields are filled. This must happen before any nested read that could
 				// refer back to it.
-				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse, b);
-				a = obj;
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.s2c_code = b.ReadInt32();
 			break;
@@ -35,10 +33,8 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipMeltResponse equipMeltResponse2;
-				pomelo.area.EquipMeltResponse obj2 = (equipMeltResponse2 = new pomelo.area.EquipMeltResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse2, b);
-				a = obj2;
+				a = new pomelo.area.EquipMeltResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			string text = b.ReadString();
 			// A null string leaves the current s2c_msg as it was instead of clearing it.
@@ -52,10 +48,8 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipMeltResponse equipMeltResponse3;
-				pomelo.area.EquipMeltResponse obj3 = (equipMeltResponse3 = new pomelo.area.EquipMeltResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse3, b);
-				a = obj3;
+				a = new pomelo.area.EquipMeltResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.s2c_exp = b.ReadInt32();
 			break;
@@ -64,10 +58,8 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipMeltResponse equipMeltResponse4;
-				pomelo.area.EquipMeltResponse obj4 = (equipMeltResponse4 = new pomelo.area.EquipMeltResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse4, b);
-				a = obj4;
+				a = new pomelo.area.EquipMeltResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			s2c_item = a.s2c_item;
 			if (s2c_item == null)
@@ -100,10 +92,8 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipMeltResponse equipMeltResponse5;
-				pomelo.area.EquipMeltResponse obj6 = (equipMeltResponse5 = new pomelo.area.EquipMeltResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipMeltResponse5, b);
-				a = obj6;
+				a = new pomelo.area.EquipMeltResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -113,10 +103,8 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 	// null.
 	if (a == null)
 	{
-		pomelo.area.EquipMeltResponse equipMeltResponse6;
-		pomelo.area.EquipMeltResponse obj7 = (equipMeltResponse6 = new pomelo.area.EquipMeltResponse());
-		ProtoBuf.ProtoReader.NoteObject(equipMeltResponse6, b);
-		a = obj7;
+		a = new pomelo.area.EquipMeltResponse();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -170,10 +158,8 @@ private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipmentSimplePush equipmentSimplePush;
-				pomelo.area.EquipmentSimplePush obj = (equipmentSimplePush = new pomelo.area.EquipmentSimplePush());
-				ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush, b);
-				a = obj;
+				a = new pomelo.area.EquipmentSimplePush();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.s2c_code = b.ReadInt32();
 			break;
@@ -182,10 +168,8 @@ private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipmentSimplePush equipmentSimplePush2;
-				pomelo.area.EquipmentSimplePush obj2 = (equipmentSimplePush2 = new pomelo.area.EquipmentSimplePush());
-				ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush2, b);
-				a = obj2;
+				a = new pomelo.area.EquipmentSimplePush();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			s2c_data = a.s2c_data;
 			if (s2c_data == null)
@@ -211,10 +195,8 @@ private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.ar
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipmentSimplePush equipmentSimplePush3;
-				pomelo.area.EquipmentSimplePush obj4 = (equipmentSimplePush3 = new pomelo.area.EquipmentSimplePush());
-				ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush3, b);
-				a = obj4;
+				a = new pomelo.area.EquipmentSimplePush();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -222,10 +204,8 @@ private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.ar
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipmentSimplePush equipmentSimplePush4;
-		pomelo.area.EquipmentSimplePush obj5 = (equipmentSimplePush4 = new pomelo.area.EquipmentSimplePush());
-		ProtoBuf.ProtoReader.NoteObject(equipmentSimplePush4, b);
-		a = obj5;
+		a = new pomelo.area.EquipmentSimplePush();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -261,10 +241,8 @@ private static pomelo.area.EquipPos ReadEquipPos(pomelo.area.EquipPos a, ProtoBu
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipPos equipPos;
-				pomelo.area.EquipPos obj = (equipPos = new pomelo.area.EquipPos());
-				ProtoBuf.ProtoReader.NoteObject(equipPos, b);
-				a = obj;
+				a = new pomelo.area.EquipPos();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.bagOrBody = b.ReadInt32();
 			break;
@@ -273,10 +251,8 @@ private static pomelo.area.EquipPos ReadEquipPos(pomelo.area.EquipPos a, ProtoBu
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipPos equipPos2;
-				pomelo.area.EquipPos obj2 = (equipPos2 = new pomelo.area.EquipPos());
-				ProtoBuf.ProtoReader.NoteObject(equipPos2, b);
-				a = obj2;
+				a = new pomelo.area.EquipPos();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.posOrGrid = b.ReadInt32();
 			break;
@@ -284,10 +260,8 @@ private static pomelo.area.EquipPos ReadEquipPos(pomelo.area.EquipPos a, ProtoBu
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipPos equipPos3;
-				pomelo.area.EquipPos obj3 = (equipPos3 = new pomelo.area.EquipPos());
-				ProtoBuf.ProtoReader.NoteObject(equipPos3, b);
-				a = obj3;
+				a = new pomelo.area.EquipPos();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -295,10 +269,8 @@ private static pomelo.area.EquipPos ReadEquipPos(pomelo.area.EquipPos a, ProtoBu
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipPos equipPos4;
-		pomelo.area.EquipPos obj4 = (equipPos4 = new pomelo.area.EquipPos());
-		ProtoBuf.ProtoReader.NoteObject(equipPos4, b);
-		a = obj4;
+		a = new pomelo.area.EquipPos();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -329,10 +301,8 @@ private static pomelo.area.EquipPreStrengthenRequest ReadEquipPreStrengthenReque
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipPreStrengthenRequest equipPreStrengthenRequest;
-				pomelo.area.EquipPreStrengthenRequest obj = (equipPreStrengthenRequest = new pomelo.area.EquipPreStrengthenRequest());
-				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenRequest, b);
-				a = obj;
+				a = new pomelo.area.EquipPreStrengthenRequest();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 		}
@@ -340,20 +310,16 @@ private static pomelo.area.EquipPreStrengthenRequest ReadEquipPreStrengthenReque
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipPreStrengthenRequest equipPreStrengthenRequest2;
-				pomelo.area.EquipPreStrengthenRequest obj2 = (equipPreStrengthenRequest2 = new pomelo.area.EquipPreStrengthenRequest());
-				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenRequest2, b);
-				a = obj2;
+				a = new pomelo.area.EquipPreStrengthenRequest();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.c2s_pos = b.ReadInt32();
 		}
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipPreStrengthenRequest equipPreStrengthenRequest3;
-		pomelo.area.EquipPreStrengthenRequest obj3 = (equipPreStrengthenRequest3 = new pomelo.area.EquipPreStrengthenRequest());
-		ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenRequest3, b);
-		a = obj3;
+		a = new pomelo.area.EquipPreStrengthenRequest();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -400,10 +366,8 @@ private static pomelo.area.EquipPreStrengthenResponse ReadEquipPreStrengthenResp
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse;
-				pomelo.area.EquipPreStrengthenResponse obj = (equipPreStrengthenResponse = new pomelo.area.EquipPreStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse, b);
-				a = obj;
+				a = new pomelo.area.EquipPreStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.s2c_code = b.ReadInt32();
 			break;
@@ -412,10 +376,8 @@ private static pomelo.area.EquipPreStrengthenResponse ReadEquipPreStrengthenResp
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse2;
-				pomelo.area.EquipPreStrengthenResponse obj2 = (equipPreStrengthenResponse2 = new pomelo.area.EquipPreStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse2, b);
-				a = obj2;
+				a = new pomelo.area.EquipPreStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			string text = b.ReadString();
 			if (text != null)
@@ -428,10 +390,8 @@ private static pomelo.area.EquipPreStrengthenResponse ReadEquipPreStrengthenResp
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse3;
-				pomelo.area.EquipPreStrengthenResponse obj3 = (equipPreStrengthenResponse3 = new pomelo.area.EquipPreStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse3, b);
-				a = obj3;
+				a = new pomelo.area.EquipPreStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			// The existing block is passed in so the incoming fields merge into it. When field 3
 			// appears twice, the second occurrence updates the first rather than replacing it.
@@ -451,10 +411,8 @@ private static pomelo.area.EquipPreStrengthenResponse ReadEquipPreStrengthenResp
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse4;
-				pomelo.area.EquipPreStrengthenResponse obj4 = (equipPreStrengthenResponse4 = new pomelo.area.EquipPreStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse4, b);
-				a = obj4;
+				a = new pomelo.area.EquipPreStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -462,10 +420,8 @@ private static pomelo.area.EquipPreStrengthenResponse ReadEquipPreStrengthenResp
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipPreStrengthenResponse equipPreStrengthenResponse5;
-		pomelo.area.EquipPreStrengthenResponse obj5 = (equipPreStrengthenResponse5 = new pomelo.area.EquipPreStrengthenResponse());
-		ProtoBuf.ProtoReader.NoteObject(equipPreStrengthenResponse5, b);
-		a = obj5;
+		a = new pomelo.area.EquipPreStrengthenResponse();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -495,10 +451,8 @@ private static pomelo.area.EquipRequest ReadEquipRequest(pomelo.area.EquipReques
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipRequest equipRequest;
-				pomelo.area.EquipRequest obj = (equipRequest = new pomelo.area.EquipRequest());
-				ProtoBuf.ProtoReader.NoteObject(equipRequest, b);
-				a = obj;
+				a = new pomelo.area.EquipRequest();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 		}
@@ -506,20 +460,16 @@ private static pomelo.area.EquipRequest ReadEquipRequest(pomelo.area.EquipReques
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipRequest equipRequest2;
-				pomelo.area.EquipRequest obj2 = (equipRequest2 = new pomelo.area.EquipRequest());
-				ProtoBuf.ProtoReader.NoteObject(equipRequest2, b);
-				a = obj2;
+				a = new pomelo.area.EquipRequest();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.c2s_gridIndex = b.ReadInt32();
 		}
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipRequest equipRequest3;
-		pomelo.area.EquipRequest obj3 = (equipRequest3 = new pomelo.area.EquipRequest());
-		ProtoBuf.ProtoReader.NoteObject(equipRequest3, b);
-		a = obj3;
+		a = new pomelo.area.EquipRequest();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -560,10 +510,8 @@ private static pomelo.area.EquipResponse ReadEquipResponse(pomelo.area.EquipResp
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipResponse equipResponse;
-				pomelo.area.EquipResponse obj = (equipResponse = new pomelo.area.EquipResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipResponse, b);
-				a = obj;
+				a = new pomelo.area.EquipResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.s2c_code = b.ReadInt32();
 			break;
@@ -572,10 +520,8 @@ private static pomelo.area.EquipResponse ReadEquipResponse(pomelo.area.EquipResp
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipResponse equipResponse2;
-				pomelo.area.EquipResponse obj2 = (equipResponse2 = new pomelo.area.EquipResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipResponse2, b);
-				a = obj2;
+				a = new pomelo.area.EquipResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			string text = b.ReadString();
 			if (text != null)
@@ -587,10 +533,8 @@ private static pomelo.area.EquipResponse ReadEquipResponse(pomelo.area.EquipResp
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipResponse equipResponse3;
-				pomelo.area.EquipResponse obj3 = (equipResponse3 = new pomelo.area.EquipResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipResponse3, b);
-				a = obj3;
+				a = new pomelo.area.EquipResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -598,10 +542,8 @@ private static pomelo.area.EquipResponse ReadEquipResponse(pomelo.area.EquipResp
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipResponse equipResponse4;
-		pomelo.area.EquipResponse obj4 = (equipResponse4 = new pomelo.area.EquipResponse());
-		ProtoBuf.ProtoReader.NoteObject(equipResponse4, b);
-		a = obj4;
+		a = new pomelo.area.EquipResponse();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -684,10 +626,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData;
-				pomelo.area.EquipStrengthenData obj = (equipStrengthenData = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData, b);
-				a = obj;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			// The current costItem is handed to ReadMiniItem so a repeated field 1 merges into it.
 			// A non-null result is stored back.
@@ -706,10 +646,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData2;
-				pomelo.area.EquipStrengthenData obj2 = (equipStrengthenData2 = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData2, b);
-				a = obj2;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.zuanPerCost = b.ReadInt32();
 			break;
@@ -718,10 +656,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData3;
-				pomelo.area.EquipStrengthenData obj3 = (equipStrengthenData3 = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData3, b);
-				a = obj3;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			int num3 = b.ReadInt32();
 			a.needGoldNum = num3;
@@ -731,10 +667,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData4;
-				pomelo.area.EquipStrengthenData obj4 = (equipStrengthenData4 = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData4, b);
-				a = obj4;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			int num3 = b.ReadInt32();
 			a.currentLuckyExp = num3;
@@ -744,10 +678,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData5;
-				pomelo.area.EquipStrengthenData obj5 = (equipStrengthenData5 = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData5, b);
-				a = obj5;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			int num3 = b.ReadInt32();
 			a.totalLuckyExp = num3;
@@ -757,10 +689,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData6;
-				pomelo.area.EquipStrengthenData obj6 = (equipStrengthenData6 = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData6, b);
-				a = obj6;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.rate = b.ReadInt32();
 			break;
@@ -769,10 +699,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData7;
-				pomelo.area.EquipStrengthenData obj7 = (equipStrengthenData7 = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData7, b);
-				a = obj7;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			simpleAtts = a.simpleAtts;
 			if (simpleAtts == null)
@@ -796,10 +724,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenData equipStrengthenData8;
-				pomelo.area.EquipStrengthenData obj9 = (equipStrengthenData8 = new pomelo.area.EquipStrengthenData());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenData8, b);
-				a = obj9;
+				a = new pomelo.area.EquipStrengthenData();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -807,10 +733,8 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipStrengthenData equipStrengthenData9;
-		pomelo.area.EquipStrengthenData obj10 = (equipStrengthenData9 = new pomelo.area.EquipStrengthenData());
-		ProtoBuf.ProtoReader.NoteObject(equipStrengthenData9, b);
-		a = obj10;
+		a = new pomelo.area.EquipStrengthenData();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -845,10 +769,8 @@ private static pomelo.area.EquipStrengthenRequest ReadEquipStrengthenRequest(pom
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenRequest equipStrengthenRequest;
-				pomelo.area.EquipStrengthenRequest obj = (equipStrengthenRequest = new pomelo.area.EquipStrengthenRequest());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest, b);
-				a = obj;
+				a = new pomelo.area.EquipStrengthenRequest();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.c2s_pos = b.ReadInt32();
 			break;
@@ -857,10 +779,8 @@ private static pomelo.area.EquipStrengthenRequest ReadEquipStrengthenRequest(pom
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenRequest equipStrengthenRequest2;
-				pomelo.area.EquipStrengthenRequest obj2 = (equipStrengthenRequest2 = new pomelo.area.EquipStrengthenRequest());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest2, b);
-				a = obj2;
+				a = new pomelo.area.EquipStrengthenRequest();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.c2s_useZuan = b.ReadInt32();
 			break;
@@ -868,10 +788,8 @@ private static pomelo.area.EquipStrengthenRequest ReadEquipStrengthenRequest(pom
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenRequest equipStrengthenRequest3;
-				pomelo.area.EquipStrengthenRequest obj3 = (equipStrengthenRequest3 = new pomelo.area.EquipStrengthenRequest());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest3, b);
-				a = obj3;
+				a = new pomelo.area.EquipStrengthenRequest();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -879,10 +797,8 @@ private static pomelo.area.EquipStrengthenRequest ReadEquipStrengthenRequest(pom
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipStrengthenRequest equipStrengthenRequest4;
-		pomelo.area.EquipStrengthenRequest obj4 = (equipStrengthenRequest4 = new pomelo.area.EquipStrengthenRequest());
-		ProtoBuf.ProtoReader.NoteObject(equipStrengthenRequest4, b);
-		a = obj4;
+		a = new pomelo.area.EquipStrengthenRequest();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
@@ -938,10 +854,8 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenResponse equipStrengthenResponse;
-				pomelo.area.EquipStrengthenResponse obj = (equipStrengthenResponse = new pomelo.area.EquipStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse, b);
-				a = obj;
+				a = new pomelo.area.EquipStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.s2c_code = b.ReadInt32();
 			break;
@@ -950,10 +864,8 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenResponse equipStrengthenResponse2;
-				pomelo.area.EquipStrengthenResponse obj2 = (equipStrengthenResponse2 = new pomelo.area.EquipStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse2, b);
-				a = obj2;
+				a = new pomelo.area.EquipStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			string text = b.ReadString();
 			if (text != null)
@@ -966,10 +878,8 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenResponse equipStrengthenResponse3;
-				pomelo.area.EquipStrengthenResponse obj3 = (equipStrengthenResponse3 = new pomelo.area.EquipStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse3, b);
-				a = obj3;
+				a = new pomelo.area.EquipStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			// Passing the current block makes repeated field 3 occurrences merge.
 			pomelo.area.EquipStrengthenData s2c_strengthenData = a.s2c_strengthenData;
@@ -987,10 +897,8 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 		{
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenResponse equipStrengthenResponse4;
-				pomelo.area.EquipStrengthenResponse obj4 = (equipStrengthenResponse4 = new pomelo.area.EquipStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse4, b);
-				a = obj4;
+				a = new pomelo.area.EquipStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			a.s2c_success = b.ReadInt32();
 			break;
@@ -998,10 +906,8 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 		default:
 			if (a == null)
 			{
-				pomelo.area.EquipStrengthenResponse equipStrengthenResponse5;
-				pomelo.area.EquipStrengthenResponse obj5 = (equipStrengthenResponse5 = new pomelo.area.EquipStrengthenResponse());
-				ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse5, b);
-				a = obj5;
+				a = new pomelo.area.EquipStrengthenResponse();
+				ProtoBuf.ProtoReader.NoteObject(a, b);
 			}
 			b.AppendExtensionData(a);
 			break;
@@ -1009,10 +915,8 @@ private static pomelo.area.EquipStrengthenResponse ReadEquipStrengthenResponse(p
 	}
 	if (a == null)
 	{
-		pomelo.area.EquipStrengthenResponse equipStrengthenResponse6;
-		pomelo.area.EquipStrengthenResponse obj6 = (equipStrengthenResponse6 = new pomelo.area.EquipStrengthenResponse());
-		ProtoBuf.ProtoReader.NoteObject(equipStrengthenResponse6, b);
-		a = obj6;
+		a = new pomelo.area.EquipStrengthenResponse();
+		ProtoBuf.ProtoReader.NoteObject(a, b);
 	}
 	return a;
 }
