@@ -375,9 +375,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case   336: return ReadEffectPropertyStruct((pomelo.EffectPropertyStruct) value, source);
             case   337: return ReadQueryEntryRequest((pomelo.gate.QueryEntryRequest) value, source);
             case   338: return ReadQueryEntryResponse((pomelo.gate.QueryEntryResponse) value, source);
-            // This is the only case without a cast: value is passed to _339 untyped, so any type
+            // This is the only case without a cast: value is passed to ReadBoxedBindType untyped, so any type
             // check is left to that method.
-            case   339: return _339(value, source);
+            case   339: return ReadBoxedBindType(value, source);
             case   340: return ReadCombine((pomelo.item.Combine) value, source);
             case   341: return ReadConsignmentItem((pomelo.item.ConsignmentItem) value, source);
             case   342: return ReadCountItem((pomelo.item.CountItem) value, source);
