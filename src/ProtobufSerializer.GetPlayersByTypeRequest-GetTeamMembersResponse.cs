@@ -24,41 +24,41 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// 获取玩家信息
     /// </summary>
-    private static pomelo.area.GetPlayersByTypeRequest ReadGetPlayersByTypeRequest(pomelo.area.GetPlayersByTypeRequest postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetPlayersByTypeRequest ReadGetPlayersByTypeRequest(pomelo.area.GetPlayersByTypeRequest instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         // ReadFieldHeader returns zero or less at the end of the current message or sub-item,
         // which ends the loop.
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetPlayersByTypeRequest request = new pomelo.area.GetPlayersByTypeRequest();
                     // NoteObject registers the new instance with the reader before its fields are
                     // filled, so reference tracking sees this object and not a later copy.
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // A repeated field 1 overwrites the earlier value, so the last occurrence on the
                 // wire wins.
-                postfix.c2s_type = reader.ReadInt32();
+                instance.c2s_type = reader.ReadInt32();
             } else {
                 // Any field number other than 1 is kept as extension data rather than skipped, so
                 // it can be written out again unchanged.
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetPlayersByTypeRequest request = new pomelo.area.GetPlayersByTypeRequest();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
         // A message with no fields at all still yields a fresh default instance and never returns
         // null.
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetPlayersByTypeRequest request = new pomelo.area.GetPlayersByTypeRequest();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     /// <summary>
@@ -111,29 +111,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// 获取玩家信息
     /// </summary>
-    private static pomelo.area.GetPlayersByTypeResponse ReadGetPlayersByTypeResponse(pomelo.area.GetPlayersByTypeResponse postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetPlayersByTypeResponse ReadGetPlayersByTypeResponse(pomelo.area.GetPlayersByTypeResponse instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // Field 1 is read as a plain varint int32; a later duplicate replaces the earlier
                 // value.
-                postfix.s2c_code = reader.ReadInt32();
+                instance.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // The list is taken from the object being filled, so elements already present are
                 // kept and new ones are added after them.
-                List<pomelo.area.Player> s2c_players = postfix.s2c_players;
+                List<pomelo.area.Player> s2c_players = instance.s2c_players;
                 if (s2c_players == null) {
-                    s2c_players = postfix.s2c_players = new List<pomelo.area.Player>();
+                    s2c_players = instance.s2c_players = new List<pomelo.area.Player>();
                 }
                 // The field number is saved so that the loop below can keep consuming back-to-back
                 // entries of the same repeated field without going back to the outer switch.
@@ -149,34 +149,34 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
                 while (reader.TryReadFieldHeader(num));
             } else if (fieldNum == 3) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // A string field only overwrites s2c_msg when the reader returns a non-null value;
                 // otherwise the existing text stays.
                 string text = reader.ReadString();
                 if (text != null) {
-                    postfix.s2c_msg = text;
+                    instance.s2c_msg = text;
                 }
             } else {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // Unrecognised field numbers are kept on the object and are written back by the
                 // matching writer.
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetPlayersByTypeResponse request = new pomelo.area.GetPlayersByTypeResponse();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     /// <summary>
@@ -197,31 +197,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// 获取技能信息
     /// </summary>
-    private static pomelo.area.GetSkillDetailRequest ReadGetSkillDetailRequest(pomelo.area.GetSkillDetailRequest postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetSkillDetailRequest ReadGetSkillDetailRequest(pomelo.area.GetSkillDetailRequest instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSkillDetailRequest request = new pomelo.area.GetSkillDetailRequest();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.s2c_skillId = reader.ReadInt32();
+                instance.s2c_skillId = reader.ReadInt32();
             } else {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSkillDetailRequest request = new pomelo.area.GetSkillDetailRequest();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetSkillDetailRequest request = new pomelo.area.GetSkillDetailRequest();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     /// <summary>
@@ -254,35 +254,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// 获取技能信息
     /// </summary>
-    private static pomelo.area.GetSkillDetailResponse ReadGetSkillDetailResponse(pomelo.area.GetSkillDetailResponse postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetSkillDetailResponse ReadGetSkillDetailResponse(pomelo.area.GetSkillDetailResponse instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.s2c_code = reader.ReadInt32();
+                instance.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 string text = reader.ReadString();
                 if (text != null) {
-                    postfix.s2c_msg = text;
+                    instance.s2c_msg = text;
                 }
             } else if (fieldNum == 3) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // The existing s2c_skill is passed in, so a second field 3 on the wire merges into
                 // the same SkillDetail instead of replacing it.
-                pomelo.area.SkillDetail s2c_skill = postfix.s2c_skill;
+                pomelo.area.SkillDetail s2c_skill = instance.s2c_skill;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 pomelo.area.SkillDetail skillDetail = ReadSkillDetail(s2c_skill, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -290,23 +290,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // The property is only assigned when the sub-reader returns an object, so a null
                 // result never clears an existing value.
                 if (skillDetail2 != null) {
-                    postfix.s2c_skill = skillDetail2;
+                    instance.s2c_skill = skillDetail2;
                 }
             } else {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetSkillDetailResponse request = new pomelo.area.GetSkillDetailResponse();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     /// <summary>
@@ -320,24 +320,24 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
-    private static pomelo.area.GetSuitAttrRequest ReadGetSuitAttrRequest(pomelo.area.GetSuitAttrRequest postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetSuitAttrRequest ReadGetSuitAttrRequest(pomelo.area.GetSuitAttrRequest instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         // Every field is unknown to this type, so all of them go to extension data.
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
-            if (postfix == null) {
+            if (instance == null) {
                 pomelo.area.GetSuitAttrRequest request = new pomelo.area.GetSuitAttrRequest();
                 ProtoBuf.ProtoReader.NoteObject(request, reader);
-                postfix = request;
+                instance = request;
             }
-            reader.AppendExtensionData(postfix);
+            reader.AppendExtensionData(instance);
         }
         // An empty body still produces a non-null instance.
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetSuitAttrRequest request = new pomelo.area.GetSuitAttrRequest();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     private static void WriteGetSuitAttrResponse(pomelo.area.GetSuitAttrResponse a, ProtoBuf.ProtoWriter writer) {
@@ -375,37 +375,37 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
-    private static pomelo.area.GetSuitAttrResponse ReadGetSuitAttrResponse(pomelo.area.GetSuitAttrResponse postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetSuitAttrResponse ReadGetSuitAttrResponse(pomelo.area.GetSuitAttrResponse instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.s2c_code = reader.ReadInt32();
+                instance.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 string text = reader.ReadString();
                 if (text != null) {
-                    postfix.s2c_msg = text;
+                    instance.s2c_msg = text;
                 }
             } else if (fieldNum == 3) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // New entries are added after any already in s2c_data, in the order they appear on
                 // the wire.
-                List<pomelo.area.SuitTypeAttr> s2c_data = postfix.s2c_data;
+                List<pomelo.area.SuitTypeAttr> s2c_data = instance.s2c_data;
                 if (s2c_data == null) {
-                    s2c_data = postfix.s2c_data = new List<pomelo.area.SuitTypeAttr>();
+                    s2c_data = instance.s2c_data = new List<pomelo.area.SuitTypeAttr>();
                 }
                 int num = reader.FieldNumber;
                 do {
@@ -419,20 +419,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
                 while (reader.TryReadFieldHeader(num));
             } else {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetSuitAttrResponse request = new pomelo.area.GetSuitAttrResponse();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     private static void WriteGetSuitDetailRequest(pomelo.area.GetSuitDetailRequest a, ProtoBuf.ProtoWriter writer) {
@@ -446,31 +446,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
-    private static pomelo.area.GetSuitDetailRequest ReadGetSuitDetailRequest(pomelo.area.GetSuitDetailRequest postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetSuitDetailRequest ReadGetSuitDetailRequest(pomelo.area.GetSuitDetailRequest instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitDetailRequest request = new pomelo.area.GetSuitDetailRequest();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.c2s_suitType = reader.ReadInt32();
+                instance.c2s_suitType = reader.ReadInt32();
             } else {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitDetailRequest request = new pomelo.area.GetSuitDetailRequest();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetSuitDetailRequest request = new pomelo.area.GetSuitDetailRequest();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     private static void WriteGetSuitDetailResponse(pomelo.area.GetSuitDetailResponse a, ProtoBuf.ProtoWriter writer) {
@@ -508,36 +508,36 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.AppendExtensionData(a, writer);
     }
 
-    private static pomelo.area.GetSuitDetailResponse ReadGetSuitDetailResponse(pomelo.area.GetSuitDetailResponse postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetSuitDetailResponse ReadGetSuitDetailResponse(pomelo.area.GetSuitDetailResponse instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.s2c_code = reader.ReadInt32();
+                instance.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 string text = reader.ReadString();
                 if (text != null) {
-                    postfix.s2c_msg = text;
+                    instance.s2c_msg = text;
                 }
             } else if (fieldNum == 3) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // Repeated field-3 entries are added after any SuitAttrSort entries already held.
-                List<pomelo.area.SuitAttrSort> s2c_data = postfix.s2c_data;
+                List<pomelo.area.SuitAttrSort> s2c_data = instance.s2c_data;
                 if (s2c_data == null) {
-                    s2c_data = postfix.s2c_data = new List<pomelo.area.SuitAttrSort>();
+                    s2c_data = instance.s2c_data = new List<pomelo.area.SuitAttrSort>();
                 }
                 int num = reader.FieldNumber;
                 do {
@@ -550,20 +550,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
                 while (reader.TryReadFieldHeader(num));
             } else {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetSuitDetailResponse request = new pomelo.area.GetSuitDetailResponse();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     /// <summary>
@@ -580,23 +580,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// 获取队伍信息
     /// </summary>
-    private static pomelo.area.GetTeamMembersRequest ReadGetTeamMembersRequest(pomelo.area.GetTeamMembersRequest postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetTeamMembersRequest ReadGetTeamMembersRequest(pomelo.area.GetTeamMembersRequest instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         // With no known fields, every field read here becomes extension data.
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
-            if (postfix == null) {
+            if (instance == null) {
                 pomelo.area.GetTeamMembersRequest request = new pomelo.area.GetTeamMembersRequest();
                 ProtoBuf.ProtoReader.NoteObject(request, reader);
-                postfix = request;
+                instance = request;
             }
-            reader.AppendExtensionData(postfix);
+            reader.AppendExtensionData(instance);
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetTeamMembersRequest request = new pomelo.area.GetTeamMembersRequest();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 
     /// <summary>
@@ -669,49 +669,49 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// 获取队伍信息
     /// </summary>
-    private static pomelo.area.GetTeamMembersResponse ReadGetTeamMembersResponse(pomelo.area.GetTeamMembersResponse postfix, ProtoBuf.ProtoReader reader) {
+    private static pomelo.area.GetTeamMembersResponse ReadGetTeamMembersResponse(pomelo.area.GetTeamMembersResponse instance, ProtoBuf.ProtoReader reader) {
         int fieldNum;
         while ((fieldNum = reader.ReadFieldHeader()) > 0) {
             if (fieldNum == 1) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.s2c_code = reader.ReadInt32();
+                instance.s2c_code = reader.ReadInt32();
             } else if (fieldNum == 2) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // The integer fields 2 to 4 are assigned directly, so the last occurrence on the
                 // wire wins.
-                postfix.s2c_isAcceptAutoTeam = reader.ReadInt32();
+                instance.s2c_isAcceptAutoTeam = reader.ReadInt32();
             } else if (fieldNum == 3) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.s2c_distributeType = reader.ReadInt32();
+                instance.s2c_distributeType = reader.ReadInt32();
             } else if (fieldNum == 4) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
-                postfix.s2c_distributeItemQcolor = reader.ReadInt32();
+                instance.s2c_distributeItemQcolor = reader.ReadInt32();
             } else if (fieldNum == 5) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // Existing members are kept, and members read here are added after them.
-                List<pomelo.area.TeamMemberDetail> list = postfix.s2c_teamMembers;
+                List<pomelo.area.TeamMemberDetail> list = instance.s2c_teamMembers;
                 if (list == null) {
-                    list = postfix.s2c_teamMembers = new List<pomelo.area.TeamMemberDetail>();
+                    list = instance.s2c_teamMembers = new List<pomelo.area.TeamMemberDetail>();
                 }
                 int num = reader.FieldNumber;
                 do {
@@ -724,48 +724,48 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 }
                 while (reader.TryReadFieldHeader(num));
             } else if (fieldNum == 6) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // The current s2c_teamTarget is passed in, so repeated field-6 entries merge into
                 // one object.
-                pomelo.area.TeamTarget s2c_teamTarget = postfix.s2c_teamTarget;
+                pomelo.area.TeamTarget s2c_teamTarget = instance.s2c_teamTarget;
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 pomelo.area.TeamTarget teamTarget = ReadTeamTarget(s2c_teamTarget, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token2, reader);
                 pomelo.area.TeamTarget teamTarget2 = teamTarget;
                 // A null result from the sub-reader leaves the current s2c_teamTarget unchanged.
                 if (teamTarget2 != null) {
-                    postfix.s2c_teamTarget = teamTarget2;
+                    instance.s2c_teamTarget = teamTarget2;
                 }
             } else if (fieldNum == 7) {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 string text = reader.ReadString();
                 if (text != null) {
-                    postfix.s2c_msg = text;
+                    instance.s2c_msg = text;
                 }
             } else {
-                if (postfix == null) {
+                if (instance == null) {
                     pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
                     ProtoBuf.ProtoReader.NoteObject(request, reader);
-                    postfix = request;
+                    instance = request;
                 }
                 // Field numbers outside 1 to 7 are kept as extension data, so they can be written
                 // out again.
-                reader.AppendExtensionData(postfix);
+                reader.AppendExtensionData(instance);
             }
         }
-        if (postfix == null) {
+        if (instance == null) {
             pomelo.area.GetTeamMembersResponse request = new pomelo.area.GetTeamMembersResponse();
             ProtoBuf.ProtoReader.NoteObject(request, reader);
-            postfix = request;
+            instance = request;
         }
-        return postfix;
+        return instance;
     }
 }
