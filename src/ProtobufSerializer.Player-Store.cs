@@ -718,59 +718,59 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.PlayerBasic), value.GetType());
         }
         {
-            string then;
+            string id;
             // id is written whenever it is non-null, even when it is an empty string. name, below,
             // is skipped when empty. So "" for id goes out on the wire, while "" for name is the
             // same as not set.
-            if ((then = value.id) != null) {
+            if ((id = value.id) != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(then, dest);
+                ProtoBuf.ProtoWriter.WriteString(id, dest);
             }
         }
         {
-            string then;
+            string name;
             // An empty or null name writes nothing. A reader that is updating an existing object
             // would then keep its previous name.
-            if ((then = value.name) != null && then != "") {
+            if ((name = value.name) != null && name != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(then, dest);
+                ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
         }
         {
-            int then;
+            int level;
             // Zero values are left out, which matches the proto default. A reader that creates a
             // new object sees 0 either way, but one that merges into an existing object keeps the
             // old value when the new value is 0.
-            if ((then = value.level) != 0) {
+            if ((level = value.level) != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             }
         }
         {
-            int then;
-            if ((then = value.pro) != 0) {
+            int pro;
+            if ((pro = value.pro) != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(pro, dest);
             }
         }
         {
-            int then;
-            if ((then = value.upLevel) != 0) {
+            int upLevel;
+            if ((upLevel = value.upLevel) != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(upLevel, dest);
             }
         }
         {
-            System.Collections.Generic.List<pomelo.player.Avatar> then;
+            System.Collections.Generic.List<pomelo.player.Avatar> avatars;
             // A null avatars list writes nothing, and so does an empty one. The reader cannot tell
             // the two apart.
-            if ((then = value.avatars) != null) {
+            if ((avatars = value.avatars) != null) {
                 ProtoBuf.SubItemToken token;
                 // Each avatar is written as its own field-6 length-delimited entry, and
                 // StartSubItem and EndSubItem frame its length. ReadPlayerBasic reads these
                 // entries back with TryReadFieldHeader(6). The list is enumerated directly, so
                 // changing it during the write would throw.
-                foreach (pomelo.player.Avatar current in then) {
+                foreach (pomelo.player.Avatar current in avatars) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
                     // StartSubItem receives the object itself. Passing current lets the writer
                     // track it while the nested message is written.
@@ -825,7 +825,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             // then serves as a scratch variable, first for the int fields and then for the
             // repeated field number in the avatars branch.
-            int then;
+            int number;
             if (fieldNumber != 3) {
             } else {
                 if (value == null) {
@@ -833,8 +833,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     value = created;
                 }
-                then = source.ReadInt32();
-                value.level = then;
+                number = source.ReadInt32();
+                value.level = number;
                 continue;
             }
             if (fieldNumber != 4) {
@@ -844,8 +844,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     value = created;
                 }
-                then = source.ReadInt32();
-                value.pro = then;
+                number = source.ReadInt32();
+                value.pro = number;
                 continue;
             }
             if (fieldNumber != 5) {
@@ -855,8 +855,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     value = created;
                 }
-                then = source.ReadInt32();
-                value.upLevel = then;
+                number = source.ReadInt32();
+                value.upLevel = number;
                 continue;
             }
             if (fieldNumber != 6) {
@@ -872,14 +872,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     if (list == null) {
                         list = value.avatars = new System.Collections.Generic.List<pomelo.player.Avatar>();
                     }
-                    then = source.FieldNumber;
+                    number = source.FieldNumber;
                     do {
                         pomelo.player.Avatar item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         item = ReadAvatar((pomelo.player.Avatar)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list.Add(item);
-                    } while (source.TryReadFieldHeader(then));
+                    } while (source.TryReadFieldHeader(number));
                 }
                 continue;
             }
@@ -907,21 +907,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(pomelo.player.SetData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.SetData), value.GetType());
         }
-        int then;
+        int setting;
         // Each field header is written before its value. Reordering those two calls would corrupt
         // the stream.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        then = value.recvMailSet;
-        ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+        setting = value.recvMailSet;
+        ProtoBuf.ProtoWriter.WriteInt32(setting, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        then = value.teamInviteSet;
-        ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+        setting = value.teamInviteSet;
+        ProtoBuf.ProtoWriter.WriteInt32(setting, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        then = value.recvStrangerMsgSet;
-        ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+        setting = value.recvStrangerMsgSet;
+        ProtoBuf.ProtoWriter.WriteInt32(setting, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        then = value.recvAddFriendSet;
-        ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+        setting = value.recvAddFriendSet;
+        ProtoBuf.ProtoWriter.WriteInt32(setting, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
@@ -996,12 +996,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.player.Store), value.GetType());
         }
         {
-            System.Collections.Generic.List<pomelo.item.Grid> then;
+            System.Collections.Generic.List<pomelo.item.Grid> bagGrids;
             // The grids are written in list order as separate field-1 entries. A null list and an
             // empty list produce the same bytes.
-            if ((then = value.bagGrids) != null) {
+            if ((bagGrids = value.bagGrids) != null) {
                 ProtoBuf.SubItemToken token;
-                foreach (pomelo.item.Grid current in then) {
+                foreach (pomelo.item.Grid current in bagGrids) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                     token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     WriteGrid(current, dest);
@@ -1010,34 +1010,34 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            int then;
+            int bagGridCount;
             // A bagGridCount of 0 is not written, so a reader merging into an existing Store would
             // keep its old count.
-            if ((then = value.bagGridCount) != 0) {
+            if ((bagGridCount = value.bagGridCount) != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(bagGridCount, dest);
             }
         }
         {
-            int then;
-            if ((then = value.bagTotalCount) != 0) {
+            int bagTotalCount;
+            if ((bagTotalCount = value.bagTotalCount) != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(bagTotalCount, dest);
             }
         }
         {
-            int then;
-            if ((then = value.type) != 0) {
+            int type;
+            if ((type = value.type) != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(type, dest);
             }
         }
         {
-            int then;
+            int gridPrice;
             // gridPrice follows the same rule: a price of 0 is not sent.
-            if ((then = value.gridPrice) != 0) {
+            if ((gridPrice = value.gridPrice) != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(then, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(gridPrice, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
