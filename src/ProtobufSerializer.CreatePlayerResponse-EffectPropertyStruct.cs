@@ -24,18 +24,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					// registers it with the reader before its fields are filled, so reference
 					// tracking sees the same instance this method returns.
 					if (value == null)  {
-						global::pomelo.connector.CreatePlayerResponse newClassVar = new global::pomelo.connector.CreatePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.CreatePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
 					if (value == null)  {
-						global::pomelo.connector.CreatePlayerResponse newClassVar0 = new global::pomelo.connector.CreatePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.CreatePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					// A null string leaves the current value untouched rather than clearing it.
@@ -46,9 +44,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 3: {
 					if (value == null)  {
-						global::pomelo.connector.CreatePlayerResponse newClassVar1 = new global::pomelo.connector.CreatePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-						value = newClassVar1;
+						value = new global::pomelo.connector.CreatePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					// The existing s2c_player is passed in, so a second occurrence of field 3
 					// merges into the same object instead of replacing it.
@@ -68,9 +65,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 4: {
 					if (value == null)  {
-						global::pomelo.connector.CreatePlayerResponse newClassVar2 = new global::pomelo.connector.CreatePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar2, reader);
-						value = newClassVar2;
+						value = new global::pomelo.connector.CreatePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					List<pomelo.player.PlayerBasic> s2cplayers = value.s2c_players;
 					if (s2cplayers == null) {
@@ -93,9 +89,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.CreatePlayerResponse newClassVar3 = new global::pomelo.connector.CreatePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar3, reader);
-						value = newClassVar3;
+						value = new global::pomelo.connector.CreatePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					// Unknown field numbers are not dropped. They are kept as extension data on
 					// the object, so a later write emits them again.
@@ -106,9 +101,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		// Reached when the message had no fields at all; callers can rely on a non-null result.
 		if (value == null)  {
-			global::pomelo.connector.CreatePlayerResponse newClassVar4 = new global::pomelo.connector.CreatePlayerResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar4, reader);
-			value = newClassVar4;
+			value = new global::pomelo.connector.CreatePlayerResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -140,9 +134,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.connector.DeletePlayerRequest newClassVar = new global::pomelo.connector.DeletePlayerRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.DeletePlayerRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					if (str != null)  {
@@ -152,9 +145,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.DeletePlayerRequest newClassVar0 = new global::pomelo.connector.DeletePlayerRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.DeletePlayerRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -162,9 +154,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.connector.DeletePlayerRequest newClassVar1 = new global::pomelo.connector.DeletePlayerRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-			value = newClassVar1;
+			value = new global::pomelo.connector.DeletePlayerRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -198,18 +189,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.connector.DeletePlayerResponse newClassVar = new global::pomelo.connector.DeletePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.DeletePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
 					if (value == null)  {
-						global::pomelo.connector.DeletePlayerResponse newClassVar0 = new global::pomelo.connector.DeletePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.DeletePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					if (str != null)  {
@@ -219,9 +208,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.DeletePlayerResponse newClassVar1 = new global::pomelo.connector.DeletePlayerResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-						value = newClassVar1;
+						value = new global::pomelo.connector.DeletePlayerResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -229,9 +217,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.connector.DeletePlayerResponse newClassVar2 = new global::pomelo.connector.DeletePlayerResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar2, reader);
-			value = newClassVar2;
+			value = new global::pomelo.connector.DeletePlayerResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -300,9 +287,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					if (str != null)  {
@@ -312,9 +298,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 2: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar0 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str1 = reader.ReadString();
 					if (str1 != null)  {
@@ -324,9 +309,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 3: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar1 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-						value = newClassVar1;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					// ReadInt32 accepts the ten-byte sign-extended form, so negative ids written
 					// above round-trip.
@@ -335,9 +319,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 4: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar2 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar2, reader);
-						value = newClassVar2;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str2 = reader.ReadString();
 					if (str2 != null)  {
@@ -347,18 +330,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 5: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar3 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar3, reader);
-						value = newClassVar3;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.c2s_deviceType = reader.ReadInt32();
 					continue;
 				}
 				case 6: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar4 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar4, reader);
-						value = newClassVar4;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str3 = reader.ReadString();
 					if (str3 != null)  {
@@ -368,9 +349,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 7: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar5 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar5, reader);
-						value = newClassVar5;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str4 = reader.ReadString();
 					if (str4 != null)  {
@@ -380,9 +360,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 8: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar6 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar6, reader);
-						value = newClassVar6;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str5 = reader.ReadString();
 					if (str5 != null)  {
@@ -392,9 +371,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.EntryRequest newClassVar7 = new global::pomelo.connector.EntryRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar7, reader);
-						value = newClassVar7;
+						value = new global::pomelo.connector.EntryRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -402,9 +380,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.connector.EntryRequest newClassVar8 = new global::pomelo.connector.EntryRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar8, reader);
-			value = newClassVar8;
+			value = new global::pomelo.connector.EntryRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -451,18 +428,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.connector.EntryResponse newClassVar = new global::pomelo.connector.EntryResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.EntryResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
 					if (value == null)  {
-						global::pomelo.connector.EntryResponse newClassVar0 = new global::pomelo.connector.EntryResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.EntryResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					if (str != null)  {
@@ -472,9 +447,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 3: {
 					if (value == null)  {
-						global::pomelo.connector.EntryResponse newClassVar1 = new global::pomelo.connector.EntryResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-						value = newClassVar1;
+						value = new global::pomelo.connector.EntryResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					List<pomelo.player.PlayerBasic> s2cplayers = value.s2c_players;
 					if (s2cplayers == null) {
@@ -493,9 +467,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.EntryResponse newClassVar2 = new global::pomelo.connector.EntryResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar2, reader);
-						value = newClassVar2;
+						value = new global::pomelo.connector.EntryResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -503,9 +476,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.connector.EntryResponse newClassVar3 = new global::pomelo.connector.EntryResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar3, reader);
-			value = newClassVar3;
+			value = new global::pomelo.connector.EntryResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -530,18 +502,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.connector.GetRandomNameRequest newClassVar = new global::pomelo.connector.GetRandomNameRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.GetRandomNameRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.c2s_pro = reader.ReadInt32();
 					continue;
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.GetRandomNameRequest newClassVar0 = new global::pomelo.connector.GetRandomNameRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.GetRandomNameRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -549,9 +519,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.connector.GetRandomNameRequest newClassVar1 = new global::pomelo.connector.GetRandomNameRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-			value = newClassVar1;
+			value = new global::pomelo.connector.GetRandomNameRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -587,18 +556,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.connector.GetRandomNameResponse newClassVar = new global::pomelo.connector.GetRandomNameResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.GetRandomNameResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
 					if (value == null)  {
-						global::pomelo.connector.GetRandomNameResponse newClassVar0 = new global::pomelo.connector.GetRandomNameResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.GetRandomNameResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					if (str != null)  {
@@ -608,9 +575,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 3: {
 					if (value == null)  {
-						global::pomelo.connector.GetRandomNameResponse newClassVar1 = new global::pomelo.connector.GetRandomNameResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-						value = newClassVar1;
+						value = new global::pomelo.connector.GetRandomNameResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str1 = reader.ReadString();
 					if (str1 != null)  {
@@ -620,9 +586,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.GetRandomNameResponse newClassVar2 = new global::pomelo.connector.GetRandomNameResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar2, reader);
-						value = newClassVar2;
+						value = new global::pomelo.connector.GetRandomNameResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -630,9 +595,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.connector.GetRandomNameResponse newClassVar3 = new global::pomelo.connector.GetRandomNameResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar3, reader);
-			value = newClassVar3;
+			value = new global::pomelo.connector.GetRandomNameResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -652,16 +616,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		// data.
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (value == null)  {
-				global::pomelo.connector.GetSysTimeRequest newClassVar = new global::pomelo.connector.GetSysTimeRequest();
-				global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-				value = newClassVar;
+				value = new global::pomelo.connector.GetSysTimeRequest();
+				global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
 			reader.AppendExtensionData(value);
 		}
 		if (value == null)  {
-			global::pomelo.connector.GetSysTimeRequest newClassVar0 = new global::pomelo.connector.GetSysTimeRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-			value = newClassVar0;
+			value = new global::pomelo.connector.GetSysTimeRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -698,18 +660,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.connector.GetSysTimeResponse newClassVar = new global::pomelo.connector.GetSysTimeResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.connector.GetSysTimeResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.s2c_code = reader.ReadInt32();
 					continue;
 				}
 				case 2: {
 					if (value == null)  {
-						global::pomelo.connector.GetSysTimeResponse newClassVar0 = new global::pomelo.connector.GetSysTimeResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.connector.GetSysTimeResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					if (str != null)  {
@@ -719,9 +679,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 3: {
 					if (value == null)  {
-						global::pomelo.connector.GetSysTimeResponse newClassVar1 = new global::pomelo.connector.GetSysTimeResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-						value = newClassVar1;
+						value = new global::pomelo.connector.GetSysTimeResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str1 = reader.ReadString();
 					if (str1 != null)  {
@@ -731,9 +690,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.connector.GetSysTimeResponse newClassVar2 = new global::pomelo.connector.GetSysTimeResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar2, reader);
-						value = newClassVar2;
+						value = new global::pomelo.connector.GetSysTimeResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -741,9 +699,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.connector.GetSysTimeResponse newClassVar3 = new global::pomelo.connector.GetSysTimeResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar3, reader);
-			value = newClassVar3;
+			value = new global::pomelo.connector.GetSysTimeResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
@@ -787,9 +744,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			switch (num) {
 				case 1: {
 					if (value == null)  {
-						global::pomelo.EffectPropertyStruct newClassVar = new global::pomelo.EffectPropertyStruct();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar, reader);
-						value = newClassVar;
+						value = new global::pomelo.EffectPropertyStruct();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str = reader.ReadString();
 					if (str != null)  {
@@ -799,18 +755,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 2: {
 					if (value == null)  {
-						global::pomelo.EffectPropertyStruct newClassVar0 = new global::pomelo.EffectPropertyStruct();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar0, reader);
-						value = newClassVar0;
+						value = new global::pomelo.EffectPropertyStruct();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					value.value = reader.ReadInt32();
 					continue;
 				}
 				case 3: {
 					if (value == null)  {
-						global::pomelo.EffectPropertyStruct newClassVar1 = new global::pomelo.EffectPropertyStruct();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar1, reader);
-						value = newClassVar1;
+						value = new global::pomelo.EffectPropertyStruct();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str1 = reader.ReadString();
 					if (str1 != null)  {
@@ -820,9 +774,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				case 4: {
 					if (value == null)  {
-						global::pomelo.EffectPropertyStruct newClassVar2 = new global::pomelo.EffectPropertyStruct();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar2, reader);
-						value = newClassVar2;
+						value = new global::pomelo.EffectPropertyStruct();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					string str2 = reader.ReadString();
 					if (str2 != null)  {
@@ -832,9 +785,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				default: {
 					if (value == null)  {
-						global::pomelo.EffectPropertyStruct newClassVar3 = new global::pomelo.EffectPropertyStruct();
-						global::ProtoBuf.ProtoReader.NoteObject(newClassVar3, reader);
-						value = newClassVar3;
+						value = new global::pomelo.EffectPropertyStruct();
+						global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 					}
 					reader.AppendExtensionData(value);
 					continue;
@@ -842,9 +794,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null)  {
-			global::pomelo.EffectPropertyStruct newClassVar4 = new global::pomelo.EffectPropertyStruct();
-			global::ProtoBuf.ProtoReader.NoteObject(newClassVar4, reader);
-			value = newClassVar4;
+			value = new global::pomelo.EffectPropertyStruct();
+			global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
 	}
