@@ -30,10 +30,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PrepaidSDKRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s42a = source.ReadString();
+                    string s2c_param = source.ReadString();
                     // ReadString returns the decoded text. The null check leaves any existing
                     // value in place rather than overwriting it with null.
-                    if (s42a != null) instance.s2c_param = s42a;
+                    if (s2c_param != null) instance.s2c_param = s2c_param;
                     break;
                 // Unknown field numbers are not dropped. They are stored on the instance and
                 // written back by AppendExtensionData on the write side, so a round trip through
@@ -69,27 +69,27 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // Integer fields are always written, even when they are zero. A negative code is encoded
         // as a 10-byte varint, because WriteInt32 sign-extends to 64 bits; for example, -1 takes
         // 10 bytes where 1 takes one byte.
-        int num5a = (int)(instance).s2c_code;
+        int s2c_code = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num5a, dest);
-        string s5b = (string)(instance).s2c_msg;
+        global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
+        string s2c_msg = instance.s2c_msg;
         // s2c_msg is treated as optional with an empty default. Both null and "" are left out of
         // the output, so a reader cannot tell them apart and will see the default value.
-        if (s5b != null) // and not default
+        if (s2c_msg != null) // and not default
         {
-            if (s5b != "")
+            if (s2c_msg != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(s5b, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
             }
         }
-        string s5c = (string)(instance).s2c_data;
+        string s2c_data = instance.s2c_data;
         // Unlike s2c_msg, s2c_data is written whenever it is non-null, including when it is "". An
         // empty string therefore reaches the reader as a present field of length zero.
-        if (s5c != null)
+        if (s2c_data != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(s5c, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(s2c_data, dest);
         }
         // Extension data captured while reading is appended last. Its fields may share numbers
         // with nothing defined here, and readers keep them in the same way.
@@ -120,8 +120,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PrepaidSDKResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s5b = source.ReadString();
-                    if (s5b != null) instance.s2c_msg = s5b;
+                    string s2c_msg = source.ReadString();
+                    if (s2c_msg != null) instance.s2c_msg = s2c_msg;
                     break;
                 case 3:
                     if (instance == null)
@@ -129,8 +129,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PrepaidSDKResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s5c = source.ReadString();
-                    if (s5c != null) instance.s2c_data = s5c;
+                    string s2c_data = source.ReadString();
+                    if (s2c_data != null) instance.s2c_data = s2c_data;
                     break;
                 default:
                     if (instance == null)
@@ -156,27 +156,27 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WritePropertyData(pomelo.area.PropertyData instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.PropertyData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PropertyData), instance.GetType());
-        int num61 = (int)(instance).pos;
+        int pos = instance.pos;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num61, dest);
-        int num62 = (int)(instance).id;
+        global::ProtoBuf.ProtoWriter.WriteInt32(pos, dest);
+        int id = instance.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num62, dest);
-        int num63 = (int)(instance).level;
+        global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+        int level = instance.level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num63, dest);
-        int num64 = (int)(instance).exp;
+        global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+        int exp = instance.exp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num64, dest);
-        string s65 = (string)(instance).propertyKey;
-        if (s65 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
+        string propertyKey = instance.propertyKey;
+        if (propertyKey != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(s65, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(propertyKey, dest);
         }
-        int num66 = (int)(instance).propertyValue;
+        int propertyValue = instance.propertyValue;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num66, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propertyValue, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -228,8 +228,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.PropertyData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s67e = source.ReadString();
-                    if (s67e != null) instance.propertyKey = s67e;
+                    string propertyKey = source.ReadString();
+                    if (propertyKey != null) instance.propertyKey = propertyKey;
                     break;
                 case 6:
                     if (instance == null)
@@ -300,32 +300,32 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WriteQueryAreaDataResponse(pomelo.area.QueryAreaDataResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.QueryAreaDataResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryAreaDataResponse), instance.GetType());
-        int num6c = (int)(instance).s2c_code;
+        int s2c_code = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num6c, dest);
-        string s6d = (string)(instance).s2c_msg;
-        if (s6d != null) // and not default
+        global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
+        string s2c_msg = instance.s2c_msg;
+        if (s2c_msg != null) // and not default
         {
-            if (s6d != "")
+            if (s2c_msg != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(s6d, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
             }
         }
         {
-            var s6e = (global::System.Collections.Generic.List<pomelo.area.Npc>)(instance).s2c_npcs;
-            if (s6e != null)
+            var s2c_npcs = instance.s2c_npcs;
+            if (s2c_npcs != null)
             {
-                foreach (var subItem in s6e)
+                foreach (var subItem in s2c_npcs)
                 {
                     // Embedded messages use the length-delimited wire type, which WireType.String
                     // names. StartSubItem reserves the length prefix and EndSubItem fills it in,
                     // so each token must be closed in the same order it was opened before the next
                     // field is written.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    var tok6e_1 = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                     WriteNpc(subItem, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok6e_1, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -355,8 +355,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryAreaDataResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s6fb = source.ReadString();
-                    if (s6fb != null) instance.s2c_msg = s6fb;
+                    string s2c_msg = source.ReadString();
+                    if (s2c_msg != null) instance.s2c_msg = s2c_msg;
                     break;
                 case 3:
                     if (instance == null)
@@ -364,21 +364,21 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryAreaDataResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var s6fcd = (global::System.Collections.Generic.List<pomelo.area.Npc>)(instance).s2c_npcs;
-                    if (s6fcd == null) s6fcd = instance.s2c_npcs = new global::System.Collections.Generic.List<pomelo.area.Npc>();
+                    var s2c_npcs = instance.s2c_npcs;
+                    if (s2c_npcs == null) s2c_npcs = instance.s2c_npcs = new global::System.Collections.Generic.List<pomelo.area.Npc>();
                     // The field number is remembered so that TryReadFieldHeader consumes only
                     // immediately following entries with that same number. Entries separated by
                     // other fields come back through this case again.
-                    int num6fc_1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         // Each Npc is read with a null instance, so ReadNpc creates a fresh object
                         // for every entry. The sub-item token bounds the read to that entry's
                         // length prefix.
-                        var tok6fc_2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        s6fcd.Add(ReadNpc(null, source));
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok6fc_2, source);
-                    } while (source.TryReadFieldHeader(num6fc_1));
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        s2c_npcs.Add(ReadNpc(null, source));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (instance == null)
@@ -404,9 +404,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WriteQueryItemStatusUpdateNotify(pomelo.area.QueryItemStatusUpdateNotify instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.QueryItemStatusUpdateNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryItemStatusUpdateNotify), instance.GetType());
-        int num70 = (int)(instance).index;
+        int index = instance.index;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num70, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -452,14 +452,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WriteQueryLoadWayRequest(pomelo.area.QueryLoadWayRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.QueryLoadWayRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryLoadWayRequest), instance.GetType());
-        int num72 = (int)(instance).c2s_areaId;
+        int c2s_areaId = instance.c2s_areaId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num72, dest);
-        string s73 = (string)(instance).c2s_pointId;
-        if (s73 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(c2s_areaId, dest);
+        string c2s_pointId = instance.c2s_pointId;
+        if (c2s_pointId != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(s73, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(c2s_pointId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -487,8 +487,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryLoadWayRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s74b = source.ReadString();
-                    if (s74b != null) instance.c2s_pointId = s74b;
+                    string c2s_pointId = source.ReadString();
+                    if (c2s_pointId != null) instance.c2s_pointId = c2s_pointId;
                     break;
                 default:
                     if (instance == null)
@@ -514,27 +514,27 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WriteQueryLoadWayResponse(pomelo.area.QueryLoadWayResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.QueryLoadWayResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryLoadWayResponse), instance.GetType());
-        int num76 = (int)(instance).s2c_code;
+        int s2c_code = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num76, dest);
-        string s77 = (string)(instance).s2c_msg;
-        if (s77 != null) // and not default
+        global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
+        string s2c_msg = instance.s2c_msg;
+        if (s2c_msg != null) // and not default
         {
-            if (s77 != "")
+            if (s2c_msg != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(s77, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
             }
         }
-        string s78 = (string)(instance).s2c_pointId;
+        string s2c_pointId = instance.s2c_pointId;
         // An empty s2c_pointId is not sent, so the receiver cannot distinguish "no point" from a
         // point id of "".
-        if (s78 != null) // and not default
+        if (s2c_pointId != null) // and not default
         {
-            if (s78 != "")
+            if (s2c_pointId != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(s78, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(s2c_pointId, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -563,8 +563,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryLoadWayResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s79b = source.ReadString();
-                    if (s79b != null) instance.s2c_msg = s79b;
+                    string s2c_msg = source.ReadString();
+                    if (s2c_msg != null) instance.s2c_msg = s2c_msg;
                     break;
                 case 3:
                     if (instance == null)
@@ -572,8 +572,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryLoadWayResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s79c = source.ReadString();
-                    if (s79c != null) instance.s2c_pointId = s79c;
+                    string s2c_pointId = source.ReadString();
+                    if (s2c_pointId != null) instance.s2c_pointId = s2c_pointId;
                     break;
                 default:
                     if (instance == null)
@@ -599,15 +599,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WriteQueryRoleInfoNotify(pomelo.area.QueryRoleInfoNotify instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.QueryRoleInfoNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryRoleInfoNotify), instance.GetType());
-        string s7b = (string)(instance).c2s_playerId;
-        if (s7b != null)
+        string c2s_playerId = instance.c2s_playerId;
+        if (c2s_playerId != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(s7b, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(c2s_playerId, dest);
         }
-        int num7c = (int)(instance).c2s_type;
+        int c2s_type = instance.c2s_type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num7c, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(c2s_type, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -626,8 +626,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryRoleInfoNotify();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s7d = source.ReadString();
-                    if (s7d != null) instance.c2s_playerId = s7d;
+                    string c2s_playerId = source.ReadString();
+                    if (c2s_playerId != null) instance.c2s_playerId = c2s_playerId;
                     break;
                 case 2:
                     if (instance == null)
@@ -661,12 +661,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WriteQueryTeamByTargetRequest(pomelo.area.QueryTeamByTargetRequest instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.QueryTeamByTargetRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryTeamByTargetRequest), instance.GetType());
-        int num7f = (int)(instance).c2s_targetId;
+        int c2s_targetId = instance.c2s_targetId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num7f, dest);
-        int num80 = (int)(instance).c2s_difficulty;
+        global::ProtoBuf.ProtoWriter.WriteInt32(c2s_targetId, dest);
+        int c2s_difficulty = instance.c2s_difficulty;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num80, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(c2s_difficulty, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -719,31 +719,31 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     static void WriteQueryTeamByTargetResponse(pomelo.area.QueryTeamByTargetResponse instance, global::ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(pomelo.area.QueryTeamByTargetResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.QueryTeamByTargetResponse), instance.GetType());
-        int num83 = (int)(instance).s2c_code;
+        int s2c_code = instance.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num83, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         {
-            var s84 = (global::System.Collections.Generic.List<pomelo.area.Team>)(instance).s2c_teams;
-            if (s84 != null)
+            var s2c_teams = instance.s2c_teams;
+            if (s2c_teams != null)
             {
-                foreach (var subItem in s84)
+                foreach (var subItem in s2c_teams)
                 {
                     // Each Team is written as a separate length-delimited field-2 entry. The
                     // StartSubItem and EndSubItem pair must surround exactly one WriteTeam call.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    var tok84_1 = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
                     WriteTeam(subItem, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok84_1, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
-        string s85 = (string)(instance).s2c_msg;
-        if (s85 != null) // and not default
+        string s2c_msg = instance.s2c_msg;
+        if (s2c_msg != null) // and not default
         {
-            if (s85 != "")
+            if (s2c_msg != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(s85, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -773,19 +773,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryTeamByTargetResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var s86bd = (global::System.Collections.Generic.List<pomelo.area.Team>)(instance).s2c_teams;
-                    if (s86bd == null) s86bd = instance.s2c_teams = new global::System.Collections.Generic.List<pomelo.area.Team>();
+                    var s2c_teams = instance.s2c_teams;
+                    if (s2c_teams == null) s2c_teams = instance.s2c_teams = new global::System.Collections.Generic.List<pomelo.area.Team>();
                     // TryReadFieldHeader advances past the next header only when it matches this
                     // field number. Otherwise it leaves the header in place for the outer loop to
                     // read.
-                    int num86b_1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        var tok86b_2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // ReadTeam is given null, so each list entry is a new Team object.
-                        s86bd.Add(ReadTeam(null, source));
-                        global::ProtoBuf.ProtoReader.EndSubItem(tok86b_2, source);
-                    } while (source.TryReadFieldHeader(num86b_1));
+                        s2c_teams.Add(ReadTeam(null, source));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 3:
                     if (instance == null)
@@ -793,8 +793,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new pomelo.area.QueryTeamByTargetResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string s86c = source.ReadString();
-                    if (s86c != null) instance.s2c_msg = s86c;
+                    string s2c_msg = source.ReadString();
+                    if (s2c_msg != null) instance.s2c_msg = s2c_msg;
                     break;
                 default:
                     if (instance == null)
