@@ -16,62 +16,54 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     // The instance is created only when the first field arrives. This way, an
                     // instance passed in by the caller is filled in place and not replaced.
                     if ((instance == null)) {
-                        global::pomelo.area.ReqItem local = (new global::pomelo.area.ReqItem());
+                        instance = new global::pomelo.area.ReqItem();
                         // The new object is registered with the reader before any field is set.
                         // Any tracking the reader does then refers to the object that is returned,
                         // not to a copy.
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local2;
+                    string itemCode;
                     // If the reader yields null, itemCode keeps whatever value it already had.
-                    if ((null != (local2 = stream.ReadString()))) {
-                        instance.itemCode = local2;
+                    if ((null != (itemCode = stream.ReadString()))) {
+                        instance.itemCode = itemCode;
                     }
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReqItem local3 = (new global::pomelo.area.ReqItem());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReqItem();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local4;
                     // Read as a protobuf int32 varint. A repeated field 2 replaces the earlier
                     // value and does not add to it.
-                    instance.itemQua = local4 = stream.ReadInt32();
+                    instance.itemQua = stream.ReadInt32();
                     continue;
                 }
                 case (3): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReqItem local5 = (new global::pomelo.area.ReqItem());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.ReqItem();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local6;
-                    if ((null != (local6 = stream.ReadString()))) {
-                        instance.itemIcon = local6;
+                    string itemIcon;
+                    if ((null != (itemIcon = stream.ReadString()))) {
+                        instance.itemIcon = itemIcon;
                     }
                     continue;
                 }
                 case (4): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReqItem local7 = (new global::pomelo.area.ReqItem());
-                        ProtoBuf.ProtoReader.NoteObject(local7, stream);
-                        instance = local7;
+                        instance = new global::pomelo.area.ReqItem();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local8;
-                    instance.itemReqNum = local8 = stream.ReadInt32();
+                    instance.itemReqNum = stream.ReadInt32();
                     continue;
                 }
                 case (5): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReqItem local9 = (new global::pomelo.area.ReqItem());
-                        ProtoBuf.ProtoReader.NoteObject(local9, stream);
-                        instance = local9;
+                        instance = new global::pomelo.area.ReqItem();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local10;
-                    instance.itemCurNum = local10 = stream.ReadInt32();
+                    instance.itemCurNum = stream.ReadInt32();
                     continue;
                 }
                 // Field numbers other than 1 to 5 are not skipped and lost. Their raw bytes are
@@ -79,9 +71,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // so a round trip keeps fields this code does not know.
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReqItem local11 = (new global::pomelo.area.ReqItem());
-                        ProtoBuf.ProtoReader.NoteObject(local11, stream);
-                        instance = local11;
+                        instance = new global::pomelo.area.ReqItem();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
@@ -90,9 +81,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // A message with no fields still produces a new, registered instance, so a caller that
         // passed null never gets null back.
         if ((instance == null)) {
-            global::pomelo.area.ReqItem local12 = (new global::pomelo.area.ReqItem());
-            ProtoBuf.ProtoReader.NoteObject(local12, stream);
-            instance = local12;
+            instance = new global::pomelo.area.ReqItem();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -108,31 +98,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.Request))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.Request), instance.GetType());
         }
-        string local = instance.id;
+        string id = instance.id;
         // Only a null id is left out. An empty string is still written, as a field 1 of length
         // zero, and reads back as an empty string rather than leaving the field unset.
-        if ((null != local)) {
+        if ((null != id)) {
             // For field 1 with wire type String, the key byte is (1 << 3) | 2 = 0x0A, followed by
             // the UTF-8 byte length and the bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local, writer);
+            ProtoBuf.ProtoWriter.WriteString(id, writer);
         }
-        global::System.Int32 local2 = instance.type;
+        global::System.Int32 type = instance.type;
         // type is always written, even when it is 0, so the field is always present for the
         // reader. The key is (2 << 3) | 0 = 0x10. A value of 300 encodes as 0xAC 0x02, while a
         // negative value such as -1 is sign-extended and takes ten bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local2, writer);
-        string local3 = instance.fromPlayerId;
+        ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+        string fromPlayerId = instance.fromPlayerId;
         // As with id, null is omitted but an empty string is written.
-        if ((null != local3)) {
+        if ((null != fromPlayerId)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local3, writer);
+            ProtoBuf.ProtoWriter.WriteString(fromPlayerId, writer);
         }
-        string local4 = instance.fromPlayerName;
-        if ((null != local4)) {
+        string fromPlayerName = instance.fromPlayerName;
+        if ((null != fromPlayerName)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local4, writer);
+            ProtoBuf.ProtoWriter.WriteString(fromPlayerName, writer);
         }
         // Unknown fields kept from an earlier read are written after the known ones. Protobuf
         // readers accept fields in any order, so this does not change how the message reads back.
@@ -150,48 +140,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.Request local = (new global::pomelo.area.Request());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.Request();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local2;
-                    if ((null != (local2 = stream.ReadString()))) {
-                        instance.id = local2;
+                    string id;
+                    if ((null != (id = stream.ReadString()))) {
+                        instance.id = id;
                     }
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.Request local3 = (new global::pomelo.area.Request());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.Request();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local4;
                     // A later occurrence of field 2 overwrites an earlier one.
-                    instance.type = local4 = stream.ReadInt32();
+                    instance.type = stream.ReadInt32();
                     continue;
                 }
                 case (3): {
                     if ((instance == null)) {
-                        global::pomelo.area.Request local5 = (new global::pomelo.area.Request());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.Request();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local6;
-                    if ((null != (local6 = stream.ReadString()))) {
-                        instance.fromPlayerId = local6;
+                    string fromPlayerId;
+                    if ((null != (fromPlayerId = stream.ReadString()))) {
+                        instance.fromPlayerId = fromPlayerId;
                     }
                     continue;
                 }
                 case (4): {
                     if ((instance == null)) {
-                        global::pomelo.area.Request local7 = (new global::pomelo.area.Request());
-                        ProtoBuf.ProtoReader.NoteObject(local7, stream);
-                        instance = local7;
+                        instance = new global::pomelo.area.Request();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local8;
-                    if ((null != (local8 = stream.ReadString()))) {
-                        instance.fromPlayerName = local8;
+                    string fromPlayerName;
+                    if ((null != (fromPlayerName = stream.ReadString()))) {
+                        instance.fromPlayerName = fromPlayerName;
                     }
                     continue;
                 }
@@ -199,9 +184,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // can emit it again.
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.Request local9 = (new global::pomelo.area.Request());
-                        ProtoBuf.ProtoReader.NoteObject(local9, stream);
-                        instance = local9;
+                        instance = new global::pomelo.area.Request();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
@@ -209,9 +193,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         // Covers the empty message: with no fields, the loop never created an instance.
         if ((instance == null)) {
-            global::pomelo.area.Request local10 = (new global::pomelo.area.Request());
-            ProtoBuf.ProtoReader.NoteObject(local10, stream);
-            instance = local10;
+            instance = new global::pomelo.area.Request();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -224,16 +207,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReSetRandPropertyRequest))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReSetRandPropertyRequest), instance.GetType());
         }
-        string local = instance.s2c_petId;
+        string s2c_petId = instance.s2c_petId;
         // A null petId is omitted, but an empty one is written as a zero-length field.
-        if ((null != local)) {
+        if ((null != s2c_petId)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local, writer);
+            ProtoBuf.ProtoWriter.WriteString(s2c_petId, writer);
         }
         // s2c_pos is written even when it is 0. Its key byte is (2 << 3) | 0 = 0x10.
-        global::System.Int32 local2 = instance.s2c_pos;
+        global::System.Int32 s2c_pos = instance.s2c_pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local2, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_pos, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -247,40 +230,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReSetRandPropertyRequest local = (new global::pomelo.area.ReSetRandPropertyRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReSetRandPropertyRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local2;
-                    if ((null != (local2 = stream.ReadString()))) {
-                        instance.s2c_petId = local2;
+                    string s2c_petId;
+                    if ((null != (s2c_petId = stream.ReadString()))) {
+                        instance.s2c_petId = s2c_petId;
                     }
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReSetRandPropertyRequest local3 = (new global::pomelo.area.ReSetRandPropertyRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReSetRandPropertyRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local4;
-                    instance.s2c_pos = local4 = stream.ReadInt32();
+                    instance.s2c_pos = stream.ReadInt32();
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReSetRandPropertyRequest local5 = (new global::pomelo.area.ReSetRandPropertyRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.ReSetRandPropertyRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReSetRandPropertyRequest local6 = (new global::pomelo.area.ReSetRandPropertyRequest());
-            ProtoBuf.ProtoReader.NoteObject(local6, stream);
-            instance = local6;
+            instance = new global::pomelo.area.ReSetRandPropertyRequest();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -293,16 +271,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReSetRandPropertyResponse))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReSetRandPropertyResponse), instance.GetType());
         }
-        global::System.Int32 local = instance.s2c_code;
+        global::System.Int32 s2c_code = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
-        string local2 = instance.s2c_msg;
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+        string s2c_msg = instance.s2c_msg;
         // Unlike the request strings, an empty text is treated like null and not written at all. A
         // reader therefore cannot tell an empty message from a missing one.
-        if (((null != local2)
-                    && (local2 != ""))) {
+        if (((null != s2c_msg)
+                    && (s2c_msg != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local2, writer);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -318,42 +296,37 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReSetRandPropertyResponse local = (new global::pomelo.area.ReSetRandPropertyResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReSetRandPropertyResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
                     // A negative code arrives as a ten-byte varint and is truncated back to the
                     // same 32-bit value.
-                    instance.s2c_code = local2 = stream.ReadInt32();
+                    instance.s2c_code = stream.ReadInt32();
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReSetRandPropertyResponse local3 = (new global::pomelo.area.ReSetRandPropertyResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReSetRandPropertyResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local4;
-                    if ((null != (local4 = stream.ReadString()))) {
-                        instance.s2c_msg = local4;
+                    string s2c_msg;
+                    if ((null != (s2c_msg = stream.ReadString()))) {
+                        instance.s2c_msg = s2c_msg;
                     }
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReSetRandPropertyResponse local5 = (new global::pomelo.area.ReSetRandPropertyResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.ReSetRandPropertyResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReSetRandPropertyResponse local6 = (new global::pomelo.area.ReSetRandPropertyResponse());
-            ProtoBuf.ProtoReader.NoteObject(local6, stream);
-            instance = local6;
+            instance = new global::pomelo.area.ReSetRandPropertyResponse();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -369,21 +342,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Field order on the wire is result, srcSkillId, srcSkillLevel, destSkillId,
         // destSkillLevel. ReadResultData maps the same numbers back.
-        int local = instance.result;
+        int result = instance.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
-        int local2 = instance.srcSkillId;
+        ProtoBuf.ProtoWriter.WriteInt32(result, writer);
+        int srcSkillId = instance.srcSkillId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local2, writer);
-        int local3 = instance.srcSkillLevel;
+        ProtoBuf.ProtoWriter.WriteInt32(srcSkillId, writer);
+        int srcSkillLevel = instance.srcSkillLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local3, writer);
-        int local4 = instance.destSkillId;
+        ProtoBuf.ProtoWriter.WriteInt32(srcSkillLevel, writer);
+        int destSkillId = instance.destSkillId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local4, writer);
-        int local5 = instance.destSkillLevel;
+        ProtoBuf.ProtoWriter.WriteInt32(destSkillId, writer);
+        int destSkillLevel = instance.destSkillLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local5, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(destSkillLevel, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -397,70 +370,58 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ResultData local = (new global::pomelo.area.ResultData());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ResultData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
-                    instance.result = local2 = stream.ReadInt32();
+                    instance.result = stream.ReadInt32();
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.ResultData local3 = (new global::pomelo.area.ResultData());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ResultData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local4;
-                    instance.srcSkillId = local4 = stream.ReadInt32();
+                    instance.srcSkillId = stream.ReadInt32();
                     continue;
                 }
                 case (3): {
                     if ((instance == null)) {
-                        global::pomelo.area.ResultData local5 = (new global::pomelo.area.ResultData());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.ResultData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local6;
-                    instance.srcSkillLevel = local6 = stream.ReadInt32();
+                    instance.srcSkillLevel = stream.ReadInt32();
                     continue;
                 }
                 case (4): {
                     if ((instance == null)) {
-                        global::pomelo.area.ResultData local7 = (new global::pomelo.area.ResultData());
-                        ProtoBuf.ProtoReader.NoteObject(local7, stream);
-                        instance = local7;
+                        instance = new global::pomelo.area.ResultData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local8;
-                    instance.destSkillId = local8 = stream.ReadInt32();
+                    instance.destSkillId = stream.ReadInt32();
                     continue;
                 }
                 case (5): {
                     if ((instance == null)) {
-                        global::pomelo.area.ResultData local9 = (new global::pomelo.area.ResultData());
-                        ProtoBuf.ProtoReader.NoteObject(local9, stream);
-                        instance = local9;
+                        instance = new global::pomelo.area.ResultData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local10;
-                    instance.destSkillLevel = local10 = stream.ReadInt32();
+                    instance.destSkillLevel = stream.ReadInt32();
                     continue;
                 }
                 // Unknown field numbers are kept, so a round trip through ResultData preserves
                 // them.
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ResultData local11 = (new global::pomelo.area.ResultData());
-                        ProtoBuf.ProtoReader.NoteObject(local11, stream);
-                        instance = local11;
+                        instance = new global::pomelo.area.ResultData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ResultData local12 = (new global::pomelo.area.ResultData());
-            ProtoBuf.ProtoReader.NoteObject(local12, stream);
-            instance = local12;
+            instance = new global::pomelo.area.ResultData();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -473,10 +434,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReviveHelpBeginRequest))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReviveHelpBeginRequest), instance.GetType());
         }
-        string local = instance.c2s_playerId;
-        if ((null != local)) {
+        string c2s_playerId = instance.c2s_playerId;
+        if ((null != c2s_playerId)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local, writer);
+            ProtoBuf.ProtoWriter.WriteString(c2s_playerId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -490,31 +451,28 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpBeginRequest local = (new global::pomelo.area.ReviveHelpBeginRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReviveHelpBeginRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local2;
+                    string c2s_playerId;
                     // A null result from the reader leaves c2s_playerId unchanged.
-                    if ((null != (local2 = stream.ReadString()))) {
-                        instance.c2s_playerId = local2;
+                    if ((null != (c2s_playerId = stream.ReadString()))) {
+                        instance.c2s_playerId = c2s_playerId;
                     }
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpBeginRequest local3 = (new global::pomelo.area.ReviveHelpBeginRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReviveHelpBeginRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReviveHelpBeginRequest local4 = (new global::pomelo.area.ReviveHelpBeginRequest());
-            ProtoBuf.ProtoReader.NoteObject(local4, stream);
-            instance = local4;
+            instance = new global::pomelo.area.ReviveHelpBeginRequest();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -527,15 +485,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReviveHelpBeginResponse))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReviveHelpBeginResponse), instance.GetType());
         }
-        global::System.Int32 local = instance.s2c_code;
+        global::System.Int32 s2c_code = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
-        string local2 = instance.s2c_msg;
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+        string s2c_msg = instance.s2c_msg;
         // Null and empty collapse to the same wire form, an absent field 2.
-        if (((null != local2)
-                    && (local2 != ""))) {
+        if (((null != s2c_msg)
+                    && (s2c_msg != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local2, writer);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -549,40 +507,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpBeginResponse local = (new global::pomelo.area.ReviveHelpBeginResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReviveHelpBeginResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
-                    instance.s2c_code = local2 = stream.ReadInt32();
+                    instance.s2c_code = stream.ReadInt32();
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpBeginResponse local3 = (new global::pomelo.area.ReviveHelpBeginResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReviveHelpBeginResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local4;
-                    if ((null != (local4 = stream.ReadString()))) {
-                        instance.s2c_msg = local4;
+                    string s2c_msg;
+                    if ((null != (s2c_msg = stream.ReadString()))) {
+                        instance.s2c_msg = s2c_msg;
                     }
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpBeginResponse local5 = (new global::pomelo.area.ReviveHelpBeginResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.ReviveHelpBeginResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReviveHelpBeginResponse local6 = (new global::pomelo.area.ReviveHelpBeginResponse());
-            ProtoBuf.ProtoReader.NoteObject(local6, stream);
-            instance = local6;
+            instance = new global::pomelo.area.ReviveHelpBeginResponse();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -595,9 +548,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReviveHelpEndRequest))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReviveHelpEndRequest), instance.GetType());
         }
-        int local = instance.c2s_type;
+        int c2s_type = instance.c2s_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(c2s_type, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -611,29 +564,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpEndRequest local = (new global::pomelo.area.ReviveHelpEndRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReviveHelpEndRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
                     // A repeated field 1 overwrites the earlier value.
-                    instance.c2s_type = local2 = stream.ReadInt32();
+                    instance.c2s_type = stream.ReadInt32();
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpEndRequest local3 = (new global::pomelo.area.ReviveHelpEndRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReviveHelpEndRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReviveHelpEndRequest local4 = (new global::pomelo.area.ReviveHelpEndRequest());
-            ProtoBuf.ProtoReader.NoteObject(local4, stream);
-            instance = local4;
+            instance = new global::pomelo.area.ReviveHelpEndRequest();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -646,15 +595,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReviveHelpEndResponse))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReviveHelpEndResponse), instance.GetType());
         }
-        global::System.Int32 local = instance.s2c_code;
+        global::System.Int32 s2c_code = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
-        string local2 = instance.s2c_msg;
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+        string s2c_msg = instance.s2c_msg;
         // An empty text is not sent, so the receiver sees no field 2 at all.
-        if (((null != local2)
-                    && (local2 != ""))) {
+        if (((null != s2c_msg)
+                    && (s2c_msg != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local2, writer);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -668,40 +617,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpEndResponse local = (new global::pomelo.area.ReviveHelpEndResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReviveHelpEndResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
-                    instance.s2c_code = local2 = stream.ReadInt32();
+                    instance.s2c_code = stream.ReadInt32();
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpEndResponse local3 = (new global::pomelo.area.ReviveHelpEndResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReviveHelpEndResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local4;
-                    if ((null != (local4 = stream.ReadString()))) {
-                        instance.s2c_msg = local4;
+                    string s2c_msg;
+                    if ((null != (s2c_msg = stream.ReadString()))) {
+                        instance.s2c_msg = s2c_msg;
                     }
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveHelpEndResponse local5 = (new global::pomelo.area.ReviveHelpEndResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.ReviveHelpEndResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReviveHelpEndResponse local6 = (new global::pomelo.area.ReviveHelpEndResponse());
-            ProtoBuf.ProtoReader.NoteObject(local6, stream);
-            instance = local6;
+            instance = new global::pomelo.area.ReviveHelpEndResponse();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -714,9 +658,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReviveRequest))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReviveRequest), instance.GetType());
         }
-        int local = instance.c2s_type;
+        int c2s_type = instance.c2s_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(c2s_type, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -729,28 +673,24 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveRequest local = (new global::pomelo.area.ReviveRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReviveRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
-                    instance.c2s_type = local2 = stream.ReadInt32();
+                    instance.c2s_type = stream.ReadInt32();
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveRequest local3 = (new global::pomelo.area.ReviveRequest());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReviveRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReviveRequest local4 = (new global::pomelo.area.ReviveRequest());
-            ProtoBuf.ProtoReader.NoteObject(local4, stream);
-            instance = local4;
+            instance = new global::pomelo.area.ReviveRequest();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -763,15 +703,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.ReviveResponse))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ReviveResponse), instance.GetType());
         }
-        global::System.Int32 local = instance.s2c_code;
+        global::System.Int32 s2c_code = instance.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
-        string local2 = instance.s2c_msg;
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
+        string s2c_msg = instance.s2c_msg;
         // Empty and null text produce the same bytes.
-        if (((null != local2)
-                    && (local2 != ""))) {
+        if (((null != s2c_msg)
+                    && (s2c_msg != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(local2, writer);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -786,40 +726,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveResponse local = (new global::pomelo.area.ReviveResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.ReviveResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
-                    instance.s2c_code = local2 = stream.ReadInt32();
+                    instance.s2c_code = stream.ReadInt32();
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveResponse local3 = (new global::pomelo.area.ReviveResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.ReviveResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    string local4;
-                    if ((null != (local4 = stream.ReadString()))) {
-                        instance.s2c_msg = local4;
+                    string s2c_msg;
+                    if ((null != (s2c_msg = stream.ReadString()))) {
+                        instance.s2c_msg = s2c_msg;
                     }
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.ReviveResponse local5 = (new global::pomelo.area.ReviveResponse());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.ReviveResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
                 }
             }
         if ((instance == null)) {
-            global::pomelo.area.ReviveResponse local6 = (new global::pomelo.area.ReviveResponse());
-            ProtoBuf.ProtoReader.NoteObject(local6, stream);
-            instance = local6;
+            instance = new global::pomelo.area.ReviveResponse();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
@@ -832,20 +767,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if ((instance.GetType() != typeof(global::pomelo.area.RewardBasicData))) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.RewardBasicData), instance.GetType());
         }
-        int local = instance.templateId;
+        int templateId = instance.templateId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(templateId, writer);
         // num is a signed int32. A negative count would be sent as a ten-byte varint rather than
         // rejected here.
-        int local2 = instance.num;
+        int num = instance.num;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local2, writer);
-        int local3 = instance.icon;
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        int icon = instance.icon;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local3, writer);
-        int local4 = instance.quality;
+        ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
+        int quality = instance.quality;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(local4, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(quality, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -859,49 +794,40 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch ((int) key) {
                 case (1): {
                     if ((instance == null)) {
-                        global::pomelo.area.RewardBasicData local = (new global::pomelo.area.RewardBasicData());
-                        ProtoBuf.ProtoReader.NoteObject(local, stream);
-                        instance = local;
+                        instance = new global::pomelo.area.RewardBasicData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local2;
-                    instance.templateId = local2 = stream.ReadInt32();
+                    instance.templateId = stream.ReadInt32();
                     continue;
                 }
                 case (2): {
                     if ((instance == null)) {
-                        global::pomelo.area.RewardBasicData local3 = (new global::pomelo.area.RewardBasicData());
-                        ProtoBuf.ProtoReader.NoteObject(local3, stream);
-                        instance = local3;
+                        instance = new global::pomelo.area.RewardBasicData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local4;
-                    instance.num = local4 = stream.ReadInt32();
+                    instance.num = stream.ReadInt32();
                     continue;
                 }
                 case (3): {
                     if ((instance == null)) {
-                        global::pomelo.area.RewardBasicData local5 = (new global::pomelo.area.RewardBasicData());
-                        ProtoBuf.ProtoReader.NoteObject(local5, stream);
-                        instance = local5;
+                        instance = new global::pomelo.area.RewardBasicData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local6;
-                    instance.icon = local6 = stream.ReadInt32();
+                    instance.icon = stream.ReadInt32();
                     continue;
                 }
                 case (4): {
                     if ((instance == null)) {
-                        global::pomelo.area.RewardBasicData local7 = (new global::pomelo.area.RewardBasicData());
-                        ProtoBuf.ProtoReader.NoteObject(local7, stream);
-                        instance = local7;
+                        instance = new global::pomelo.area.RewardBasicData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
-                    int local8;
-                    instance.quality = local8 = stream.ReadInt32();
+                    instance.quality = stream.ReadInt32();
                     continue;
                 }
                 default: {
                     if ((instance == null)) {
-                        global::pomelo.area.RewardBasicData local9 = (new global::pomelo.area.RewardBasicData());
-                        ProtoBuf.ProtoReader.NoteObject(local9, stream);
-                        instance = local9;
+                        instance = new global::pomelo.area.RewardBasicData();
+                        ProtoBuf.ProtoReader.NoteObject(instance, stream);
                     }
                     stream.AppendExtensionData(instance);
                     continue;
@@ -909,9 +835,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         // An empty reward message still returns a registered instance, never null.
         if ((instance == null)) {
-            global::pomelo.area.RewardBasicData local10 = (new global::pomelo.area.RewardBasicData());
-            ProtoBuf.ProtoReader.NoteObject(local10, stream);
-            instance = local10;
+            instance = new global::pomelo.area.RewardBasicData();
+            ProtoBuf.ProtoReader.NoteObject(instance, stream);
         }
         return instance;
     }
