@@ -13,12 +13,12 @@ public sealed partial class ProtobufSerializer : TypeModel
     {   if (a.GetType() != typeof(pomelo.area.BagItemUpdatePush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BagItemUpdatePush), a.GetType());
         // s2c_code and s2c_type are written even when they are 0. The reader therefore always sees
         // these fields present, unlike the zero-skipping fields in BuffInfo.
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
-        var typed_val2 = a.s2c_type; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b);
+        var s2c_code = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_code, b);
+        var s2c_type = a.s2c_type; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_type, b);
         // A null list writes nothing, and so does an empty one. Each Grid is written as its own
         // length-delimited entry. StartSubItem and EndSubItem frame the nested bytes so the reader
         // knows where each Grid ends.
-        var list3 = a.s2c_data; if(list3!=null) { var list = list3; foreach (var typed_val3 in list) { ProtoWriter.WriteFieldHeader(3, WireType.String, b); var tok = ProtoWriter.StartSubItem(typed_val3, b); WriteGrid(typed_val3, b); ProtoWriter.EndSubItem(tok, b); }}
+        var list3 = a.s2c_data; if(list3!=null) { var list = list3; foreach (var item in list) { ProtoWriter.WriteFieldHeader(3, WireType.String, b); var tok = ProtoWriter.StartSubItem(item, b); WriteGrid(item, b); ProtoWriter.EndSubItem(tok, b); }}
         // Unknown fields kept from an earlier read are written back after the known ones, so a
         // message round-trips even with fields this client does not know.
         ProtoWriter.AppendExtensionData(a, b);
@@ -53,10 +53,10 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void WriteBagNewEquipPush(pomelo.area.BagNewEquipPush a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.BagNewEquipPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BagNewEquipPush), a.GetType());
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var s2c_code = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_code, b);
         // Each string becomes a separate field-2 entry, not a packed block. The reader collects
         // them back in the same order.
-        var list2 = a.s2c_data; if(list2!=null) { var list = list2; foreach (var typed_val2 in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteString(typed_val2, b); }}
+        var list2 = a.s2c_data; if(list2!=null) { var list = list2; foreach (var item in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteString(item, b); }}
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BagNewEquipPush ReadBagNewEquipPush(pomelo.area.BagNewEquipPush a, ProtoReader b)
@@ -75,10 +75,10 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void WriteBagNewItemPush(pomelo.area.BagNewItemPush a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.BagNewItemPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BagNewItemPush), a.GetType());
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var s2c_code = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_code, b);
         // The MiniItem entries are framed the same way as the Grid entries in the bag update, one
         // length-delimited record each.
-        var list2 = a.s2c_data; if(list2!=null) { var list = list2; foreach (var typed_val2 in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); var tok = ProtoWriter.StartSubItem(typed_val2, b); WriteMiniItem(typed_val2, b); ProtoWriter.EndSubItem(tok, b); }}
+        var list2 = a.s2c_data; if(list2!=null) { var list = list2; foreach (var item in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); var tok = ProtoWriter.StartSubItem(item, b); WriteMiniItem(item, b); ProtoWriter.EndSubItem(tok, b); }}
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BagNewItemPush ReadBagNewItemPush(pomelo.area.BagNewItemPush a, ProtoReader b)
@@ -99,7 +99,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {   if (a.GetType() != typeof(pomelo.area.BattleClearPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BattleClearPush), a.GetType());
         // A null name is left out entirely. On read, a missing field 1 leaves s2c_name at whatever
         // the instance already held.
-        var typed_val1 = a.s2c_name; if(typed_val1!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(typed_val1, b); }
+        var s2c_name = a.s2c_name; if(s2c_name!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(s2c_name, b); }
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BattleClearPush ReadBattleClearPush(pomelo.area.BattleClearPush a, ProtoReader b)
@@ -121,7 +121,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {   if (a.GetType() != typeof(pomelo.area.BattleEventNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BattleEventNotify), a.GetType());
         // The payload is written as opaque length-delimited bytes. Its inner layout is not
         // interpreted here.
-        var typed_val1 = a.c2s_data; if(typed_val1!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteBytes(typed_val1, b); }
+        var c2s_data = a.c2s_data; if(c2s_data!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteBytes(c2s_data, b); }
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BattleEventNotify ReadBattleEventNotify(pomelo.area.BattleEventNotify a, ProtoReader b)
@@ -141,10 +141,10 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void WriteBattleEventPush(pomelo.area.BattleEventPush a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.BattleEventPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BattleEventPush), a.GetType());
-        var typed_val1 = a.s2c_name; if(typed_val1!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(typed_val1, b); }
+        var s2c_name = a.s2c_name; if(s2c_name!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(s2c_name, b); }
         // s2c_name and s2c_data are independent. Either may be null and is then simply absent from
         // the output.
-        var typed_val2 = a.s2c_data; if(typed_val2!=null) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteBytes(typed_val2, b); }
+        var s2c_data = a.s2c_data; if(s2c_data!=null) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteBytes(s2c_data, b); }
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BattleEventPush ReadBattleEventPush(pomelo.area.BattleEventPush a, ProtoReader b)
@@ -167,12 +167,12 @@ public sealed partial class ProtobufSerializer : TypeModel
         // All four BuffInfo values are written only when non-zero. A buff with id 0 and value 0
         // produces no bytes for those fields, and reading it back leaves them at the instance's
         // current values.
-        var typed_val1 = a.id; if(typed_val1!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b); }
-        var typed_val2 = a.value; if(typed_val2!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b); }
-        var typed_val3 = a.isFormat; if(typed_val3!=0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val3, b); }
+        var id = a.id; if(id!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(id, b); }
+        var value = a.value; if(value!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(value, b); }
+        var isFormat = a.isFormat; if(isFormat!=0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(isFormat, b); }
         // expireTime goes through the same Int32 varint as the other fields. A negative value
         // would take the full ten-byte varint encoding.
-        var typed_val4 = a.expireTime; if(typed_val4!=0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val4, b); }
+        var expireTime = a.expireTime; if(expireTime!=0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(expireTime, b); }
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BuffInfo ReadBuffInfo(pomelo.area.BuffInfo a, ProtoReader b)
@@ -193,13 +193,13 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void WriteBuffPropertyPush(pomelo.area.BuffPropertyPush a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.BuffPropertyPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.BuffPropertyPush), a.GetType());
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
+        var s2c_code = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_code, b);
         // Both an empty and a null message are omitted. After a round trip, an empty s2c_msg comes
         // back as whatever the new instance defaults to.
-        var typed_val2 = a.s2c_msg; if(typed_val2!="" && typed_val2!=null) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteString(typed_val2, b); }
+        var s2c_msg = a.s2c_msg; if(s2c_msg!="" && s2c_msg!=null) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoWriter.WriteString(s2c_msg, b); }
         // Each BuffInfo is nested through WriteBuffInfo. Its zero-skipping rule applies per
         // element, so an all-zero buff is an empty sub-message.
-        var list3 = a.buffList; if(list3!=null) { var list = list3; foreach (var typed_val3 in list) { ProtoWriter.WriteFieldHeader(3, WireType.String, b); var tok = ProtoWriter.StartSubItem(typed_val3, b); WriteBuffInfo(typed_val3, b); ProtoWriter.EndSubItem(tok, b); }}
+        var list3 = a.buffList; if(list3!=null) { var list = list3; foreach (var item in list) { ProtoWriter.WriteFieldHeader(3, WireType.String, b); var tok = ProtoWriter.StartSubItem(item, b); WriteBuffInfo(item, b); ProtoWriter.EndSubItem(tok, b); }}
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.BuffPropertyPush ReadBuffPropertyPush(pomelo.area.BuffPropertyPush a, ProtoReader b)
@@ -222,8 +222,8 @@ public sealed partial class ProtobufSerializer : TypeModel
     private static void WriteCDKNotify(pomelo.area.CDKNotify a, ProtoWriter b)
     {   if (a.GetType() != typeof(pomelo.area.CDKNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.CDKNotify), a.GetType());
         // c2s_cdk is skipped when null, but c2s_channel is always written, including 0.
-        var typed_val1 = a.c2s_cdk; if(typed_val1!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(typed_val1, b); }
-        var typed_val2 = a.c2s_channel; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b);
+        var c2s_cdk = a.c2s_cdk; if(c2s_cdk!=null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(c2s_cdk, b); }
+        var c2s_channel = a.c2s_channel; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(c2s_channel, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.CDKNotify ReadCDKNotify(pomelo.area.CDKNotify a, ProtoReader b)
@@ -244,16 +244,16 @@ public sealed partial class ProtobufSerializer : TypeModel
     {   if (a.GetType() != typeof(pomelo.area.ChangeAreaPush)) TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.ChangeAreaPush), a.GetType());
         // Fields 1 to 7 are always written even when 0, so a scene change always carries every
         // numeric field. Only the string instance id in field 8 is optional.
-        var typed_val1 = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val1, b);
-        var typed_val2 = a.s2c_mapId; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val2, b);
-        var typed_val3 = a.s2c_sceneId; ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val3, b);
-        var typed_val4 = a.s2c_sceneType; ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val4, b);
-        var typed_val5 = a.s2c_sceneUseAgent; ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val5, b);
-        var typed_val6 = a.s2c_changePkType; ProtoWriter.WriteFieldHeader(6, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val6, b);
-        var typed_val7 = a.s2c_rideMount; ProtoWriter.WriteFieldHeader(7, WireType.Variant, b); ProtoWriter.WriteInt32(typed_val7, b);
+        var s2c_code = a.s2c_code; ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_code, b);
+        var s2c_mapId = a.s2c_mapId; ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_mapId, b);
+        var s2c_sceneId = a.s2c_sceneId; ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_sceneId, b);
+        var s2c_sceneType = a.s2c_sceneType; ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_sceneType, b);
+        var s2c_sceneUseAgent = a.s2c_sceneUseAgent; ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_sceneUseAgent, b);
+        var s2c_changePkType = a.s2c_changePkType; ProtoWriter.WriteFieldHeader(6, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_changePkType, b);
+        var s2c_rideMount = a.s2c_rideMount; ProtoWriter.WriteFieldHeader(7, WireType.Variant, b); ProtoWriter.WriteInt32(s2c_rideMount, b);
         // A null s2c_instanceId is omitted. An empty string is still written, as a zero-length
         // field.
-        var typed_val8 = a.s2c_instanceId; if(typed_val8!=null) { ProtoWriter.WriteFieldHeader(8, WireType.String, b); ProtoWriter.WriteString(typed_val8, b); }
+        var s2c_instanceId = a.s2c_instanceId; if(s2c_instanceId!=null) { ProtoWriter.WriteFieldHeader(8, WireType.String, b); ProtoWriter.WriteString(s2c_instanceId, b); }
         ProtoWriter.AppendExtensionData(a, b);
     }
     private static pomelo.area.ChangeAreaPush ReadChangeAreaPush(pomelo.area.ChangeAreaPush a, ProtoReader b)

@@ -41,15 +41,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // If field 1 or 2 appears more than once, the last value read wins, since each
                     // read overwrites the field.
-                    int typedValue = reader.ReadInt32 ();
-                    instance.flag = typedValue;
+                    int flag = reader.ReadInt32 ();
+                    instance.flag = flag;
                     break;
                 case 2:
                     if (instance == null) {
                         ProtoBuf.ProtoReader.NoteObject (instance = new pomelo.player.OfflineBaseData (), reader);
                     }
-                    int typedValue0 = reader.ReadInt32 ();
-                    instance.areaId = typedValue0;
+                    int areaId = reader.ReadInt32 ();
+                    instance.areaId = areaId;
                     break;
                 // Unknown field numbers are kept as extension data instead of being dropped, so
                 // they can be written out again by WriteOfflineBaseData.

@@ -44,13 +44,13 @@ case 1: {
 	int field = source.FieldNumber;
 	do
 	{
-		System.Collections.Generic.List<SkillKey> __target = s2c_skillKeysValue;
+		System.Collections.Generic.List<SkillKey> s2c_skillKeys = s2c_skillKeysValue;
 		SubItemToken sit = ProtoReader.StartSubItem(source);
 		// Each element is read starting from null, so it is a fresh SkillKey and is not merged
 		// into an earlier entry.
 		SkillKey newItem = ReadSkillKey(null, source);
 		ProtoReader.EndSubItem(sit, source);
-		__target.Add(newItem);
+		s2c_skillKeys.Add(newItem);
 	} while (source.TryReadFieldHeader(field));
 	}
 	break;
@@ -451,12 +451,12 @@ case 2: {
 	int field = source.FieldNumber;
 	do
 	{
-		System.Collections.Generic.List<MiniItem> __target = s2c_itemsValue;
+		System.Collections.Generic.List<MiniItem> s2c_items = s2c_itemsValue;
 		SubItemToken sit = ProtoReader.StartSubItem(source);
 		// Each MiniItem is read starting from null, so list entries are never merged.
 		MiniItem newItem = ReadMiniItem(null, source);
 		ProtoReader.EndSubItem(sit, source);
-		__target.Add(newItem);
+		s2c_items.Add(newItem);
 	} while (source.TryReadFieldHeader(field));
 	}
 	break;

@@ -41,18 +41,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       // s2c_code is written even when zero, so field 1 is always present. Its header is the single
       // byte 0x08, which is (1 << 3) | 0 for varint. As a varint, 300 takes two bytes (0xAC 0x02),
       // while a negative code such as -1 takes ten.
-      int __val = obj.s2c_code;
+      int s2c_code = obj.s2c_code;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
     }
     {
-      string __val = obj.s2c_msg;
+      string s2c_msg = obj.s2c_msg;
       // Null and empty messages are both omitted, so a receiver cannot tell them apart. It keeps
       // whatever s2c_msg it already had.
-      if (__val is not null && __val != System.String.Empty)
+      if (s2c_msg is not null && s2c_msg != System.String.Empty)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
       }
 
     }
@@ -91,9 +91,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.SuperScriptPush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SuperScriptPush), obj.GetType());
 
     {
-      int __val = obj.s2c_code;
+      int s2c_code = obj.s2c_code;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
     }
     {
       var list = obj.s2c_data;
@@ -152,14 +152,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.SuperScriptType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.SuperScriptType), obj.GetType());
 
     {
-      int __val = obj.type;
+      int type = obj.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
     }
     {
-      int __val = obj.number;
+      int number = obj.number;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -191,46 +191,46 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.TalentDetail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TalentDetail), obj.GetType());
 
     {
-      int __val = obj.skillId;
+      int skillId = obj.skillId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
     }
     {
-      int __val = obj.level;
+      int level = obj.level;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
     }
     {
-      int __val = obj.extlv;
+      int extlv = obj.extlv;
       // Zero is omitted, so a reader merging into an existing TalentDetail keeps its old extlv
       // instead of resetting it to 0. canUpgrade, isApplied and groupCount behave the same way.
-      if (__val != 0)
+      if (extlv != 0)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(extlv, writer);
       }
 
     }
     {
-      string __val = obj.name;
+      string name = obj.name;
       // Only null is omitted, so an empty name is still sent as header 0x22 with length 0. The
       // receiver then gets an empty string rather than leaving the field unset, unlike s2c_msg and
       // leaderId.
-      if (__val is not null)
+      if (name is not null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(name, writer);
       }
     }
     {
-      int __val = obj.maxLevel;
+      int maxLevel = obj.maxLevel;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(maxLevel, writer);
     }
     {
-      int __val = obj.flag;
+      int flag = obj.flag;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(flag, writer);
     }
     {
       var list = obj.curDesData;
@@ -254,11 +254,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       }
     }
     {
-      int __val = obj.canUpgrade;
-      if (__val != 0)
+      int canUpgrade = obj.canUpgrade;
+      if (canUpgrade != 0)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(canUpgrade, writer);
       }
 
     }
@@ -345,11 +345,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.TaskFuncDeskRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TaskFuncDeskRequest), obj.GetType());
 
     {
-      string __val = obj.c2s_ncpId;
-      if (__val is not null)
+      string c2s_ncpId = obj.c2s_ncpId;
+      if (c2s_ncpId is not null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(c2s_ncpId, writer);
       }
 
     }
@@ -382,16 +382,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.TaskFuncDeskResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TaskFuncDeskResponse), obj.GetType());
 
     {
-      int __val = obj.s2c_code;
+      int s2c_code = obj.s2c_code;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
     }
     {
-      string __val = obj.s2c_msg;
-      if (__val is not null && __val != System.String.Empty)
+      string s2c_msg = obj.s2c_msg;
+      if (s2c_msg is not null && s2c_msg != System.String.Empty)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, writer);
       }
 
     }
@@ -428,9 +428,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.TaskUpdatePush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TaskUpdatePush), obj.GetType());
 
     {
-      int __val = obj.s2c_code;
+      int s2c_code = obj.s2c_code;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, writer);
     }
     {
       var tmp = obj.s2c_data;
@@ -487,30 +487,30 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.Team)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.Team), obj.GetType());
 
     {
-      string __val = obj.id;
-      if (__val is not null)
+      string id = obj.id;
+      if (id is not null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(id, writer);
       }
 
     }
     {
-      string __val = obj.leaderId;
+      string leaderId = obj.leaderId;
       // leaderId is omitted when empty as well as when null, whereas id on field 1 is omitted only
       // when null.
-      if (__val is not null && __val != System.String.Empty)
+      if (leaderId is not null && leaderId != System.String.Empty)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(leaderId, writer);
       }
     }
     {
-      int __val = obj.isApplied;
-      if (__val != 0)
+      int isApplied = obj.isApplied;
+      if (isApplied != 0)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isApplied, writer);
       }
 
     }
@@ -525,19 +525,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       }
     }
     {
-      int __val = obj.minLevel;
+      int minLevel = obj.minLevel;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(minLevel, writer);
     }
     {
-      int __val = obj.minUpLevel;
+      int minUpLevel = obj.minUpLevel;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(minUpLevel, writer);
     }
     {
-      int __val = obj.minFightPower;
+      int minFightPower = obj.minFightPower;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(minFightPower, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -606,20 +606,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     if(obj.GetType() != typeof(pomelo.area.TeamBagItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.TeamBagItem), obj.GetType());
 
     {
-      string __val = obj.itemId;
-      if (__val is not null)
+      string itemId = obj.itemId;
+      if (itemId is not null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(itemId, writer);
       }
 
     }
     {
-      int __val = obj.groupCount;
-      if (__val != 0)
+      int groupCount = obj.groupCount;
+      if (groupCount != 0)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(__val, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(groupCount, writer);
       }
 
     }

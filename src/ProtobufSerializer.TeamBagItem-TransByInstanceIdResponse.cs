@@ -22,9 +22,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamBagItem(), source);
                     }
-                    var __typed_val = source.ReadString();
+                    var itemId = source.ReadString();
                     // A null string leaves the field's current value unchanged.
-                    if (!((object?)__typed_val is null)) { instance.itemId = __typed_val; }
+                    if (itemId is not null) { instance.itemId = itemId; }
                     continue;
                 case 2:
                     if ((object?)instance is null)
@@ -41,12 +41,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // The token records the length-delimited bounds of the nested message.
                     // EndSubItem must be called with this same token after the nested read, or the
                     // reader's position goes out of step.
-                    global::ProtoBuf.SubItemToken __token_itemDetail = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing itemDetail is passed in, so a repeated field 3 merges into the
                     // same nested object instead of starting fresh.
-                    var __typed_val_3 = ReadItemDetail(instance.itemDetail, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(__token_itemDetail, source);
-                    if (!((object?)__typed_val_3 is null)) { instance.itemDetail = __typed_val_3; }
+                    var itemDetail = ReadItemDetail(instance.itemDetail, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (itemDetail is not null) { instance.itemDetail = itemDetail; }
                     continue;
                 default:
                     // Unknown field numbers are not dropped. They are kept as extension data, and
@@ -82,38 +82,38 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.TeamMember), instance.GetType());
         }
         {
-            string? __typed_value = (string?)instance.id;
+            string? id = instance.id;
             // The header for field 1 with the length-delimited wire type is the single byte 0x0A,
             // which is (1 << 3) | 2. The UTF-8 length and bytes follow it.
-            if (__typed_value is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            if (id is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(id, dest); }
         }
         {
-            int __typed_value = (int)instance.pro;
+            int pro = instance.pro;
             // Varint int32 takes 1 to 5 bytes for non-negative values, so 300 becomes 0xAC 0x02. A
             // negative value such as -1 takes 10 bytes.
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            if (pro != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(pro, dest); }
         }
         {
-            string? __typed_value = (string?)instance.name;
+            string? name = instance.name;
             // Unlike id, an empty name is skipped entirely, so it reads back as whatever the
             // target already holds.
-            if (!global::System.String.IsNullOrEmpty(__typed_value)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            if (!global::System.String.IsNullOrEmpty(name)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(name, dest); }
         }
         {
-            int __typed_value = (int)instance.level;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int level = instance.level;
+            if (level != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(level, dest); }
         }
         {
-            int __typed_value = (int)instance.isLeader;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int isLeader = instance.isLeader;
+            if (isLeader != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(isLeader, dest); }
         }
         {
-            int __typed_value = (int)instance.status;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int status = instance.status;
+            if (status != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(status, dest); }
         }
         {
-            int __typed_value = (int)instance.areaId;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int areaId = instance.areaId;
+            if (areaId != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(areaId, dest); }
         }
         // This re-emits the unknown fields captured by the reader's default branch. It runs after
         // the known fields, so their order on the wire is unchanged.
@@ -135,8 +135,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMember(), source);
                     }
-                    var __typed_val = source.ReadString();
-                    if (!((object?)__typed_val is null)) { instance.id = __typed_val; }
+                    var id = source.ReadString();
+                    if (id is not null) { instance.id = id; }
                     continue;
                 case 2:
                     if ((object?)instance is null)
@@ -150,8 +150,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMember(), source);
                     }
-                    var __typed_val_3 = source.ReadString();
-                    if (!((object?)__typed_val_3 is null)) { instance.name = __typed_val_3; }
+                    var name = source.ReadString();
+                    if (name is not null) { instance.name = name; }
                     continue;
                 case 4:
                     if ((object?)instance is null)
@@ -209,28 +209,28 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.TeamMemberBasic), instance.GetType());
         }
         {
-            string? __typed_value = instance.id;
-            if (__typed_value is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            string? id = instance.id;
+            if (id is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(id, dest); }
         }
         {
             // A zero pro is still sent, as the two bytes 0x10 0x00.
-            int __typed_value = instance.pro;
+            int pro = instance.pro;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(pro, dest);
         }
         {
-            string? __typed_value = instance.name;
-            if (__typed_value is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            string? name = instance.name;
+            if (name is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(name, dest); }
         }
         {
-            int __typed_value = instance.level;
+            int level = instance.level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
         {
-            int __typed_value = instance.upLevel;
+            int upLevel = instance.upLevel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(upLevel, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -250,8 +250,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberBasic(), source);
                     }
-                    var __typed_val = source.ReadString();
-                    if (!((object?)__typed_val is null)) { instance.id = __typed_val; }
+                    var id = source.ReadString();
+                    if (id is not null) { instance.id = id; }
                     continue;
                 case 2:
                     if ((object?)instance is null)
@@ -265,8 +265,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberBasic(), source);
                     }
-                    var __typed_val_3 = source.ReadString();
-                    if (!((object?)__typed_val_3 is null)) { instance.name = __typed_val_3; }
+                    var name = source.ReadString();
+                    if (name is not null) { instance.name = name; }
                     continue;
                 case 4:
                     if ((object?)instance is null)
@@ -307,51 +307,51 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.TeamMemberDetail), instance.GetType());
         }
         {
-            string? __typed_value = (string?)instance.id;
-            if (__typed_value is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            string? id = instance.id;
+            if (id is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(id, dest); }
         }
         {
-            int __typed_value = (int)instance.pro;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int pro = instance.pro;
+            if (pro != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(pro, dest); }
         }
         {
-            string? __typed_value = (string?)instance.name;
+            string? name = instance.name;
             // Empty names and empty areaDes values are skipped, while an empty id is still
             // written.
-            if (!global::System.String.IsNullOrEmpty(__typed_value)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            if (!global::System.String.IsNullOrEmpty(name)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(name, dest); }
         }
         {
-            int __typed_value = (int)instance.level;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int level = instance.level;
+            if (level != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(level, dest); }
         }
         {
-            int __typed_value = (int)instance.isLeader;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int isLeader = instance.isLeader;
+            if (isLeader != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(isLeader, dest); }
         }
         {
-            System.Collections.Generic.List<pomelo.area.Avatar>? __typed_values = instance.avatars;
+            System.Collections.Generic.List<pomelo.area.Avatar>? avatars = instance.avatars;
             // Avatars is a repeated message field. Each element gets its own field-6 header (byte
             // 0x32) and its own length-prefixed body, and elements stay in list order. A null list
             // writes nothing.
-            if (__typed_values is not null) { foreach (var __item in __typed_values) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken __token_avatars = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest); WriteAvatar(__item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(__token_avatars, dest); } }
+            if (avatars is not null) { foreach (var __item in avatars) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest); WriteAvatar(__item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); } }
         }
         {
-            int __typed_value = instance.fightPower;
+            int fightPower = instance.fightPower;
             // fightPower is written even when it is 0, so field 7 is always present in the output.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(fightPower, dest);
         }
         {
-            int __typed_value = (int)instance.status;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int status = instance.status;
+            if (status != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(status, dest); }
         }
         {
-            string? __typed_value = (string?)instance.areaDes;
-            if (!global::System.String.IsNullOrEmpty(__typed_value)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            string? areaDes = instance.areaDes;
+            if (!global::System.String.IsNullOrEmpty(areaDes)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(areaDes, dest); }
         }
         {
-            int __typed_value = (int)instance.upLevel;
-            if (__typed_value != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest); }
+            int upLevel = instance.upLevel;
+            if (upLevel != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(upLevel, dest); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -370,8 +370,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    var __typed_val = source.ReadString();
-                    if (!((object?)__typed_val is null)) { instance.id = __typed_val; }
+                    var id = source.ReadString();
+                    if (id is not null) { instance.id = id; }
                     continue;
                 case 2:
                     if ((object?)instance is null)
@@ -385,8 +385,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    var __typed_val_3 = source.ReadString();
-                    if (!((object?)__typed_val_3 is null)) { instance.name = __typed_val_3; }
+                    var name = source.ReadString();
+                    if (name is not null) { instance.name = name; }
                     continue;
                 case 4:
                     if ((object?)instance is null)
@@ -407,10 +407,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    System.Collections.Generic.List<pomelo.area.Avatar>? __typed_values = instance.avatars;
-                    if (__typed_values is null)
+                    System.Collections.Generic.List<pomelo.area.Avatar>? avatars = instance.avatars;
+                    if (avatars is null)
                     {
-                        __typed_values = instance.avatars = new System.Collections.Generic.List<pomelo.area.Avatar>();
+                        avatars = instance.avatars = new System.Collections.Generic.List<pomelo.area.Avatar>();
                     }
                     // Keeps the current field number so that the loop below can take each
                     // following element with the same number.
@@ -420,13 +420,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // after other fields comes back through this case later.
                     do
                     {
-                        global::ProtoBuf.SubItemToken __token_avatars = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each avatar is read into a new object (null target), so elements never
                         // merge into one another.
-                        var __typed_val_6 = ReadAvatar((pomelo.area.Avatar)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__token_avatars, source);
+                        var item = ReadAvatar((pomelo.area.Avatar)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // Elements are added in wire order after any items already in the list.
-                        __typed_values.Add(__typed_val_6);
+                        avatars.Add(item);
                     }
                     while (source.TryReadFieldHeader(num));
                     continue;
@@ -449,8 +449,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TeamMemberDetail(), source);
                     }
-                    var __typed_val_9 = source.ReadString();
-                    if (!((object?)__typed_val_9 is null)) { instance.areaDes = __typed_val_9; }
+                    var areaDes = source.ReadString();
+                    if (areaDes is not null) { instance.areaDes = areaDes; }
                     continue;
                 case 10:
                     if ((object?)instance is null)
@@ -487,39 +487,39 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.TeamTarget), instance.GetType());
         }
         {
-            int __typed_value = instance.targetId;
+            int targetId = instance.targetId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(targetId, dest);
         }
         {
-            int __typed_value = instance.difficulty;
+            int difficulty = instance.difficulty;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(difficulty, dest);
         }
         {
-            int __typed_value = instance.minLevel;
+            int minLevel = instance.minLevel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(minLevel, dest);
         }
         {
-            int __typed_value = instance.minUpLevel;
+            int minUpLevel = instance.minUpLevel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(minUpLevel, dest);
         }
         {
-            int __typed_value = instance.minFightPower;
+            int minFightPower = instance.minFightPower;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(minFightPower, dest);
         }
         {
-            int __typed_value = instance.isAutoTeam;
+            int isAutoTeam = instance.isAutoTeam;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(isAutoTeam, dest);
         }
         {
-            int __typed_value = instance.isAutoStart;
+            int isAutoStart = instance.isAutoStart;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(isAutoStart, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -609,9 +609,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             // A negative area id would be written as 10 varint bytes, as WriteInt32 sign-extends.
-            int __typed_value = instance.c2s_areaId;
+            int c2s_areaId = instance.c2s_areaId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(c2s_areaId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -659,13 +659,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             // A code of 0 is still written, so a reader can tell it was sent.
-            int __typed_value = instance.s2c_code;
+            int s2c_code = instance.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         }
         {
-            string? __typed_value = instance.s2c_msg;
-            if (!global::System.String.IsNullOrEmpty(__typed_value)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            string? s2c_msg = instance.s2c_msg;
+            if (!global::System.String.IsNullOrEmpty(s2c_msg)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -691,8 +691,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TransByAreaIdResponse(), source);
                     }
-                    var __typed_val_2 = source.ReadString();
-                    if (!((object?)__typed_val_2 is null)) { instance.s2c_msg = __typed_val_2; }
+                    var s2c_msg = source.ReadString();
+                    if (s2c_msg is not null) { instance.s2c_msg = s2c_msg; }
                     continue;
                 default:
                     if ((object?)instance is null)
@@ -720,8 +720,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.TransByInstanceIdRequest), instance.GetType());
         }
         {
-            string? __typed_value = instance.c2s_instanceId;
-            if (__typed_value is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            string? c2s_instanceId = instance.c2s_instanceId;
+            if (c2s_instanceId is not null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(c2s_instanceId, dest); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -741,8 +741,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new pomelo.area.TransByInstanceIdRequest(), source);
                     }
-                    var __typed_val = source.ReadString();
-                    if (!((object?)__typed_val is null)) { instance.c2s_instanceId = __typed_val; }
+                    var c2s_instanceId = source.ReadString();
+                    if (c2s_instanceId is not null) { instance.c2s_instanceId = c2s_instanceId; }
                     continue;
                 default:
                     if ((object?)instance is null)
@@ -770,13 +770,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(pomelo.area.TransByInstanceIdResponse), instance.GetType());
         }
         {
-            int __typed_value = instance.s2c_code;
+            int s2c_code = instance.s2c_code;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(__typed_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         }
         {
-            string? __typed_value = (string?)instance.s2c_msg;
-            if (!global::System.String.IsNullOrEmpty(__typed_value)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__typed_value, dest); }
+            string? s2c_msg = instance.s2c_msg;
+            if (!global::System.String.IsNullOrEmpty(s2c_msg)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest); }
         }
         // Unknown fields captured on read are appended after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
