@@ -64,7 +64,7 @@ private static pomelo.area.EquipMeltResponse ReadEquipMeltResponse(pomelo.area.E
 			s2c_item = a.s2c_item;
 			if (s2c_item == null)
 			{
-				List<pomelo.item.MiniItem> obj5 = (s2c_item = a.s2c_item = new List<pomelo.item.MiniItem>());
+				s2c_item = a.s2c_item = new List<pomelo.item.MiniItem>();
 			}
 			// Repeated items may arrive as consecutive fields with the same number.
 			// TryReadFieldHeader consumes the next header only when it matches, so the loop takes
@@ -174,7 +174,7 @@ private static pomelo.area.EquipmentSimplePush ReadEquipmentSimplePush(pomelo.ar
 			s2c_data = a.s2c_data;
 			if (s2c_data == null)
 			{
-				List<pomelo.item.Grid> obj3 = (s2c_data = a.s2c_data = new List<pomelo.item.Grid>());
+				s2c_data = a.s2c_data = new List<pomelo.item.Grid>();
 			}
 			// Consecutive fields numbered 2 are read in one run. The first non-matching header
 			// goes back to the outer loop.
@@ -705,7 +705,7 @@ private static pomelo.area.EquipStrengthenData ReadEquipStrengthenData(pomelo.ar
 			simpleAtts = a.simpleAtts;
 			if (simpleAtts == null)
 			{
-				List<pomelo.AttributeSimple> obj8 = (simpleAtts = a.simpleAtts = new List<pomelo.AttributeSimple>());
+				simpleAtts = a.simpleAtts = new List<pomelo.AttributeSimple>();
 			}
 			// Consecutive fields numbered 7 are read here as one run of attribute sub-messages.
 			num = b.FieldNumber;
